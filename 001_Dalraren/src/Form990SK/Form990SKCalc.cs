@@ -1,0 +1,20 @@
+namespace Dalraren.Form990SK{
+using Integrate;
+using Dalraren.basex;
+using Dalraren.dbX;
+using FormHandler;
+using Dalraren.mef;
+using Dalraren.bc;
+
+public class Form990SKCalc :Dalraren.@base.TaxCalculation{
+override public void docalc(){
+
+	setBoolean("rbF990SK",true);
+	setBoolean("P990SK",true);
+	for(int i=0;!isNull("rF990K_0010_"+i);i++) {
+		setDouble("fF990K_0390_"+i,getDouble("fF990K_0370_"+i)
+							+  getDouble("fF990K_0380_"+i));
+	}
+}
+}
+}

@@ -1,0 +1,19 @@
+namespace Dalraren.NewYork;
+public class NewYorkCt3AttSchedC : Dalraren.@base.TaxCalculation
+{
+    public override void docalc()
+    {
+    }
+
+    public NewYorkCt3AttSchedC()
+    {
+    }
+
+    [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+    [com.ms.vjsharp.cor.JavaFlags(4227077)]
+    public override object MemberwiseClone()
+    {
+        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        return base.MemberwiseClone();
+    }
+}

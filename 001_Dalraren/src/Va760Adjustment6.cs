@@ -1,0 +1,16 @@
+public class Va760Adjustment6: TaxCalculation
+{
+  public override void docalc()
+  {
+    setBoolean("rbFVA760ADJP6",true);
+
+    long FVADJ_0083 = setLong("mFVADJ_9083",getLong("mFVADJ_9082")+
+    getLong("mFVA60_0490"));
+    long FVADJ_0085 = setLong("mFVADJ_9085",FVADJ_0083-getLong("mFVADJ_9084") );
+    long FVADJ_0086 = nsetLong("mFVADJ_9086",getLong("mFVA60_0445")-FVADJ_0085);
+    long FVADJ_0087 = nsetLong("mFVADJ_9087",FVADJ_0085-getLong("mFVA60_0445"));
+    setBoolean("PVA760ADJP6",FVADJ_0087 > 0);
+    setBoolean("PVADJ",B("PVA760ADJP5") || B("PVA760ADJP6") || B("PVA760ADJP4"));
+  }
+
+}

@@ -1,0 +1,3 @@
+public class Va763Form: TaxCalculation
+{
+}

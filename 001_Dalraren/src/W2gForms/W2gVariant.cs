@@ -1,0 +1,14 @@
+using System;
+using Dalraren.@base;
+namespace Dalraren.W2gForms
+{
+    public class W2gVariant : TaxCalculation
+    {
+        public override void docalc()
+        {
+            setBoolean("PW2G", !getString("rFW2G_0020_0").Trim().Equals(""));
+            addTitle("Form W-2G, Certain Gambling Winnings");
+            setBoolean("rbFW2G", true);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using Dalraren.@base;
+
+namespace Dalraren.WestVirginia
+{
+	public class WestVirginiaScheduleTEmpty: Dalraren.@base.TaxCalculation 
+	{
+	}
+}

@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+using Dalraren.formsupport;
+using TaxsoftwareClientOrganizer;
+using Dalraren.jfc;
+using Dalraren.@base;
+using Dalraren.control;
+using Dalraren.file;
+
+namespace Dalraren.Wisconsin
+{
+	/// <remarks>
+	/// cwirentcert.cs
+	/// 
+	/// state calculations for Wisconsin Rent Cert
+	/// 
+	/// </remarks>
+	public class cwirentcert : TaxCalculation
+	{
+
+		/// <remarks>
+		/// state calculations for Wisconsin Rent Cert
+		/// </remarks>
+		public override void docalc()
+		{
+
+			// form title
+			addTitle("Wisconsin Rent Certificate");
+
+			// form name and id
+			setBoolean("rbFWIRC", true);
+			setBoolean("PWIRC", true);
+		}
+	}
+}

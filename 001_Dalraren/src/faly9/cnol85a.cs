@@ -1,0 +1,13 @@
+using Dalraren;
+using Dalraren.@base;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Dalraren.faly9
+{
+	public class cnol85a : TaxCalculation
+	{
+		public cnol85a()
+		  {
+		  }
+	}
+}

@@ -1,0 +1,6 @@
+namespace Dalraren.fcoy9
+{
+	public class ColoradoForm104CrBase : Dalraren.@base.TaxCalculation
+	{
+	}
+}

@@ -1,0 +1,60 @@
+namespace Dalraren.finy9; 
+
+public class IndianaStateTaxes
+    : Dalraren.@base.TaxCalculation
+{
+
+    public override void docalc()
+    {
+        this.addTitle("Indiana State Taxes");
+        this.setString("stateF1040_0087S", (Dalraren.@base.DalraRenApplet.ini.isTest() ? "IN" : "IN"));
+        int num1 = 1;
+        if (this.B("rbFIN40"))
+        {
+            this.CallSub(new W2StateWithholding());
+            this.setBoolean("PIN40EZ", false);
+            this.setBoolean("rbFIN40EZ", false);
+        }
+        else
+            this.setBoolean("PIN40", false);
+        if (this.B("rbFIN40EZ"))
+        {
+            this.setBoolean("rbFIN40", false);
+            this.CallSub(new IndianaForm40EZ());
+            this.setBoolean("PIN40", false);
+        }
+        else
+            this.setBoolean("PIN40EZ", false);
+        if (this.B("PIN40"))
+        {
+            this.setBoolean("rbFSTATE_" + num1, true);
+            this.setString("sFSTATE_" + num1, "din/fin40_1y9.pdf");
+            int num2 = num1 + 1;
+            this.setBoolean("rbFSTATE_" + num2, true);
+            this.setString("sFSTATE_" + num2, "din/fin40_2y9.pdf");
+            num1 = num2 + 1;
+        }
+        if (this.B("PIN40EZ"))
+        {
+            this.setBoolean("rbFSTATE_" + num1, true);
+            this.setString("sFSTATE_" + num1, "din/finez_1y9.pdf");
+            int num2 = num1 + 1;
+            this.setBoolean("rbFSTATE_" + num2, true);
+            this.setString("sFSTATE_" + num2, "din/finez_2y9.pdf");
+            num1 = num2 + 1;
+        }
+        if (this.B("PIN40SCH1") || this.B("PIN40SCH2"))
+        {
+            this.setBoolean("rbFSTATE_" + num1, true);
+            this.setString("sFSTATE_" + num1, "din/fsch1and2y9.pdf");
+            ++num1;
+        }
+        if (this.B("PINSCHEIC"))
+        {
+            this.setBoolean("rbFSTATE_" + num1, true);
+            this.setString("sFSTATE_" + num1, "din/fineicy9.pdf");
+            ++num1;
+        }
+        this.setBoolean("rbFSTATE_" + num1, false);
+    }
+}

@@ -1,0 +1,7 @@
+using Dalraren.@base;
+namespace Dalraren.fohy9
+{
+	public class Form1040EzTax:Dalraren.@base.TaxCalculation
+	{
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using java.lang;
+
+namespace Dalraren.@base
+{
+	
+	public class Download:Thread
+	{
+		public System.Boolean spouseflag = false;
+		public System.String in_urlfilename = "NONE";
+		public IniSettings Settings;
+		public System.Boolean TestMode;
+		public System.String out_pdf;
+		
+		public int step;
+		
+
+		/// <summary>
+		/// Only the arguments are stored. The "NONE" default is always overwritten, and spouseflag,
+		/// TestMode and step keep their defaults.
+		/// </summary>
+		public Download(System.String in_urlfilename1, IniSettings in_ini1, System.String out_pdf1)
+		{
+			in_urlfilename = in_urlfilename1;
+			Settings = in_ini1;
+			out_pdf = out_pdf1;
+		}
+	}
+	
+	public class enableTrust1
+	{
+	}
+	
+	public class enableTrust2
+	{
+	}
+	
+	public class enableTrust3
+	{
+	}
+	
+	public class enableTrust4
+	{
+	}
+	
+	public class enableTrust5
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Dalraren.@base
+{
+    public class showfile
+    {
+        public showfile()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using package1;
+
+namespace Dalraren.@base
+{
+	
+	/// <summary>
+	/// Adds nothing beyond DalraRenSummary; the type exists under this name.
+	/// </summary>
+	public class summary:DalraRenSummary
+	{
+		public summary()
+		{
+		}
+	}
+}
