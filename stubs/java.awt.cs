@@ -144,7 +144,7 @@ namespace java.awt
         public void drawString(string str, int x, int y)
         {
             SD.FontFamily f = font.FontFamily;
-            int ascent = (int)System.Math.Round(font.Size * f.GetCellAscent(font.Style) / f.GetEmHeight(font.Style));
+            int ascent = (int)System.Math.Round(font.GetHeight(g) * f.GetCellAscent(font.Style) / f.GetLineSpacing(font.Style));
             using (SD.SolidBrush b = new SD.SolidBrush(color))
                 g.DrawString(str, font, b, x, y - ascent, SD.StringFormat.GenericTypographic);
         }
@@ -166,6 +166,9 @@ namespace java.awt
         internal Component(WF.Control widget)
         {
             control = widget ?? this;
+            // Focus goes to the widget inside, never to the frame around it.
+            SetStyle(WF.ControlStyles.Selectable, false);
+            TabStop = false;
             if (widget != null)
             {
                 widget.Dock = WF.DockStyle.Fill;

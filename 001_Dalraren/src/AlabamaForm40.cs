@@ -139,7 +139,7 @@ long mFALS2_0060=setLong("mFALS2_0060",getLong("mF1040_0475"));
 long mFALS2_0065=setLong("mFALS2_0065",getLong("mF1040_0480"));
 long mFALS2_0070=setLong("mFALS2_0070",getLong("mF1040_0485"));
 long mFALS2_0075=setLong("mFALS2_0075",getLong("mF1040_0495"));
-if(B("rbFALSE"))CallSub(new csche());
+if(B("rbFALSE"))CallSub(new AlabamaScheduleE());
 else{setBoolean("PALSE",false);setLong("mFALS2_0080",0L);}
 long mFALS2_0080=getLong("mFALS2_0080");
 long mFALS2_0085=setLong("mFALS2_0085",getLong("mF1040_0520"));

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 using System;
 using com.ms.vjsharp.util;
 

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class CtScheduleSiCalc: TaxCalculation
 {
 	public override void  docalc()

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class Form2210Calculator : TaxCalculation
 {
     public static long Jun30Date2009;

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class Form2439Calculator : TaxCalculation
 {
 

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class IdahoMiscStatement : TaxCalculation
 {
 public override void docalc()

@@ -1,3 +1,5 @@
+using Dalraren.fidy9;
+using Dalraren.@base;
 public class IdahoStateTaxes : TaxCalculation
 {
 public override void docalc()

@@ -1,3 +1,5 @@
+using Dalraren.fily9;
+using Dalraren.@base;
 using com.ms.vjsharp.lang;
 
 public class IllinoisForm1040 : TaxCalculation

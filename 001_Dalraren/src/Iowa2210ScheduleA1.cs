@@ -1,3 +1,5 @@
+using Dalraren.fiay9;
+using Dalraren.@base;
 using System;
 
 public class Iowa2210ScheduleA1

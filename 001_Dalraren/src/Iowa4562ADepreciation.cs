@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class Iowa4562ADepreciation
 	: TaxCalculation
 {

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class Iowa8864BiodieselCredit
 	: TaxCalculation
 {

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 using System;
 
 public class NebraskaForm1040NS : TaxCalculation

@@ -1,3 +1,5 @@
+using Dalraren.fney9;
+using Dalraren.@base;
 using com.ms.vjsharp.util;
 
 public class NebraskaStateTax : TaxCalculation

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class NebraskaTaxLauncher : TaxCalculation
 {
 	override public void docalc()

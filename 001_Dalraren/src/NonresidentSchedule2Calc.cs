@@ -1,3 +1,4 @@
+using Dalraren.@base;
 using System;
 public class NonresidentSchedule2Calc: TaxCalculation
 {

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class NonresidentSchedule4Calc: TaxCalculation
 {
 	public override void  docalc()

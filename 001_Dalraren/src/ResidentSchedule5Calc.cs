@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class ResidentSchedule5Calc: TaxCalculation
 {
 	public override void  docalc()

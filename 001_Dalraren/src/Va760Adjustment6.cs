@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class Va760Adjustment6: TaxCalculation
 {
   public override void docalc()

@@ -1,3 +1,5 @@
+using Dalraren.fvay9;
+using Dalraren.@base;
 using System;
 
 public class Va760Form: TaxCalculation

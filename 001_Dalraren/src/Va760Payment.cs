@@ -1,3 +1,4 @@
+using Dalraren.@base;
 public class Va760Payment: TaxCalculation
 {
 }

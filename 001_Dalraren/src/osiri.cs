@@ -1,3 +1,5 @@
+using Dalraren.fcty9;
+using Dalraren.@base;
 using System;
 using System.Text;
 

@@ -89,6 +89,59 @@ namespace Dalraren.@base
 		/// </summary>
 		public static void  initConstants()
 		{
+			if (backround == null)
+			{
+				// Starting values: the system grey (replaced by the palette below), plain fonts
+				// and hints.
+				backround = new Color(212, 208, 200);
+				calculatedfieldforeground = new Color(0, 0, 0);
+				buttonfontnormal = new Font("Dialog", Font.PLAIN, 12);
+				buttonfonthigh = new Font("Dialog", Font.BOLD, 12);
+				labelfont = new Font("Dialog", Font.PLAIN, 12);
+				moneyfont = new Font("Monospaced", Font.PLAIN, 12);
+				fixedfont = new Font("Monospaced", Font.PLAIN, 12);
+				RowHeight = 24;
+				dateformat = "MM/DD/YYYY";
+				einformat = "NN-NNNNNNN";
+				ssnformat = "NNN-NN-NNNN";
+				rtnformat = "NNNNNNNNN";
+				zipformat = "NNNNN or NNNNN-NNNN";
+				yearformat = "YYYY";
+				overridemsg = "Click to override";
+				canceloverridemsg = "Double click to cancel the override";
+				zipcodes = "AL3500036999AK9950099999AZ8500086599AR7160072999CA9000096199CO8000081699CT0600006999DE1970019999DC2000020599FL3200034999GA3000031999GA3980039999HI9670096899ID8320083899IL6000062999IN4600047999IA5000052899KS6600067999KY4000042799LA7000071499ME0390004999MD2060021999MA0100002799MI4800049999MN5500056799MS3860039799MO6300065899MT5900059999NE6800069399NV8890089899NH0300003899NJ0700008999NM8700088499NY1000014999NY0050000599NC2700028999ND5800058899OH4300045999OK7300074999OR9700097999PA1500019699PR0060000999RI0280002999SC2900029999SD5700057799TN3700038599TX7500079999TX8850088599UT8400084799VT0500005999VA2200024699VA2010020199WA9800099499WV2470026899WI5300054999WY8200083199AS9679996799GU9691096932MP9695096952FM9694196944MH9696096970PW9694096940VI0080000899AA3400034099AE0900009999AP9620096699";
+				defaultini = "dalraren.ini";
+				defaultext = ".dal";
+				// The server addresses come from the setting DALRAREN_SERVER, which points at this
+				// machine unless set otherwise; the working folder is DALRAREN_DIR or "Dalraren" in
+				// the user's home.
+				string server = Environment.GetEnvironmentVariable("DALRAREN_SERVER");
+				if (server == null || server.Length == 0)
+				{
+					server = "http://localhost:8080/";
+				}
+				if (!server.EndsWith("/"))
+				{
+					server += "/";
+				}
+				posturl1 = posturl2 = devposturl1 = devposturl2 = server;
+				printpayrul = devprintpayrul = server + "payprint";
+				printpayrul2 = devprintpayrul2 = server + "payprint2";
+				elfpayrul = develfpayrul = server + "payelf";
+				elfpayrul2 = develfpayrul2 = server + "payelf2";
+				elfurl = develfurl = server + "elf";
+				elfurl2 = develfurl2 = server + "elf2";
+				defaulthomeurl = server;
+				defaultdir = Environment.GetEnvironmentVariable("DALRAREN_DIR");
+				if (defaultdir == null || defaultdir.Length == 0)
+				{
+					defaultdir = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Dalraren");
+				}
+				if (!defaultdir.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
+				{
+					defaultdir += System.IO.Path.DirectorySeparatorChar;
+				}
+			}
 			if (!setcolor)
 			{
 				// The palette is replaced only when the current background is one of these RGB

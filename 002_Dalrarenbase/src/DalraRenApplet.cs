@@ -317,7 +317,7 @@ namespace Dalraren.@base
 			}
 		}
 
-		public class SSNEINFocus : java.awt.@event.FocusAdapter
+		public partial class SSNEINFocus : java.awt.@event.FocusAdapter
 		{
 			private DalraRenApplet applet;
 

@@ -125,9 +125,41 @@ namespace Dalraren.@base
 			}
 		}
 
+		/// <summary>
+		/// Every calc error is listed, as an "X " line that ends with its field in brackets.
+		/// </summary>
 		/*JavaFlags(0)*/
 		public virtual void  addCalcError(string calcmsg, string calcbox, TaxCalculator in_calc)
 		{
+			displayLine("X " + calcmsg + " (" + calcbox + ")");
+		}
+
+		/// <summary>
+		/// The field an error line names, or null for another line.
+		/// </summary>
+		public static string getErrorField(string line)
+		{
+			if (!line.StartsWith("X ") || !line.EndsWith(")") || line.LastIndexOf(" (") == -1)
+			{
+				return null;
+			}
+			return line.Substring(line.LastIndexOf(" (") + 2, line.Length - line.LastIndexOf(" (") - 3);
+		}
+
+		/// <summary>
+		/// Runs in_calc with its sub-calcs on in_tr for a review and answers the lines it sends:
+		/// the titles and lines of in_calc itself and the errors of all.
+		/// </summary>
+		public static System.Collections.ArrayList Review(TaxCalculator in_calc, TaxReturnHashtable in_tr)
+		{
+			DalraRenSummary collect = new DalraRenSummary();
+			collect.TaxReturns = in_tr;
+			collect.m_cmain = in_calc;
+			collect.startDisplay();
+			collect.m_currentcalc = in_calc;
+			in_calc.doCalcSub(collect);
+			collect.Dispose();
+			return collect.lines;
 		}
 
 		public virtual void  init()

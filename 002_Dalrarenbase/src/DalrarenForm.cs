@@ -150,19 +150,19 @@ namespace Dalraren.@base {
 				System.Windows.Forms.TextBox myname = new System.Windows.Forms.TextBox();
 				System.Windows.Forms.TextBox myaddress = new System.Windows.Forms.TextBox();
 				
-				myssn.Text = "ssnF1040_0010";
+				myssn.Name = "ssnF1040_0010";
 				myssn.Enabled = false;
 				myssn.Location = new System.Drawing.Point(10, 10);
 				myssn.Size = new System.Drawing.Size(90, 18);
 				m_form.Controls.Add(myssn);
 				
-				myname.Text = "rF1040_9000";
+				myname.Name = "rF1040_9000";
 				myname.Enabled = false;
 				myname.Location = new System.Drawing.Point(110, 10);
 				myname.Size = new System.Drawing.Size(200, 18);
 				m_form.Controls.Add(myname);
 				
-				myaddress.Text = "rF1040_9020";
+				myaddress.Name = "rF1040_9020";
 				myaddress.Enabled = false;
 				myaddress.Location = new System.Drawing.Point(320, 10);
 				myaddress.Size = new System.Drawing.Size(200, 18);
@@ -931,6 +931,179 @@ namespace Dalraren.@base {
 		
 		private void  aHelpFocusLostCtl(System.Object sender, System.EventArgs e)
 		{
+		}
+		
+		/// <summary>
+		/// Opens the settings and the return, places the start bar on the start screen and the
+		/// button bar on the others, and hangs this form's handlers on the buttons and on the
+		/// screen's controls by their kind and name prefix. The screen is filled from the return
+		/// when it loads, its errors are drawn with each paint, and it is written back when it
+		/// closes.
+		/// </summary>
+		public override void  init()
+		{
+			if (Settings2 == null)
+			{
+				Settings2 = new IniSettings();
+			}
+			buttonfontnormal = NetFont(Constants.buttonfontnormal);
+			buttonfonthigh = NetFont(Constants.buttonfonthigh);
+			if (m_form == FormAppStart.startform)
+			{
+				StartBar();
+				return;
+			}
+			// One store for the return: the one open is taken over as a form store.
+			if (TaxReturn is FormTaxReturnHashtable)
+			{
+				ReturnStore = (FormTaxReturnHashtable) TaxReturn;
+			}
+			else if (TaxReturn != null)
+			{
+				TaxReturn.flush();
+				ReturnStore = new FormTaxReturnHashtable(TaxReturn.taxreturnfilename, Settings2);
+				TaxReturn = ReturnStore;
+			}
+			else
+			{
+				ReturnStore = new FormTaxReturnHashtable(Settings2.getDir() + Settings2.getFile(), Settings2);
+				TaxReturn = ReturnStore;
+			}
+			ButtonBar();
+			for (int i = 0; i < m_form.Controls.Count; i++)
+			{
+				System.Windows.Forms.Control c = m_form.Controls[i];
+				System.String name = c.Name;
+				if (c is System.Windows.Forms.TextBox)
+				{
+					if (name.StartsWith("ssn"))
+						c.Enter += new System.EventHandler(aSSNFocusGotCtl);
+					else if (name.StartsWith("ein"))
+						c.Enter += new System.EventHandler(aEINFocusGotCtl);
+					else if (name.StartsWith("rtn"))
+						c.Enter += new System.EventHandler(aRTNFocusGotCtl);
+					else if (name.StartsWith("dan"))
+					{
+						c.Enter += new System.EventHandler(aDANFocusGotCtl);
+						c.Leave += new System.EventHandler(aDANFocusLostCtl);
+					}
+					else if (name.StartsWith("zip"))
+						c.Enter += new System.EventHandler(aZIPFocusGotCtl);
+					else if (name.StartsWith("m") || name.StartsWith("y"))
+						c.Enter += new System.EventHandler(aMoneyFocusGotCtl);
+					else if (name.StartsWith("f"))
+						c.Enter += new System.EventHandler(aFloatFocusGotCtl);
+					else if (name.StartsWith("d"))
+						c.Enter += new System.EventHandler(aDateFocusGotCtl);
+					else
+						c.Enter += new System.EventHandler(aStringFocusGotCtl);
+				}
+				else if (c is System.Windows.Forms.RichTextBox)
+				{
+					c.Enter += new System.EventHandler(aStringFocusGotCtl);
+				}
+				else if (c is System.Windows.Forms.CheckBox)
+				{
+					((System.Windows.Forms.CheckBox) c).CheckedChanged += new System.EventHandler(aRecalcListenerCtl);
+				}
+				else if (c is System.Windows.Forms.RadioButton)
+				{
+					((System.Windows.Forms.RadioButton) c).CheckedChanged += new System.EventHandler(aRecalcListenerCtl);
+				}
+				else if (c is System.Windows.Forms.ComboBox)
+				{
+					((System.Windows.Forms.ComboBox) c).SelectedIndexChanged += new System.EventHandler(aRecalcListenerCtl);
+				}
+				else if (c is System.Windows.Forms.Button)
+				{
+					c.MouseEnter += new System.EventHandler(aButtonMouseEnter);
+					c.MouseLeave += new System.EventHandler(aButtonMouseLeave);
+				}
+			}
+			System.Windows.Forms.Button[] bar = new System.Windows.Forms.Button[] { Prev, Next, Home, Review, Print, Help };
+			for (int i = 0; i < bar.Length; i++)
+			{
+				bar[i].Click += new System.EventHandler(aButtonClick);
+			}
+			m_form.Load += new System.EventHandler(aStartEvent);
+			m_form.Paint += new System.Windows.Forms.PaintEventHandler(aPaintEvent);
+			m_form.FormClosing += new System.Windows.Forms.FormClosingEventHandler(aStopEvent);
+		}
+		
+		/// <summary>
+		/// Fills the screen from the return and recalculates it.
+		/// </summary>
+		public override void  start()
+		{
+			blockrecalc = true;
+			ReturnStore.getFields(m_form);
+			blockrecalc = false;
+			recalc();
+		}
+		
+		/// <summary>
+		/// Leaving the screen writes its answers back to the return and saves it.
+		/// </summary>
+		public override void  stop()
+		{
+			if (!((System.Object) ReturnStore == null))
+			{
+				ReturnStore.setFields(m_form);
+				flush();
+			}
+		}
+		
+		/// <summary>
+		/// The answers go to the return, the screen's calc runs on it, and the screen shows the
+		/// computed fields and the errors.
+		/// </summary>
+		public override void  recalc()
+		{
+			if (blockrecalc || (System.Object) ReturnStore == null)
+			{
+				return;
+			}
+			ReturnStore.setFields(m_form);
+			base.recalc();
+			blockrecalc = true;
+			ReturnStore.getFields(m_form);
+			blockrecalc = false;
+		}
+		
+		/// <summary>
+		/// Moves in_step pages along the interview's page list, which Form1040iNavigation builds
+		/// anew from the answers, from the page of this screen's class.
+		/// </summary>
+		public override void  MoveNext(int in_step)
+		{
+			stop();
+			NavigationMove = new Form1040iNavigation();
+			NavigationMove.setTr(ReturnStore);
+			for (int i = 0; i < NavigationMove.size(); i++)
+			{
+				System.String page = (System.String) NavigationMove.elementAt(i);
+				int next = i + in_step;
+				if (page.Substring(page.LastIndexOf('/') + 1).Equals(m_form.GetType().Name + ".html") && next >= 0 && next < NavigationMove.size())
+				{
+					Move((System.String) NavigationMove.elementAt(next));
+					return;
+				}
+			}
+		}
+		
+		private void  aButtonClick(System.Object sender, System.EventArgs e)
+		{
+			TaxButton(((System.Windows.Forms.Button) sender).Text);
+		}
+		
+		private void  aStartEvent(System.Object sender, System.EventArgs e)
+		{
+			start();
+		}
+		
+		private void  aPaintEvent(System.Object sender, System.Windows.Forms.PaintEventArgs e)
+		{
+			showErrors();
 		}
 	}
 }

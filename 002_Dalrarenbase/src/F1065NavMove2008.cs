@@ -2,9 +2,6 @@ namespace Dalraren.@base
 {
 	using System;
 	using System.Windows.Forms;
-	using com.ms.lang;
-	using com.ms.util;
-	using Dalraren.applet;
 	[com.ms.vjsharp.cor.JavaInterfaces("1;Dalraren/base/NavMove;")]
 	public partial class f1065NavMove2008 : java.util.Vector, Dalraren.@base.NavMove
 	{
@@ -615,7 +612,7 @@ namespace Dalraren.@base
 			}
 			
 			// state returns
-			if (!Dalraren.applet.DalraRenApplet.offlineflag)
+			if (!DalraRenApplet.offlineflag)
 			{
 				//cover sheet
 				addElement("dstates/fstatesp.html");

@@ -1,7 +1,6 @@
 namespace Dalraren.@base
 {
 	using System;
-	using Beans;
 	
 	[com.ms.vjsharp.cor.JavaInterfaces("1;Dalraren/base/NavMove;")]
 	public partial class Form1040ANavigation2009 : java.util.Vector, NavMove

@@ -14,6 +14,105 @@ public partial class FormTaxReturnHashtable : Dalraren.@base.TaxReturnHashtable
     {
     }
     
+    /// <summary>
+    /// The settings the store writes with (the base's IniSettings).
+    /// </summary>
+    public IniSettings m_ini
+    {
+        get { return IniSettings; }
+        set { IniSettings = value; }
+    }
+    
+    /// <summary>
+    /// Fills one control from the record, the reverse of setField(Control): list and combo
+    /// items are picked by the same text setField keeps of them.
+    /// </summary>
+    public virtual void  getField(Control comp)
+    {
+        if (comp is TextBox)
+        {
+            TextBox tc = (TextBox) comp;
+            if (tc.Name.StartsWith("amount"))
+            {
+                tc.Text = getField(m_stmt + "a" + Int32.Parse(tc.Name.Substring(6)));
+            }
+            else if (tc.Name.StartsWith("desc"))
+            {
+                tc.Text = getField(m_stmt + "d" + Int32.Parse(tc.Name.Substring(4)));
+            }
+            else if (tc.Name == "mSTART" || tc.Name == "mEND")
+            {
+                tc.Text = getField(tc.Name);
+            }
+            else
+            {
+                tc.Text = getField(tc.Name + setSuffix);
+            }
+        }
+        else if (comp is RichTextBox)
+        {
+            RichTextBox tc = (RichTextBox) comp;
+            tc.Text = getField(tc.Name + setSuffix).Replace('~', '\n');
+        }
+        else if (comp is CheckBox || comp is RadioButton)
+        {
+            if (!comp.Name.StartsWith("dialog_"))
+            {
+                bool state = getBoolean(comp.Name + setSuffix);
+                if (comp is CheckBox)
+                    ((CheckBox) comp).Checked = state;
+                else
+                    ((RadioButton) comp).Checked = state;
+            }
+        }
+        else if (comp is ListBox)
+        {
+            ListBox lb = (ListBox) comp;
+            if (lb.Name.StartsWith("s") || lb.Name.StartsWith("r") || lb.Name.StartsWith("ch"))
+            {
+                String text = getField(lb.Name + setSuffix);
+                for (int i = 0; i < lb.Items.Count; i++)
+                {
+                    String item = lb.Items[i].ToString();
+                    if ((lb.Name.StartsWith("s") || lb.Name.StartsWith("r")) && item.IndexOf(" ") != -1)
+                    {
+                        item = item.Substring(0, item.IndexOf(" "));
+                    }
+                    if (item == text)
+                    {
+                        lb.SelectedIndex = i;
+                        break;
+                    }
+                }
+            }
+        }
+        else if (comp is ComboBox)
+        {
+            ComboBox cb = (ComboBox) comp;
+            if (!cb.Name.StartsWith("index"))
+            {
+                String text = getField(cb.Name + setSuffix);
+                for (int i = 0; i < cb.Items.Count; i++)
+                {
+                    String item = cb.Items[i].ToString();
+                    if (cb.Name.StartsWith("state"))
+                    {
+                        item = (item.Length > 2) ? item.Substring(0, 2) : item;
+                    }
+                    else if (!cb.Name.StartsWith("ch") && item.IndexOf(" ") != -1)
+                    {
+                        item = item.Substring(0, item.IndexOf(" "));
+                    }
+                    if (item == text)
+                    {
+                        cb.SelectedIndex = i;
+                        break;
+                    }
+                }
+            }
+        }
+    }
+    
     
     /// <summary>
     /// Copies one control's value into the record. The key is normally the control name plus
@@ -102,7 +201,7 @@ public partial class FormTaxReturnHashtable : Dalraren.@base.TaxReturnHashtable
             // List boxes whose names start with anything other than s, r or ch are not stored.
             if (lb.Name.StartsWith("s") || lb.Name.StartsWith("r") || lb.Name.StartsWith("ch"))
             {
-                String text = (lb.SelectedValue != null) ? lb.SelectedValue.ToString() : null;
+                String text = (lb.SelectedItem != null) ? lb.SelectedItem.ToString() : null;
                 if (text == null)
                 {
                     text = "";

@@ -8,7 +8,7 @@ namespace Dalraren.@base
 	using java.awt;
 	using java.security;
 
-	public partial class IniSettings : java.util.Properties, java.io.FilenameFilter
+	public partial class IniSettings : Properties, java.io.FilenameFilter
 	{
 		public IniSettings()
 		{
@@ -205,6 +205,293 @@ namespace Dalraren.@base
 			flush();
 		}
 
+		/// <summary>
+		/// Reads the settings file Constants.defaultini names, when it is there.
+		/// </summary>
+		public virtual void fileload()
+		{
+			if (iniDatabase != null)
+			{
+				iniDatabase.setIni(this);
+			}
+			inifile = new java.io.File(Constants.defaultini);
+			if (System.IO.File.Exists(Constants.defaultini))
+			{
+				java.io.FileInputStream input = new java.io.FileInputStream(Constants.defaultini);
+				try
+				{
+					load(input);
+				}
+				finally
+				{
+					input.close();
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Writes the settings file, creating its folder the first time.
+		/// </summary>
+		public virtual void flush()
+		{
+			lock (this)
+			{
+				string folder = System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(Constants.defaultini));
+				System.IO.Directory.CreateDirectory(folder);
+				java.io.FileOutputStream output = new java.io.FileOutputStream(Constants.defaultini);
+				try
+				{
+					store(output, "Dalraren settings");
+				}
+				finally
+				{
+					output.close();
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The checksum setCRC stored, 0 when there is none.
+		/// </summary>
+		public virtual long getCRC()
+		{
+			long crc = 0;
+			long.TryParse(getProperty("crc", "0"), out crc);
+			return crc;
+		}
+		
+		/// <summary>
+		/// Names of the returns in the working folder, sorted; null when the folder is not there.
+		/// </summary>
+		public virtual string[] listFileDir()
+		{
+			if (iniDatabase != null)
+			{
+				return iniDatabase.listFileDir();
+			}
+			return listFileDir(this);
+		}
+		
+		/// <summary>
+		/// Like listFileDir, with the backups (".bak") as well.
+		/// </summary>
+		public virtual string[] listFileDir1()
+		{
+			return listFileDir(new filter1(this));
+		}
+		
+		private string[] listFileDir(java.io.FilenameFilter filter)
+		{
+			string dir = getDir();
+			if (!System.IO.Directory.Exists(dir))
+			{
+				return null;
+			}
+			java.io.File f = new java.io.File(dir);
+			System.Collections.Generic.List<string> files = new System.Collections.Generic.List<string>();
+			foreach (string path in System.IO.Directory.GetFiles(dir))
+			{
+				string name = System.IO.Path.GetFileName(path);
+				if (filter.accept(f, name))
+				{
+					files.Add(name);
+				}
+			}
+			files.Sort(System.StringComparer.Ordinal);
+			return files.ToArray();
+		}
+		
+		/// <summary>
+		/// The current return's file name in the working folder; before setFile has named one,
+		/// the name getNewFile gives.
+		/// </summary>
+		public virtual string getFile()
+		{
+			if (iniDatabase != null)
+			{
+				return iniDatabase.getFile();
+			}
+			string value = getProperty("file");
+			if (value == null)
+			{
+				value = getNewFile();
+			}
+			return value;
+		}
+		
+		/// <summary>
+		/// The first name Constants.defaultfilename + number + Constants.defaultext (from 1 on)
+		/// that no file in the working folder has yet.
+		/// </summary>
+		public virtual string getNewFile()
+		{
+			if (iniDatabase != null)
+			{
+				return iniDatabase.getNewFile();
+			}
+			int i = 1;
+			while (System.IO.File.Exists(getDir() + Constants.defaultfilename + i + Constants.defaultext))
+			{
+				i++;
+			}
+			getnewfileflag = true;
+			return Constants.defaultfilename + i + Constants.defaultext;
+		}
+		
+		/// <summary>
+		/// The backup ("storage") file: the setting backupfile, by default backup.bak in the
+		/// working folder.
+		/// </summary>
+		private string getBackupFile()
+		{
+			return getProperty("backupfile", getDir() + "backup.bak");
+		}
+		
+		/// <summary>
+		/// Backs the return fromfile up into the storage file, encrypted with the password: the
+		/// check "TAXS", the file name and a line end, then the file's bytes.
+		/// </summary>
+		public virtual bool saveFile(string fromfile, string password)
+		{
+			if (iniDatabase != null)
+			{
+				return iniDatabase.saveFile(fromfile, password);
+			}
+			bool saved = false;
+			try
+			{
+				byte[] bytes = System.IO.File.ReadAllBytes(fromfile);
+				sbyte[] data = new sbyte[bytes.Length];
+				System.Buffer.BlockCopy(bytes, 0, data, 0, bytes.Length);
+				java.io.FileOutputStream file = new java.io.FileOutputStream(getBackupFile());
+				AESOutputStream output = new AESOutputStream(file, password);
+				output.write(StringImpl.getBytes("TAXS" + System.IO.Path.GetFileName(fromfile) + "\n"));
+				output.write(data, 0, data.Length);
+				output.close();
+				saved = true;
+			}
+			catch (System.Exception e)
+			{
+				DalraRenApplet.SystemOut("Backup failed: " + e.Message);
+			}
+			return saved;
+		}
+		
+		/// <summary>
+		/// Restores the return kept in the storage file into the working folder under its name.
+		/// A wrong password decrypts to text without the "TAXS" check, and nothing is written.
+		/// </summary>
+		public virtual bool loadFile(string password)
+		{
+			if (iniDatabase != null)
+			{
+				return iniDatabase.loadFile(password);
+			}
+			bool loaded = false;
+			try
+			{
+				java.io.FileInputStream file = new java.io.FileInputStream(getBackupFile());
+				System.IO.MemoryStream data = new System.IO.MemoryStream();
+				try
+				{
+					AESInputStream input = new AESInputStream(file, password);
+					sbyte[] buf = new sbyte[4096];
+					int n;
+					while ((n = input.read(buf, 0, buf.Length)) > 0)
+					{
+						data.Write((byte[]) (object) buf, 0, n);
+					}
+				}
+				finally
+				{
+					file.close();
+				}
+				byte[] b = data.ToArray();
+				int eol = System.Array.IndexOf(b, (byte) '\n');
+				string head = (eol == -1) ? "" : StringImpl.createString((sbyte[]) (object) b, 0, eol);
+				if (head.StartsWith("TAXS") && head.Length > 4)
+				{
+					string name = System.IO.Path.GetFileName(head.Substring(4));
+					using (System.IO.FileStream output = new System.IO.FileStream(getDir() + name, System.IO.FileMode.Create))
+					{
+						output.Write(b, eol + 1, b.Length - eol - 1);
+					}
+					loaded = true;
+				}
+			}
+			catch (System.Exception e)
+			{
+				DalraRenApplet.SystemOut("Restore failed: " + e.Message);
+			}
+			return loaded;
+		}
+		
+		public virtual bool copyFile(string fromfile, string tofile)
+		{
+			if (iniDatabase != null)
+			{
+				return iniDatabase.copyFile(fromfile, tofile);
+			}
+			bool copied = false;
+			try
+			{
+				System.IO.File.Copy(fromfile, tofile, false);
+				copied = true;
+			}
+			catch (System.Exception e)
+			{
+				DalraRenApplet.SystemOut("Copy failed: " + e.Message);
+			}
+			return copied;
+		}
+		
+		public virtual bool deleteFile(string file)
+		{
+			if (iniDatabase != null)
+			{
+				return iniDatabase.deleteFile(file);
+			}
+			bool deleted = false;
+			if (System.IO.File.Exists(file))
+			{
+				try
+				{
+					System.IO.File.Delete(file);
+					deleted = true;
+				}
+				catch (System.Exception e)
+				{
+					DalraRenApplet.SystemOut("Delete failed: " + e.Message);
+				}
+			}
+			return deleted;
+		}
+		
+		/// <summary>
+		/// Lets the user pick a new working folder; false when the dialog is cancelled.
+		/// </summary>
+		public virtual bool browseDir()
+		{
+			if (iniDatabase != null)
+			{
+				return iniDatabase.browseDir();
+			}
+			bool picked = false;
+			FolderBrowserDialog dialog = new FolderBrowserDialog();
+			dialog.SelectedPath = getDir();
+			if (dialog.ShowDialog() == DialogResult.OK)
+			{
+				string dir = dialog.SelectedPath;
+				if (!dir.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
+				{
+					dir = dir + System.IO.Path.DirectorySeparatorChar;
+				}
+				setDir(dir);
+				picked = true;
+			}
+			return picked;
+		}
+		
 		public virtual string[] listDir()
 		{
 			string[] files = listFileDir();

@@ -47,10 +47,10 @@ namespace Dalraren.@base
         /// </summary>
         public virtual void addPage(int in_objnum)
         {
-            if (this.m_kids.IndexOf(" " + in_objnum + " ", System.StringComparison.Ordinal) == -1)
+            if (this.m_kids.IndexOf(" " + in_objnum + " ", global::System.StringComparison.Ordinal) == -1)
             {
                 string referanceString = " " + in_objnum + " 0 R ";
-                if (this.m_pageinfo.IndexOf(referanceString, System.StringComparison.Ordinal) == -1)
+                if (this.m_pageinfo.IndexOf(referanceString, global::System.StringComparison.Ordinal) == -1)
                 {
                     this.m_pageinfo += referanceString;
                     this.m_count++;
@@ -140,7 +140,7 @@ namespace Dalraren.@base
         {
             string str = in_string;
             int index;
-            while ((index = str.IndexOf(in_old, System.StringComparison.Ordinal)) != -1)
+            while ((index = str.IndexOf(in_old, global::System.StringComparison.Ordinal)) != -1)
             {
                 str = str.Substring(0, index) + in_new + str.Substring(index + in_old.Length);
             }

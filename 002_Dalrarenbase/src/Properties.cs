@@ -514,7 +514,104 @@ namespace Dalraren.@base
 		
 		private const String whiteSpaceChars = " \t\r\n\f";
 		
-		private static readonly char[] hexDigit;
+		private static readonly char[] hexDigit = StringImpl.toCharArray("0123456789ABCDEF");
+		
+		/* Turns \uxxxx escapes back into their characters and \t, \n, \r, \f into the
+		* control characters; any other escaped character stands for itself.
+		*/
+		private String loadConvert(String theString)
+		{
+			int len = StringImpl.length(theString);
+			StringBuffer outBuffer = new StringBuffer(len);
+			for (int x = 0; x < len; )
+			{
+				char aChar = StringImpl.charAt(theString, x++);
+				if (aChar == '\\')
+				{
+					aChar = StringImpl.charAt(theString, x++);
+					if (aChar == 'u')
+					{
+						int value = 0;
+						for (int i = 0; i < 4; i++)
+						{
+							aChar = StringImpl.charAt(theString, x++);
+							int digit = StringImpl.indexOf("0123456789abcdef", Char.ToLowerInvariant(aChar));
+							if (digit == - 1)
+								throw new ArgumentException("Malformed \\uxxxx encoding.");
+							value = (value << 4) + digit;
+						}
+						outBuffer.append((char) value);
+					}
+					else
+					{
+						if (aChar == 't')
+							aChar = '\t';
+						else if (aChar == 'r')
+							aChar = '\r';
+						else if (aChar == 'n')
+							aChar = '\n';
+						else if (aChar == 'f')
+							aChar = '\f';
+						outBuffer.append(aChar);
+					}
+				}
+				else
+					outBuffer.append(aChar);
+			}
+			return outBuffer.ToString();
+		}
+		
+		/* Escapes what load would read otherwise: control characters, the separators and comment
+		* marks, the backslash, and every character outside printable ASCII as \uxxxx. A space is
+		* escaped everywhere in a key, and only in first place in a value.
+		*/
+		private String saveConvert(String theString, bool escapeSpace)
+		{
+			int len = StringImpl.length(theString);
+			StringBuffer outBuffer = new StringBuffer(len * 2);
+			for (int x = 0; x < len; x++)
+			{
+				char aChar = StringImpl.charAt(theString, x);
+				switch (aChar)
+				{
+					case ' ':
+						if (x == 0 || escapeSpace)
+							outBuffer.append('\\');
+						outBuffer.append(' ');
+						break;
+					case '\\':
+						outBuffer.append('\\').append('\\');
+						break;
+					case '\t':
+						outBuffer.append('\\').append('t');
+						break;
+					case '\n':
+						outBuffer.append('\\').append('n');
+						break;
+					case '\r':
+						outBuffer.append('\\').append('r');
+						break;
+					case '\f':
+						outBuffer.append('\\').append('f');
+						break;
+					default:
+						if ((aChar < 0x0020) || (aChar > 0x007e))
+						{
+							outBuffer.append('\\').append('u');
+							outBuffer.append(toHex((aChar >> 12) & 0xF)).append(toHex((aChar >> 8) & 0xF));
+							outBuffer.append(toHex((aChar >> 4) & 0xF)).append(toHex(aChar & 0xF));
+						}
+						else
+						{
+							if (StringImpl.indexOf(specialSaveChars, aChar) != - 1)
+								outBuffer.append('\\');
+							outBuffer.append(aChar);
+						}
+						break;
+				}
+			}
+			return outBuffer.ToString();
+		}
 		
 		private static char toHex(int nibble)
 		{

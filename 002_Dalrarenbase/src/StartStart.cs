@@ -61,6 +61,11 @@ namespace Dalraren.@base {
 
 		public override void start()  {
 			DalraRenApplet.PayrollPrintFlag=false;
+			// Moving home drops the settings; the start screen opens them again.
+			if (DalraRenApplet.Settings2==null) {
+				DalraRenApplet.Settings2 = new IniSettings();
+				UpdateList();
+			}
 			if (startJdbc!=null) {
 				startJdbc.start();
 				return;

@@ -101,6 +101,20 @@ namespace Dalraren.@base
         }
 
         /// <summary>
+        /// Runs the calculation for a summary: its titles, lines and errors go to in_summary.
+        /// </summary>
+        public virtual void doCalcSub(DalraRenSummary in_summary)
+        {
+            this.Summary = in_summary;
+            this.IsSummaryShown = true;
+            if (in_summary.TaxReturns != null)
+            {
+                this.setTr(in_summary.TaxReturns);
+            }
+            this.docalc();
+        }
+
+        /// <summary>
         /// get product type
         /// </summary>
         public virtual string getProductType()
@@ -1549,7 +1563,7 @@ namespace Dalraren.@base
         /// </summary>
         [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         [com.ms.vjsharp.cor.JavaFlags(4227077)]
-        public new object MemberwiseClone()
+        public new virtual object MemberwiseClone()
         {
             // The return value of this call is not used; the copy comes from base.MemberwiseClone.
             com.ms.vjsharp.lang.ObjectImpl.clone(this);

@@ -34,6 +34,327 @@ namespace Dalraren.@base
         }
 
         /// <summary>
+        /// Reads the return from its file when the file is there; a new name starts empty. The
+        /// settings may be null for a return that is only looked at.
+        /// </summary>
+        public TaxReturnHashtable(string filename, IniSettings in_ini)
+        {
+            taxreturnfilename = filename;
+            IniSettings = in_ini;
+            taxreturnfile = new java.io.File(filename);
+            if (System.IO.File.Exists(filename))
+            {
+                java.io.FileInputStream input = new java.io.FileInputStream(filename);
+                try
+                {
+                    load(input);
+                }
+                finally
+                {
+                    input.close();
+                }
+            }
+            dirty = false;
+        }
+
+        /// <summary>
+        /// Answers the file name picked in a save dialog that starts at defaultpath, or null when
+        /// the dialog is cancelled.
+        /// </summary>
+        public virtual string SaveAsDialog(string defaultpath)
+        {
+            System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
+            dialog.FileName = defaultpath;
+            string str = null;
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                str = dialog.FileName;
+            }
+            return str;
+        }
+
+        /// <summary>
+        /// Writes the return to its file when something changed since it was read or last
+        /// written; with a database attached, the database takes it instead.
+        /// </summary>
+        public virtual void flush()
+        {
+            lock (this)
+            {
+                if (TaxReturnDb != null)
+                {
+                    TaxReturnDb.Write(this);
+                }
+                else if (dirty)
+                {
+                    java.io.FileOutputStream output = new java.io.FileOutputStream(taxreturnfilename);
+                    try
+                    {
+                        store(output, null);
+                    }
+                    finally
+                    {
+                        output.close();
+                    }
+                }
+                dirty = false;
+            }
+        }
+
+        /// <summary>
+        /// The background save: a thread started on this return (m_savethread) writes it while
+        /// flushflag is up.
+        /// </summary>
+        public virtual void run()
+        {
+            flushflag = true;
+            flush();
+            flushflag = false;
+            m_savethread = null;
+        }
+
+        public virtual void close()
+        {
+            closeConn();
+        }
+
+        /// <summary>
+        /// Drops every statement field (STM001d1, STM001a1, ...), so the calculations can fill
+        /// them anew through getNextStmt.
+        /// </summary>
+        public virtual void removeStmts()
+        {
+            Enumeration keys = keys1();
+            while (keys.hasMoreElements())
+            {
+                string key = (string)keys.nextElement();
+                if (key.StartsWith("STM"))
+                {
+                    clrField(key);
+                    dirty = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Clears row currow of table from: the fields named prefix + from + "_" + line, where
+        /// the prefix holds no capital or digit ("m", "rb", "*"...) and the row is the number
+        /// after a second underscore (none or "_0" is row 0).
+        /// </summary>
+        public virtual void DeleteRow(string from, int currow)
+        {
+            if (TaxReturnDb != null)
+            {
+                TaxReturnDb.DeleteRow(from, currow, this);
+            }
+            Enumeration keys = base.keys();
+            while (keys.hasMoreElements())
+            {
+                string key = (string)keys.nextElement();
+                int i = key.IndexOf('_');
+                if ((i == -1) || !key.Substring(0, i).EndsWith(from) || (key.Substring(0, i - from.Length).IndexOfAny("ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789".ToCharArray()) != -1))
+                {
+                    continue;
+                }
+                int row = 0;
+                if ((i != key.LastIndexOf('_')) && !int.TryParse(key.Substring(key.LastIndexOf('_') + 1), out row))
+                {
+                    continue;
+                }
+                if (row == currow)
+                {
+                    remove(key);
+                    dirty = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The fixed-format file that holds the big tables (K-1 partners), when one is attached.
+        /// </summary>
+        public virtual DalrarenFileFixed bff
+        {
+            get { return FixedFileStore; }
+        }
+
+        /// <summary>
+        /// The value without its '.' or '#' prefix; a missing field and a single blank (an
+        /// unchecked box) both read as "".
+        /// </summary>
+        public virtual string getField(string fieldname)
+        {
+            string property = getProperty(fieldname);
+            string str = "";
+            if ((property != null) && (property.Length > 0))
+            {
+                str = property.Substring(1);
+            }
+            if (str.Equals(" "))
+            {
+                str = "";
+            }
+            return str;
+        }
+
+        public virtual bool isOverride(string fieldname)
+        {
+            string property = getProperty(fieldname);
+            return (property != null) && property.StartsWith("#");
+        }
+
+        /// <summary>
+        /// Whole-number text: blanks, commas and '$' are dropped, a fraction is cut off, and
+        /// nothing left gives "0". "1,234.56" becomes "1234".
+        /// </summary>
+        public virtual string intFmt(string value)
+        {
+            string str = value.Replace(",", "").Replace("$", "").Replace(" ", "");
+            if (str.IndexOf('.') != -1)
+            {
+                str = str.Substring(0, str.IndexOf('.'));
+            }
+            if ((str.Length == 0) || str.Equals("-"))
+            {
+                str = "0";
+            }
+            return str;
+        }
+
+        /// <summary>
+        /// Text that is no number reads as 0.
+        /// </summary>
+        public virtual long getLong(string fieldname)
+        {
+            long num = 0L;
+            long.TryParse(intFmt(getField(fieldname)), System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out num);
+            return num;
+        }
+
+        public virtual int getInt(string fieldname)
+        {
+            return (int)getLong(fieldname);
+        }
+
+        public virtual double getDouble(string fieldname)
+        {
+            double num = 0.0;
+            double.TryParse(getField(fieldname).Replace(",", "").Replace("$", ""), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out num);
+            return num;
+        }
+
+        public virtual float getFloat(string fieldname)
+        {
+            return (float)getDouble(fieldname);
+        }
+
+        /// <summary>
+        /// Reads the "m/d/yyyy" text that setDate writes; an empty field or other text gives null.
+        /// </summary>
+        public virtual Date getDate(string fieldname)
+        {
+            string str = getField(fieldname);
+            Date date = null;
+            if (str.Trim().Length != 0)
+            {
+                try
+                {
+                    date = new Date(str);
+                }
+                catch (ArgumentException)
+                {
+                }
+            }
+            return date;
+        }
+
+        /// <summary>
+        /// Fills a control from the store, the reverse of setField(Component), under the same
+        /// names.
+        /// </summary>
+        public virtual void getField(Component comp)
+        {
+            if (comp is TextField)
+            {
+                TextField field = (TextField)comp;
+                if (field.getName().StartsWith("amount"))
+                {
+                    field.setText(getField(m_stmt + "a" + int.Parse(field.getName().Substring(6))));
+                }
+                else if (field.getName().StartsWith("desc"))
+                {
+                    field.setText(getField(m_stmt + "d" + int.Parse(field.getName().Substring(4))));
+                }
+                else if ((field.getName().Equals("mSTART") || field.getName().Equals("mEND")))
+                {
+                    field.setText(getField(field.getName()));
+                }
+                else
+                {
+                    field.setText(getField(field.getName() + setSuffix));
+                }
+            }
+            else if (comp is TextArea)
+            {
+                TextArea area = (TextArea)comp;
+                area.setText(getField(area.getName() + setSuffix).Replace('~', '\n'));
+            }
+            else if (comp is Checkbox)
+            {
+                Checkbox checkbox = (Checkbox)comp;
+                if (!checkbox.getName().StartsWith("dialog_"))
+                {
+                    checkbox.setState(getBoolean(checkbox.getName() + setSuffix));
+                }
+            }
+            else if (comp is java.awt.List)
+            {
+                java.awt.List list = (java.awt.List)comp;
+                if (((list.getName().StartsWith("s") || list.getName().StartsWith("r")) || list.getName().StartsWith("ch")))
+                {
+                    string str = getField(list.getName() + setSuffix);
+                    for (int i = 0; i < list.countItems(); i++)
+                    {
+                        string item = list.getItem(i);
+                        if ((list.getName().StartsWith("s") || list.getName().StartsWith("r")) && (item.IndexOf(" ") != -1))
+                        {
+                            item = item.Substring(0, item.IndexOf(" "));
+                        }
+                        if (item.Equals(str))
+                        {
+                            list.select(i);
+                            break;
+                        }
+                    }
+                }
+            }
+            else if (comp is Choice)
+            {
+                Choice choice = (Choice)comp;
+                if (!choice.getName().StartsWith("index"))
+                {
+                    string str = getField(choice.getName() + setSuffix);
+                    for (int i = 0; i < choice.getItemCount(); i++)
+                    {
+                        string item = choice.getItem(i);
+                        if (choice.getName().StartsWith("state"))
+                        {
+                            item = (item.Length > 2) ? item.Substring(0, 2) : item;
+                        }
+                        else if (!choice.getName().StartsWith("ch") && (item.IndexOf(" ") != -1))
+                        {
+                            item = item.Substring(0, item.IndexOf(" "));
+                        }
+                        if (item.Equals(str))
+                        {
+                            choice.select(i);
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Loads every database value into memory first, so the enumeration also holds fields not
         /// yet read.
         /// </summary>

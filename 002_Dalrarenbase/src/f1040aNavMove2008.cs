@@ -1,12 +1,9 @@
 using System;
-using com.ms.vcp.lang;
-using com.ms.vsb;
 using com.ms.vjsharp.lang;
 using com.ms.vjsharp.util;
 using com.ms.vjsharp;
 using java.lang;
 using System.Windows.Forms;
-using tjar;
 namespace	 Dalraren.@base
 {
 	
@@ -770,7 +767,7 @@ namespace	 Dalraren.@base
 		public static System.String[] formnames;
 		
 		[com.ms.vjsharp.cor.JavaFlags(0)]
-		public com.ms.vcp.lang.Properties formProperties;
+		public Properties formProperties;
 		
 		/// <summary>
 		/// The static group flags are snapshotted per instance at construction time.

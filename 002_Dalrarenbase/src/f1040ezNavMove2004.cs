@@ -1,7 +1,6 @@
 namespace Dalraren.@base
 {
 	using System;
-	using Beans;
 	
 	[com.ms.vjsharp.cor.JavaInterfaces("1;Dalraren/base/NavMove;")]
 	public partial class f1040ezNavMove2004 : java.util.Vector, NavMove

@@ -2,8 +2,6 @@ namespace Dalraren.@base
 {
 	
 	using com.ms.vjsharp.cor;
-	using NavMove = Dalraren.@base.NavMove;
-	using Properties = Dalraren.@base.Properties;
 	using Vector = java.util.Vector;
 	[JavaInterfaces("1;Dalraren/base/NavMove;")]
 	public partial class f1120NavMove2005 : Vector, NavMove

@@ -1,6 +1,6 @@
 using System;
 
-using Dalraren.dialog;
+
 
 namespace Dalraren.@base
 {
@@ -50,7 +50,7 @@ namespace Dalraren.@base
 		/// thread before this constructor returns. The thread is started from inside the
 		/// constructor, so every new instance begins work at once.
 		/// </summary>
-		public printall(IniSettings m_ini, TaxReturnHashtable in_tr, Dalraren.dialog.dialog_print in_ba)
+		public printall(IniSettings m_ini, TaxReturnHashtable in_tr, dialog_print in_ba)
 		{
 			m_status = null;
 			m_printthread = null;
@@ -75,7 +75,7 @@ namespace Dalraren.@base
 		/// Same as the constructor above, but also records an output file name. outputfilename is
 		/// assigned before start so that the worker thread sees it.
 		/// </summary>
-		public printall(IniSettings m_ini, TaxReturnHashtable in_tr, Dalraren.dialog.dialog_print in_ba, System.String in_outputfilename)
+		public printall(IniSettings m_ini, TaxReturnHashtable in_tr, dialog_print in_ba, System.String in_outputfilename)
 		{
 			m_status = null;
 			m_printthread = null;

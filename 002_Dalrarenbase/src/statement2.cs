@@ -1,6 +1,5 @@
 using System;
 
-using package1;
 namespace Dalraren.@base
 {
 

@@ -1,4 +1,3 @@
-using package1;
 
 namespace Dalraren.@base
 {

@@ -15,7 +15,7 @@ private System.Windows.Forms.TextBox mFMS05_0475;
 private System.Windows.Forms.TextBox mFMS05_0515;
 private System.Windows.Forms.CheckBox rbFSTATE_DDEP;
 private System.Windows.Forms.TextBox mFMS05_0520;
-private System.Windows.Forms.CheckBox rbFSTATE_PAY;
+private System.Windows.Forms.CheckBox rbFSTATE_DPAY;
 private System.Windows.Forms.TextBox mFMS05_0535;
 private System.Windows.Forms.Label label4;
 private System.Windows.Forms.Label label9;
@@ -58,7 +58,7 @@ private System.Windows.Forms.Label label88;
         this.mFMS05_0515 = new System.Windows.Forms.TextBox();
         this.rbFSTATE_DDEP = new System.Windows.Forms.CheckBox();
         this.mFMS05_0520 = new System.Windows.Forms.TextBox();
-        this.rbFSTATE_PAY = new System.Windows.Forms.CheckBox();
+        this.rbFSTATE_DPAY = new System.Windows.Forms.CheckBox();
         this.mFMS05_0535 = new System.Windows.Forms.TextBox();
         this.label4 = new System.Windows.Forms.Label();
         this.label9 = new System.Windows.Forms.Label();
@@ -230,14 +230,14 @@ private System.Windows.Forms.Label label88;
         this.mFMS05_0520.TabIndex = 7;
         this.mFMS05_0520.Text = "mFMS05_0520";
         // 
-        // rbFSTATE_PAY
+        // rbFSTATE_DPAY
         // 
-        this.rbFSTATE_PAY.AutoSize = true;
-        this.rbFSTATE_PAY.Location = new System.Drawing.Point(540, 447);
-        this.rbFSTATE_PAY.Name = "rbFSTATE_PAY";
-        this.rbFSTATE_PAY.Size = new System.Drawing.Size(18, 18);
-        this.rbFSTATE_PAY.TabIndex = 8;
-        this.rbFSTATE_PAY.Text = "rbFSTATE_PAY";
+        this.rbFSTATE_DPAY.AutoSize = true;
+        this.rbFSTATE_DPAY.Location = new System.Drawing.Point(540, 447);
+        this.rbFSTATE_DPAY.Name = "rbFSTATE_DPAY";
+        this.rbFSTATE_DPAY.Size = new System.Drawing.Size(18, 18);
+        this.rbFSTATE_DPAY.TabIndex = 8;
+        this.rbFSTATE_DPAY.Text = "rbFSTATE_DPAY";
         // 
         // mFMS05_0535
         // 
@@ -365,7 +365,7 @@ private System.Windows.Forms.Label label88;
         this.Controls.Add(this.mFMS05_0515);
         this.Controls.Add(this.rbFSTATE_DDEP);
         this.Controls.Add(this.mFMS05_0520);
-        this.Controls.Add(this.rbFSTATE_PAY);
+        this.Controls.Add(this.rbFSTATE_DPAY);
         this.Controls.Add(this.mFMS05_0535);
         this.Controls.Add(this.label4);
         this.Controls.Add(this.label9);

@@ -22,10 +22,10 @@ public class Program
 		java.util.Vector classes=GetClassList.GetList();
 		// The summary screen is added after the shared list, so it is registered last.
 		classes.addElement(java.lang.Class.FromType(typeof(fsummary)));
-		// Version major 6 and above is Windows Vista or later. RegisterApplicationRestart only
-		// exists in kernel32 from Vista on, so older systems must skip the call.
+		// On Windows, version major 6 and above is Vista or later. RegisterApplicationRestart only
+		// exists in kernel32 from Vista on, so older systems, and other systems, must skip the call.
 		int os=System.Environment.OSVersion.Version.Major;
-		if (os>5)
+		if (os>5 && System.Environment.OSVersion.Platform==PlatformID.Win32NT)
 		{
 			// added 2015 to allow the restart manager to restart if we crash
 			RegisterApplicationRestart("",3);

@@ -1,7 +1,6 @@
 using System;
 using java.lang;
 using java.util;
-using java.util.zip;
 using java.io;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 using System;
 using Dalraren;
 using com.ms.vjsharp.util;

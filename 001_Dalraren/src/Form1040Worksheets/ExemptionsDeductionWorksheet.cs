@@ -1,7 +1,5 @@
 namespace Dalraren.Form1040Worksheets {
 	using System;
-	using btcorelib;
-	using ClientOrganizer;
 
 	/// <summary>
 	/// Exemption deduction worksheet; the static amounts need assigning before use.

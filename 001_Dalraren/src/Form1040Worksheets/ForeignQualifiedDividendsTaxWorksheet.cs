@@ -1,7 +1,5 @@
 namespace Dalraren.Form1040Worksheets {
 	using System;
-	using btcorelib;
-	using ClientOrganizer;
 
 	/// <summary>
 	/// Variant for the foreign tax credit; taxable income comes from mFWL44F_0030, and the result

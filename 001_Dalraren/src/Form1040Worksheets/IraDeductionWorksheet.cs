@@ -1,7 +1,5 @@
 namespace Dalraren.Form1040Worksheets {
 using System;
-using btcorelib;
-using ClientOrganizer;
 
 	/// <summary>
 	/// IRA deduction worksheet for the taxpayer (a, e, f, j, q) and the spouse (b, fl, gl, k, r)

@@ -1,7 +1,5 @@
 namespace Dalraren.Form1040Worksheets {
 	using System;
-	using btcorelib;
-	using ClientOrganizer;
 
 	/// <summary>
 	/// Qualified dividends and capital gain tax worksheet; tax on ordinary income plus 15% on the

@@ -1,7 +1,5 @@
 namespace Dalraren.Form1040Worksheets {
 	using System;
-	using btcorelib;
-	using ClientOrganizer;
 
 	/// <summary>
 	/// Deduction is capped at net profit plus wages; a net profit of zero or below limits the

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 using Dalraren;
 
 namespace Dalraren.Form1040Worksheets

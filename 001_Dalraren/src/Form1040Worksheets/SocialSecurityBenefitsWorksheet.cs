@@ -1,6 +1,4 @@
 using System;
-using btcorelib;
-using ClientOrganizer;
 
 namespace Dalraren.Form1040Worksheets {
 /// <summary>

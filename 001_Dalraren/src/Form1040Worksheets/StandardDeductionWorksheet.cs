@@ -1,7 +1,5 @@
 namespace Dalraren.Form1040Worksheets {
 	using System;
-	using btcorelib;
-	using ClientOrganizer;
 
 	/// <summary>
 	/// Standard deduction worksheet; the static amounts must be assigned elsewhere before docalc

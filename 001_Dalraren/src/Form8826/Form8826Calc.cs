@@ -1,5 +1,4 @@
 using System;
-using Dalraren.TaxClient.agiUtilCode;
 
 
 

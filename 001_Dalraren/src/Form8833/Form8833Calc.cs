@@ -1,4 +1,3 @@
-using Dalraren.TaxClient.agiUtilCode;
 
 
 

@@ -1,11 +1,5 @@
 namespace Dalraren.Form990SB{
 using System;
-using Integrate;
-using Dalraren.basex;
-using Dalraren.dbX;
-using FormHandler;
-using Dalraren.mef;
-using Dalraren.bc;
 
 public class Form990SBCalc :Dalraren.@base.TaxCalculation{
 override public void docalc(){

@@ -1,10 +1,4 @@
 namespace Dalraren.Form990SC{
-using Integrate;
-using Dalraren.basex;
-using Dalraren.dbX;
-using FormHandler;
-using Dalraren.mef;
-using Dalraren.bc;
 using Utilities = com.ms.vjsharp.util.Utilities;
 
 public class Form990SCCalc :Dalraren.@base.TaxCalculation{

@@ -1,10 +1,4 @@
 namespace Dalraren.Form990SD{
-using Integrate;
-using Dalraren.basex;
-using Dalraren.dbX;
-using FormHandler;
-using Dalraren.mef;
-using Dalraren.bc;
 
 public class Form990SDCalc :Dalraren.@base.TaxCalculation{
 override public void docalc(){

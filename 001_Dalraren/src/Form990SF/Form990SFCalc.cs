@@ -1,10 +1,4 @@
 namespace Dalraren.Form990SF{
-using Integrate;
-using Dalraren.basex;
-using Dalraren.dbX;
-using FormHandler;
-using Dalraren.mef;
-using Dalraren.bc;
 
 public class Form990SFCalc :Dalraren.@base.TaxCalculation{
 override public void docalc(){

@@ -1,10 +1,4 @@
 namespace Dalraren.Form990SG{
-using Integrate;
-using Dalraren.basex;
-using Dalraren.dbX;
-using FormHandler;
-using Dalraren.mef;
-using Dalraren.bc;
 
 public class Form990SGCalc :Dalraren.@base.TaxCalculation{
 override public void docalc(){

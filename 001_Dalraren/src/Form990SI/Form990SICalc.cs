@@ -1,9 +1,4 @@
 namespace Dalraren.Form990SI{
-using Integrate;
-using Dalraren.basex;
-using Dalraren.dbX;
-using FormHandler;
-using Dalraren.mef;
 
 
 public class Form990SICalc :Dalraren.@base.TaxCalculation{

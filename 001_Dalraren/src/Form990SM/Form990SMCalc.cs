@@ -1,9 +1,4 @@
 namespace Dalraren.Form990SM{
-using Integrate;
-using Dalraren.basex;
-using Dalraren.dbX;
-using FormHandler;
-using Dalraren.mef;
 
 
 public class Form990SMCalc :Dalraren.@base.TaxCalculation{

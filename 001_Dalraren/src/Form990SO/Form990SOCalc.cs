@@ -1,9 +1,4 @@
 namespace Dalraren.Form990SO{
-using Integrate;
-using Dalraren.basex;
-using Dalraren.dbX;
-using FormHandler;
-using Dalraren.mef;
 
 
 public class Form990SOCalc :Dalraren.@base.TaxCalculation{

@@ -1,9 +1,9 @@
 using System;
 using Dalraren.@base;
 using Dalraren;
-namespace Dalraren.Interview1040
+namespace Dalraren.f1040iy9
 {
-	public class Form1040Interview : TaxCalculation
+	public class c1040i : TaxCalculation
 	{
 		public override void  docalc()
 		{

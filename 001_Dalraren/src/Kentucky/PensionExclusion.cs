@@ -1,3 +1,4 @@
+using System;
 using _calc = Dalraren.@base.TaxCalculation;
 
 /// <summary>

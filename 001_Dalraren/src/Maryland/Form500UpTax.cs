@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Dalraren.fs;
-using Dalraren.util;
 using Dalraren.@base;
 using Dalraren;
 

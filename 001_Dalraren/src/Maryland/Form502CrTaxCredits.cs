@@ -1,7 +1,6 @@
+using com.ms.vjsharp.util;
 using System;
 using System.Linq;
-using Dalraren.fs;
-using Dalraren.util;
 using Dalraren.@base;
 using Dalraren;
 

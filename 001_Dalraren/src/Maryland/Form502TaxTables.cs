@@ -1,6 +1,5 @@
+using com.ms.vjsharp.util;
 using System;
-using Dalraren.fs;
-using Dalraren.util;
 using Dalraren.@base;
 using Dalraren;
 

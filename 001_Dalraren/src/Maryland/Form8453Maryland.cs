@@ -1,5 +1,3 @@
-using Dalraren.fs;
-using Dalraren.util;
 using Dalraren.@base;
 using Dalraren;
 

@@ -1,6 +1,5 @@
 namespace Dalraren.Montana{
 using System;
-using VJConstants;
 using java.util;
 using Dalraren.@base;
 using com.ms.vjsharp.util;

@@ -168,7 +168,7 @@ namespace Dalraren.Montana
 			long m30 = getLong("mFMTV5_0030"); long m225 = getLong("mFMTV5_0225");
 			long m35 = getLong("mFMTV5_0035"); long m230 = getLong("mFMTV5_0230");
 			if (B("rbFMTECC"))
-				CallSub(new cmtecc());
+				CallSub(new ElderlyCareCredit());
 			else
 				setBoolean("PMTEL", false);
 

@@ -1,5 +1,4 @@
 namespace Dalraren.Montana{
-using VJConstants;
 using java.util;
 using Dalraren.@base;
 using com.ms.vjsharp.util;

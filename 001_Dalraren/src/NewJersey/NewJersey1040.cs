@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography;
 using Dalraren;
-using Dalraren.plugInCalc;
 
 namespace Dalraren.NewJersey
 {
@@ -80,7 +79,7 @@ namespace Dalraren.NewJersey
 			this.setBoolean("rbFNJ1040", true);
 			this.setBoolean("PNJ1040", true);
 
-			CallSub(new Dalraren.plugInCalc.cdept());
+			CallSub(new Dalraren.NewJersey.cdept());
 
 			this.setBoolean("PNJDI", !isNull("sFNJDI_0060"));
 
@@ -200,7 +199,7 @@ namespace Dalraren.NewJersey
 			// Sch A line 1
 			if (B("rbFNJ1040SCHA"))
 			{
-				CallSub(new Dalraren.NewJersey.c1040scha());
+				CallSub(new Dalraren.NewJersey.NjScheduleA());
 
 			} else {
 				this.setBoolean("PNJ4A", false);

@@ -1,7 +1,5 @@
-using Dalraren.utils;
 using Dalraren.@base;
 using System;
-using All;
 namespace Dalraren.NewYork
 {
   ///<remarks>

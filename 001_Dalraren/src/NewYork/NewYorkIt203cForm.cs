@@ -1,6 +1,4 @@
-using Dalraren.utils;
 using Dalraren.@base;
-using All;
 namespace Dalraren.NewYork
 {
   ///<remarks>

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Dalraren.formsupport;
-using TaxsoftwareClientOrganizer;
-using Dalraren.jfc;
 using Dalraren.@base;
-using Dalraren.control;
-using Dalraren.file;
 using com.ms.vjsharp.util;
 
 
@@ -96,7 +91,7 @@ namespace Dalraren.Wisconsin
 			if (B("rbFWISCHI"))
 			{
 				// calc schedule I first
-				CallSub(new cschi());
+				CallSub(new WisconsinScheduleI());
 			}
 			else
 			{
@@ -404,7 +399,7 @@ namespace Dalraren.Wisconsin
 
 			if (B("rbFWISCHIE"))
 			{
-				CallSub(new cschie());
+				CallSub(new WisconsinScheduleIE());
 			}
 			else
 			{
@@ -439,7 +434,7 @@ namespace Dalraren.Wisconsin
 			// OTHER STATE CREDITS
 			if (B("rbFWISCHOS"))
 			{
-				CallSub(new cwischos());
+				CallSub(new WisconsinScheduleOs());
 			}
 			else
 			{

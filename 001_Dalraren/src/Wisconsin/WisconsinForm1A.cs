@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Dalraren.formsupport;
-using TaxsoftwareClientOrganizer;
-using Dalraren.jfc;
 using Dalraren.@base;
-using Dalraren.control;
-using Dalraren.file;
 using com.ms.vjsharp.util;
 
 namespace Dalraren.Wisconsin

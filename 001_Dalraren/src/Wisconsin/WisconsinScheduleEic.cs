@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using Dalraren.formsupport;
-using TaxsoftwareClientOrganizer;
-using Dalraren.jfc;
 using Dalraren.@base;
-using Dalraren.control;
-using Dalraren.file;
 namespace Dalraren.Wisconsin
 {
 	public class WisconsinScheduleEic : TaxCalculation

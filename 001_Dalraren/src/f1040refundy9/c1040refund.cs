@@ -1,3 +1,4 @@
+using Dalraren.@base;
 using Dalraren;
 using System;
 

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 using Dalraren;
 
 namespace Dalraren.f1042sy9

@@ -16,7 +16,7 @@ namespace Dalraren.f8453oly9
             DateTime tempDate;
             // A missing date, or one before January 1 2010, is replaced with the current date and
             // time.
-            if (getDate("dF8879_0070") == null || getDate("dF8879_0070") < new DateTime(2010, 1, 1))
+            if (getDate("dF8879_0070") == null || getDate("dF8879_0070").before(new java.util.Date("1/1/2010")))
             {
                 tempDate = DateTime.Now;
                 setDate("dF8879_0070", tempDate);

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 namespace Dalraren.f8453oly9 {
 
 using System;

@@ -1,9 +1,7 @@
 using com.ms.vjsharp.util;
 using com.ms.vjsharp;
 using com.ms.vjsharp.lang;
-using com.ms.win32;
 using java.util;
-using TaxSoftware;
 using Dalraren.@base;
 
 namespace Dalraren.fhiy9{

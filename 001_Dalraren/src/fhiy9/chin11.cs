@@ -1,3 +1,4 @@
+using Dalraren.@base;
 using System;
 using Dalraren;
 

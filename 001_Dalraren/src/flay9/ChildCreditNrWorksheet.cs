@@ -1,11 +1,8 @@
 using System;
-using Microsoft.VisualJ.Runtime;
-using TaxsoftwareClientOrganizer;
 using com.ms.vjsharp.lang;
 using System.Windows.Forms;
 using com.ms.vjsharp.util;
 using java.util;
-using Dalraren.forms;
 namespace Dalraren.flay9{
     public class ChildCreditNrWorksheet : Dalraren.@base.TaxCalculation{
         public override void  docalc(){

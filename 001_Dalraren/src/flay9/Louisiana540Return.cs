@@ -112,7 +112,7 @@ namespace Dalraren.flay9
             long totalExemptions = setLong("mFLA40_0305F7L2", personalExemptions + dependentCount);
             if (B("rbFLASCHE"))
             {
-                CallSub(new csche());
+                CallSub(new ScheduleE());
             }
             else
             {

@@ -1,10 +1,7 @@
-using Microsoft.VisualJ.Runtime;
-using TaxsoftwareClientOrganizer;
 using com.ms.vjsharp.lang;
 using System.Windows.Forms;
 using com.ms.vjsharp.util;
 using java.util;
-using Dalraren.forms;
 namespace Dalraren.flay9{
     public class ScheduleD : Dalraren.@base.TaxCalculation{
         public override void  docalc(){

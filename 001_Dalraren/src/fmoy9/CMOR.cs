@@ -235,12 +235,14 @@ namespace Dalraren.fmoy9 {
         }
     }
 
+#if false // second copy: the fuller MissouriScheduleAPart1 is built from MissouriScheduleAPart1.cs
     public class MissouriScheduleAPart1 : Dalraren.@base.TaxCalculation {
         public override void docalc()
         {
             this.addTitle("Missouri Schedule A Part I");
         }
     }
+#endif
 
     public class MissouriScheduleL : Dalraren.@base.TaxCalculation {
         public override void docalc()

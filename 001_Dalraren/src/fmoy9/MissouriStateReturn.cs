@@ -8,7 +8,25 @@ namespace Dalraren.fmoy9
 		/// %
 		/// tax table amounts used by CalcTax
 		/// </summary>
-		public static long[] taxes;
+		public static long[] taxes = TaxTable();
+		/// <summary>
+		/// One row for each $100 of income up to $9,000, holding the tax at the middle of the row:
+		/// 1 1/2% on the first $1,000, then 1/2% more on each further $1,000 (6% over $9,000 in CalcTax).
+		/// </summary>
+		private static long[] TaxTable()
+		{
+			long[] rows = new long[91];
+			for (int i = 0; i < rows.Length; i++)
+			{
+				double mid = i * 100 + 50, t = 0;
+				for (int b = 0; b < 9; b++)
+				{
+					t += Math.Max(0.0, Math.Min(mid, (b + 1) * 1000.0) - b * 1000.0) * (0.015 + b * 0.005);
+				}
+				rows[i] = (long) (t + 0.49);
+			}
+			return rows;
+		}
 		/// <summary> 
 		/// %
 		/// Calculates the Missouri Form MO-1040
@@ -113,7 +131,7 @@ namespace Dalraren.fmoy9
 			// Schedule A
 			if (B("rbFMOAP3"))
 			{
-				CallSub(new cmoa3());
+				CallSub(new MissouriScheduleAPart3());
 			}
 			else
 			{
@@ -205,7 +223,7 @@ namespace Dalraren.fmoy9
 			}
 			if (B("rbFMOAP2"))
 			{
-				CallSub(new cmoa2());
+				CallSub(new MissouriScheduleAPart2());
 			}
 			else
 			{

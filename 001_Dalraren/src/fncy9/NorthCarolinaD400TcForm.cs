@@ -2,9 +2,6 @@ using java.io;
 using com.ms.vjsharp;
 using java.lang;
 using java.applet;
-using Dalraren.@base.DalraRenApplet.Applet;
-using Dalraren.@base.DalraRenApplet.Common;
-using Dalraren.@base.DalraRenApplet.Videtta;
 using Dalraren.@base;
 
 namespace Dalraren.fncy9 {

@@ -4,9 +4,6 @@ using com.ms.vjsharp;
 using com.ms.vjsharp.util;
 using java.lang;
 using java.applet;
-using Dalraren.@base.DalraRenApplet.Applet;
-using Dalraren.@base.DalraRenApplet.Common;
-using Dalraren.@base.DalraRenApplet.Videtta;
 using Dalraren.@base;
 
 namespace Dalraren.fncy9 {

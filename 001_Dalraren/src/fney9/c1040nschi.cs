@@ -1,3 +1,4 @@
+using Dalraren.@base;
 namespace Dalraren.fney9
 {
 	public class c1040nschi : TaxCalculation

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 namespace Dalraren.fnmy9
 {
 	public class PitBForm : TaxCalculation

@@ -1,3 +1,4 @@
+using Dalraren.@base;
 using System;
 
 namespace Dalraren.fnmy9
@@ -317,7 +318,7 @@ namespace Dalraren.fnmy9
 			}
 			
 			if (B("rbFNMPITS"))
-				CallSub(new cpits());
+				CallSub(new NewMexicoPitSForm());
 			else
 				setBoolean("PNMPS", false);
 			
@@ -426,7 +427,7 @@ namespace Dalraren.fnmy9
 			//  RECAPTURE TAX
 			
 			if (B("rbFNMPIT1RC"))
-				CallSub(new cpitrc());
+				CallSub(new NewMexicoPitRcForm());
 			else
 				setBoolean("PNMRC", false);
 			
@@ -450,7 +451,7 @@ namespace Dalraren.fnmy9
 			m_0450 = getLong("mFNMP1_0450");
 			
 			if (B("rbFNMPITD"))
-				CallSub(new cpitd());
+				CallSub(new NewMexicoPitDForm());
 			else
 				setBoolean("PNMPD", false);
 			

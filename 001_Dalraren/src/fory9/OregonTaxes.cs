@@ -38,7 +38,7 @@ namespace Dalraren.fory9
 			}
 			if (B("rbFORSCHIND"))
 			{
-				CallSub(new camind());
+				CallSub(new OregonAmericanIndianSchedule());
 			}
 			else
 			{

@@ -1,6 +1,5 @@
 using System;
 using com.ms.vjsharp.cor;
-using TaxsoftwareClientOrganizer;
 
 namespace Dalraren.fschby9
 {
@@ -488,7 +487,7 @@ namespace Dalraren.fschby9
 			{
 				// The 8815 calculation runs first, so that its line 0290 is current when it is
 				// read below.
-				Sub("Dalraren.f8815y3.c8815");
+				Sub("Dalraren.Form8815.SavingsBondExclusionForm");
 			}
 			long mFSCH1_0289;
 			if (B("P8815"))

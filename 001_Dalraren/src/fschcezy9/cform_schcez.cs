@@ -1,5 +1,4 @@
 using com.ms.vjsharp.cor;
-using TaxsoftwareClientOrganizer;
 namespace Dalraren.fschcezy9
 {
 	/// <summary>

@@ -1,0 +1,16 @@
+/* This is the program file for a Dialog */
+using Dalraren.@base;
+using Dalraren.f1040iy9;
+
+namespace PelroRix
+{
+public class f1040i_auth : SolmeNex.dialog_f1040i_auth
+{
+public f1040i_auth()
+{
+    new DalrarenForm(this,
+                    new c1040i(),
+                    "d8453ol/f8879y9_p1.pdf");
+}
+} //**** End of Class ****
+}

@@ -1,0 +1,15 @@
+/* This is the program file for a Dialog */
+using Dalraren.@base;
+using Dalraren.f1040iy9;
+
+namespace PelroRix
+{
+public class f1040i_capnoschd : SolmeNex.dialog_f1040i_capnoschd
+{
+public f1040i_capnoschd()
+{
+    new DalrarenForm(this,
+                    new c1040i());
+}
+} //**** End of Class ****
+}

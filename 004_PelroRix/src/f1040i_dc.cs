@@ -1,0 +1,15 @@
+/* This is the program file for a Dialog */
+using Dalraren.@base;
+
+namespace PelroRix
+{
+public class f1040i_dc : SolmeNex.dialog_f1040i_dc
+{
+public f1040i_dc()
+{
+    new DalrarenForm(this,
+                    new Dalraren.DistrictOfColumbia.DcStateForms(),
+                    "ddc/fdcy9_p1.pdf");
+}
+} //**** End of Class ****
+}

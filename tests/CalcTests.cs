@@ -1,0 +1,159 @@
+using System;
+using System.IO;
+using Dalraren.@base;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The form calculations (001) on the calc base TaxCalculation, run as the program runs them:
+    /// setTr on a return, then docalc.
+    /// </summary>
+    public class CalcTests
+    {
+        private static TaxReturnHashtable NewReturn(params string[] fields)
+        {
+            TaxReturnHashtable tr = new TaxReturnHashtable(Path.Combine(Path.GetTempPath(), "h4calc-" + Guid.NewGuid().ToString("N") + ".txt"), null);
+            for (int i = 0; i + 1 < fields.Length; i += 2)
+            {
+                tr.setField(fields[i], fields[i + 1]);
+            }
+            return tr;
+        }
+
+        private static TaxReturnHashtable Run(TaxCalculator calc, TaxReturnHashtable tr)
+        {
+            calc.setTr(tr);
+            calc.docalc();
+            return tr;
+        }
+
+        [Fact]
+        public void DateFormattersWriteTheScanLineDates()
+        {
+            // Louisiana Schedule E: month and year (MMYY) of each entered date.
+            TaxReturnHashtable tr = Run(new Dalraren.flay9.ScheduleE(), NewReturn("dFLA40_9330F42L4", "4/15/2009", "mFLA40_0650", "300"));
+            Assert.Equal("0409", tr.getField("sFLA40_0330F42L4"));
+            Assert.Equal("", tr.getField("sFLA40_0330F46L4"));
+            Assert.True(tr.getBoolean("rbFLASCHE"));
+
+            // New Mexico PIT-1: the date the other way round (YYYYMMDD).
+            tr = Run(new Dalraren.fnmy9.cpit1(), NewReturn("dFNMP1_9305F73L8", "1/5/2010"));
+            Assert.Equal("20100105", tr.getField("sFNMP1_0305F73L8"));
+            Assert.True(tr.getBoolean("rbFNMP1_0305F72"));
+
+            // Static forms as the South Carolina and Wisconsin returns call them.
+            java.util.Date d = new java.util.Date("7/4/2009");
+            Assert.Equal("070409", Dalraren.fscy9.SouthCarolinaCalc.DATE6(d));
+            Assert.Equal("090704", Dalraren.Wisconsin.WisconsinForm1.DATE6R(d));
+            Assert.Equal("0704", Dalraren.NewYork.NewYorkReturn.getMMDD(d));
+        }
+
+        [Fact]
+        public void CallSubByObjectRunsTheSubCalcOnTheSameReturn()
+        {
+            // Montana Schedule V runs the elderly care credit (the calc it calls cmtecc) only when
+            // its box is checked, and takes the credit from the sub-calc's line.
+            TaxReturnHashtable tr = Run(new Dalraren.Montana.cmt2asch5(), NewReturn("rbFMTECC", "X", "mFMTEL_0030", "1000", "mFMT02_0560", "20000"));
+            Assert.Equal("150", tr.getField("mFMTEL_0065"));
+            Assert.Equal(150L, tr.getLong("mFMTV5_0040"));
+
+            tr = Run(new Dalraren.Montana.cmt2asch5(), NewReturn("mFMTEL_0030", "1000", "mFMT02_0560", "20000"));
+            Assert.Equal("", tr.getField("mFMTEL_0065"));
+            Assert.Equal(0L, tr.getLong("mFMTV5_0040"));
+        }
+
+        [Fact]
+        public void Form990RunsItsScheduleChainByClassName()
+        {
+            TaxReturnHashtable tr = Run(new Dalraren.Form990.Form990Calc(), NewReturn(
+                "einCOID", "12-3456789",
+                "rbF990SD", "X", "rbF990SD_VI", "X", "mF990D_0280", "100", "mF990D_0300", "50",
+                "mF0990_1500", "1000", "mF0990_1505", "250"));
+            Assert.True(tr.getBoolean("P990SD"));
+            Assert.Equal(150L, tr.getLong("mF990D_0365"));
+            Assert.Equal(1250L, tr.getLong("mF0990_0240"));
+            Assert.False(tr.getBoolean("P990SB"));
+        }
+
+        [Fact]
+        public void CalcErrorIsShownOnTheScreen()
+        {
+            // Form 990-EZ chosen on Form 990: the EZ calc has no rules of its own and reports the
+            // missing EIN through the base calc, onto the screen that runs the calc.
+            Constants.initConstants();
+            FormTaxReturnHashtable store = new FormTaxReturnHashtable(Path.Combine(Path.GetTempPath(), "h4calc-" + Guid.NewGuid().ToString("N") + ".txt"), null);
+            store.setField("rbF990EZ", "X");
+            DalrarenForm.ReturnStore = store;
+            DalraRenApplet.TaxReturn = store;
+            DalrarenForm screen = new DalrarenForm(new System.Windows.Forms.Form(), new Dalraren.Form990.Form990Calc());
+            screen.recalc();
+            Assert.Equal("You must enter an EIN for the business", screen.errors.getProperty("einCOID"));
+        }
+
+        [Fact]
+        public void FireFormsRunByFormCodeAndGetAccountNumbers()
+        {
+            TaxReturnHashtable tr = Run(new Dalraren.ffirey9.cFIRE(), NewReturn(
+                "rbF1099A", "X",
+                "rF1099A_0020_0", "First Bank", "rF1099A_0020_1", "Second Bank", "sF1099A_0090_1", "F1099A-1"));
+            Assert.True(tr.getBoolean("P1099A"));
+            Assert.Equal("F1099A-2", tr.getField("sF1099A_0090_0"));
+            Assert.Equal("F1099A-1", tr.getField("sF1099A_0090_1"));
+            Assert.False(tr.getBoolean("P1099INT"));
+        }
+        [Fact]
+        public void FederalWorksheetPhasesOutStudentLoanInterest()
+        {
+            // Single, interest capped at 2500, income 7500 over the 60000 threshold: half is lost.
+            TaxReturnHashtable tr = Run(new Dalraren.Form1040Worksheets.StudentLoanInterestWorksheet(), NewReturn("mFWL33_0010", "3000", "mF1040_0600", "67500"));
+            Assert.Equal(1250L, tr.getLong("mF1040_0702"));
+        }
+
+        [Fact]
+        public void BusinessRentalTakesDepreciationFromItsForm4562()
+        {
+            // Form 8825 finds the Form 4562 made for the property by its activity name.
+            TaxReturnHashtable tr = Run(new Dalraren.Form8825.Form8825Calc(), NewReturn(
+                "rF8825_0020_0", "Main St", "mF8825_0040_0", "12000",
+                "rF4562_0020_0", "Form 8825, Main St", "mF4562_0770_0", "3000"));
+            Assert.Equal(3000L, tr.getLong("mF8825_0160_0"));
+            Assert.True(tr.getBoolean("rbF4562_REF_0"));
+            Assert.Equal(9000L, tr.getLong("mF8825_0910"));
+        }
+
+        [Fact]
+        public void TrustScheduleDTaxWorksheetTaxesDividendsAtTheLowerRate()
+        {
+            // 10000 taxable with 4000 qualified dividends: 15% of 4000 plus the trust rate on 6000,
+            // less than the trust rate on all 10000.
+            TaxReturnHashtable tr = Run(new Dalraren.Form1041.c1041SCHDTAX(), NewReturn("mF1041_0580", "10000", "mF1041_0325", "4000"));
+            Assert.Equal(2500L, tr.getLong("mFDTAX_0500"));
+            Assert.Equal(1890L, tr.getLong("mFDTAX_0510"));
+        }
+        [Fact]
+        public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()
+        {
+            TaxReturnHashtable tr = Run(new Dalraren.Form1065.Form1065SelfEmploymentWorksheet(), NewReturn(
+                "mF1065_1070", "5000", "mF65W1_0060", "800", "mF65W1_0080", "200", "mF1065_1120", "1500", "mF1065_1310", "500"));
+            Assert.Equal(5500L, tr.getLong("mF1065_1300"));
+            Assert.Equal(5000L, tr.getLong("mF1065_1320"));
+        }
+        [Fact]
+        public void StateEntryCalcTakesMissouriTaxFromTheTable()
+        {
+            // As at the start of the program: the constants and the settings the state calcs read.
+            Constants.initConstants();
+            if (DalraRenApplet.ini == null)
+            {
+                DalraRenApplet.ini = new IniSettings();
+            }
+            // Missouri income under $9,000 is taxed from the $100 rows of the table: 4030 lies in
+            // the 4000-4099 row, taxed at 4050 (90 on the first 4000, 3 1/2% on 50).
+            TaxReturnHashtable tr = Run(new Dalraren.fmoy9.MissouriStateLauncher(), NewReturn("rbF1040_FS1", "X", "mF1040_0750", "4030"));
+            Assert.True(tr.getBoolean("PMO40"));
+            Assert.Equal(4030L, tr.getLong("mFMO40_0480"));
+            Assert.Equal(92L, tr.getLong("mFMO40_0490"));
+        }
+    }
+}
