@@ -96,12 +96,17 @@ namespace Tests
         {
             TaxReturnHashtable tr = Run(new Dalraren.ffirey9.cFIRE(), NewReturn(
                 "rbF1099A", "X",
-                "rF1099A_0020_0", "First Bank", "rF1099A_0020_1", "Second Bank", "sF1099A_0090_1", "F1099A-1"));
+                "rF1099A_0020_0", "First Bank", "rF1099A_0020_1", "Second Bank", "sF1099A_0090_1", "F1099A-1",
+                "rbF1098", "X", "rF1098_0020_0", "Lender"));
             Assert.True(tr.getBoolean("P1099A"));
             Assert.Equal("F1099A-2", tr.getField("sF1099A_0090_0"));
             Assert.Equal("F1099A-1", tr.getField("sF1099A_0090_1"));
             Assert.False(tr.getBoolean("P1099INT"));
+            // The 1098 calc stands in another namespace than its code names.
+            Assert.True(tr.getBoolean("P1098"));
+            Assert.Equal("F1098-1", tr.getField("sF1098_0090_0"));
         }
+
         [Fact]
         public void FederalWorksheetPhasesOutStudentLoanInterest()
         {

@@ -10,6 +10,7 @@ public class ScreenTests
 	public void EachRegisteredScreenIsMadeAsItsOwnForm()
 	{
 		java.util.Vector list = PelroRix.GetClassList.GetList();
+		new Dalraren.@base.FormAppStart(list);
 		HashSet<string> names = new HashSet<string>();
 		for (int i = 0; i < list.size(); i++)
 		{

@@ -1,34 +1,81 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using Dalraren.@base;
 using Xunit;
 
 namespace Tests
 {
 	/// <summary>
-	/// The program's start: FormAppStart with the screen list, and the start screen as Program
-	/// runs it.
+	/// The program's start and its screens: FormAppStart with Program's screen list, the start
+	/// screen as Program runs it, the interview's moves and the review.
 	/// </summary>
 	public class StartTests
 	{
-		[Fact]
-		public void StartScreenListsTheReturnsOfItsWorkingFolder()
+		/// <summary>
+		/// A new working folder with the returns named, and FormAppStart given the screen list as
+		/// Program gives it.
+		/// </summary>
+		private static string NewFolder(params string[] returns)
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "starttests" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 			Directory.CreateDirectory(dir);
 			Environment.SetEnvironmentVariable("DALRAREN_DIR", dir);
-			new FormAppStart(PelroRix.GetClassList.GetList());
+			java.util.Vector classes = PelroRix.GetClassList.GetList();
+			classes.addElement(java.lang.Class.FromType(typeof(PelroRix.fsummary)));
+			new FormAppStart(classes);
 			Constants.defaultdir = dir;
 			Constants.defaultini = dir + "dalraren.ini";
 			DalraRenApplet.Settings2 = null;
-			string[] names = { "first" + Constants.defaultext, "second" + Constants.defaultext };
-			foreach (string name in names)
+			DalraRenApplet.TaxReturn = null;
+			foreach (string name in returns)
 			{
 				TaxReturnHashtable tr = new TaxReturnHashtable(dir + name, null);
 				tr.setField("einCOID", "12-3456789");
 				tr.setField("rCONAME", "PAT " + name);
 				tr.flush();
 			}
+			return dir;
+		}
+
+		/// <summary>
+		/// Opens the return as the open one and shows the screen of a page.
+		/// </summary>
+		private static Form Open(string file, string page)
+		{
+			DalraRenApplet.Settings2 = new IniSettings();
+			DalraRenApplet.Settings2.setFile(file);
+			FormAppStart.curform = null;
+			FormAppStart.Move(page);
+			return FormAppStart.curform;
+		}
+
+		private static Control Find(Form form, string name)
+		{
+			return form.Controls.Find(name, true)[0];
+		}
+
+		private static void Click(Control parent, string text)
+		{
+			foreach (Control c in parent.Controls)
+			{
+				if (c is Button && c.Text == text)
+				{
+					((Button) c).PerformClick();
+					return;
+				}
+			}
+			foreach (Control c in parent.Controls)
+			{
+				Click(c, text);
+			}
+		}
+
+		[Fact]
+		public void StartScreenListsTheReturnsOfItsWorkingFolder()
+		{
+			string[] names = { "first" + Constants.defaultext, "second" + Constants.defaultext };
+			string dir = NewFolder(names);
 			File.WriteAllText(dir + "notes.txt", "not a return");
 
 			using (PelroRix.fstart screen = new PelroRix.fstart())
@@ -45,6 +92,96 @@ namespace Tests
 				Assert.Contains(names[1], start.list1.getItem(0) + start.list1.getItem(1));
 				Assert.Same(screen, FormAppStart.curform);
 			}
+		}
+
+		[Fact]
+		public void ExitOnTheStartScreenEndsTheProgram()
+		{
+			NewFolder();
+			PelroRix.fstart screen = new PelroRix.fstart();
+			bool ended = true;
+			Timer late = new Timer();
+			late.Interval = 10000;
+			late.Tick += delegate { ended = false; late.Stop(); screen.Close(); };
+			screen.Shown += delegate { late.Start(); Click(screen, "Exit"); };
+
+			Application.Run(screen);
+
+			late.Stop();
+			Assert.True(ended);
+		}
+
+		[Fact]
+		public void AnswersStayInTheReturnAcrossNextAndPrev()
+		{
+			NewFolder();
+			Form name = Open("walk.dal", "d1040i/f1040i_taxpayername.html");
+			Find(name, "rF1040_9000").Text = "PAT";
+
+			Click(name, "Next>");
+
+			Assert.Equal("f1040i_taxpayerbirthdate", FormAppStart.curform.Name);
+			Assert.Equal("PAT", DalraRenApplet.TaxReturn.getField("rF1040_9000"));
+			Assert.Equal("PAT", new TaxReturnHashtable(DalraRenApplet.TaxReturn.taxreturnfilename, null).getField("rF1040_9000"));
+
+			Click(FormAppStart.curform, "<Prev");
+
+			Assert.Equal("f1040i_taxpayername", FormAppStart.curform.Name);
+			Assert.Equal("PAT", Find(FormAppStart.curform, "rF1040_9000").Text);
+			FormAppStart.curform.Close();
+		}
+
+		[Fact]
+		public void NextFromFilingStatusFollowsTheAnswer()
+		{
+			NewFolder();
+			Form fs = Open("fs.dal", "d1040i/f1040i_fs.html");
+			((RadioButton) Find(fs, "rbF1040_FS3")).Checked = true;
+
+			Click(fs, "Next>");
+
+			Assert.Equal("f1040i_fs3", FormAppStart.curform.Name);
+			FormAppStart.curform.Close();
+		}
+
+		[Fact]
+		public void EmptyRequiredFieldIsReported()
+		{
+			NewFolder();
+			Form name = Open("req.dal", "d1040i/f1040i_taxpayername.html");
+			Find(name, "rF1040_9020").Text = "DOE";
+			DalrarenForm form = new DalrarenForm(name);
+
+			form.recalc();
+
+			Assert.Equal("You must answer this question.", form.errors.get("rF1040_9000"));
+			Assert.Null(form.errors.get("rF1040_9020"));
+			name.Close();
+		}
+
+		[Fact]
+		public void ReviewListsAMissingAnswerAndGotoOpensItsScreen()
+		{
+			NewFolder();
+			Form name = Open("review.dal", "d1040i/f1040i_taxpayername.html");
+
+			Click(name, "Review");
+			PelroRix.fsummary review = (PelroRix.fsummary) FormAppStart.curform;
+			TreeNode line = null;
+			foreach (TreeNode node in review.treeView1.Nodes)
+			{
+				Console.WriteLine("LINE: " + node.Text);
+				if (node.Text.Contains("ssnF1040_0010"))
+					line = node;
+			}
+			Assert.NotNull(line);
+			Assert.Equal(System.Drawing.Color.Red, line.ForeColor);
+
+			review.treeView1.SelectedNode = line;
+			review.Goto.PerformClick();
+
+			Assert.Equal("f1040i_taxpayername", FormAppStart.curform.Name);
+			FormAppStart.curform.Close();
 		}
 	}
 }

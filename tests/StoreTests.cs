@@ -12,17 +12,19 @@ namespace Tests
     /// </summary>
     public class StoreTests
     {
-        // A fresh working folder, named as the settings name it; the settings file lies in it.
+        // Fresh settings in a new folder (Constants.defaultdir, as the program's start names it),
+        // with the working folder for the returns set below it.
         private static IniSettings NewSettings()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "h2store-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(dir);
-            Constants.defaultdir = dir;
-            Constants.defaultini = dir + "dalraren.ini";
-            Constants.defaultext = ".tax";
+            Constants.initConstants();
+            string home = Path.Combine(Path.GetTempPath(), "h2store-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(home + "returns");
+            Constants.defaultdir = home;
+            Constants.defaultini = "dalraren.ini";
+            Constants.defaultext = ".dal";
             Constants.defaultfilename = "return";
             IniSettings ini = new IniSettings();
-            ini.setDir(dir);
+            ini.setDir(home + "returns" + Path.DirectorySeparatorChar);
             return ini;
         }
 
@@ -38,7 +40,7 @@ namespace Tests
         [Fact]
         public void FlushedReturnIsReadBackWithFieldsOverridesAndStatements()
         {
-            string file = Path.Combine(Path.GetTempPath(), "h2store-" + Guid.NewGuid().ToString("N") + ".tax");
+            string file = Path.Combine(Path.GetTempPath(), "h2store-" + Guid.NewGuid().ToString("N") + ".dal");
             TaxReturnHashtable tr = new TaxReturnHashtable(file, null);
             tr.setField("rCONAME", "Acme = Sons: #1 \\ Müller");
             tr.setField("einCOID", "12-3456789");
@@ -67,6 +69,8 @@ namespace Tests
         public void StartCopiesAndDeletesAReturnFile()
         {
             IniSettings ini = NewSettings();
+            // The working folder is kept in the settings file and read by the next start.
+            Assert.Equal(ini.getDir(), new IniSettings().getDir());
             NewReturnFile(ini, "First Co");
             string[] slist = ini.listDir();
             Assert.Single(slist);

@@ -37,16 +37,21 @@ namespace Dalraren.@base
         
         /// <summary>
         /// Makes in_form the window of an applet screen: the applet builds its components in init,
-        /// fills the form at the size it set, and starts; closing the form stops it.
+        /// goes below what the form already shows (the start bar), the form takes the size it
+        /// set, and it starts; closing the form stops it.
         /// </summary>
         public static Form AppletForm(DalraRenApplet in_ap, Form in_form)
         {
             if (in_form == startform)
                 startapplet = in_ap;
             in_ap.init();
+            int top = 0;
+            for (int i = 0; i < in_form.Controls.Count; i++)
+                top = Math.Max(top, in_form.Controls[i].Bottom);
             java.awt.Dimension d = in_ap.getSize();
-            in_form.ClientSize = new System.Drawing.Size(d.width, d.height);
+            in_form.ClientSize = new System.Drawing.Size(d.width, top + d.height);
             in_form.AutoScroll = true;
+            in_ap.getControl().Top = top;
             in_form.Controls.Add(in_ap.getControl());
             in_form.FormClosed += delegate(object sender, FormClosedEventArgs e) { in_ap.stop(); };
             in_ap.start();
@@ -106,10 +111,13 @@ namespace Dalraren.@base
             }
             curform = next;
             next.Show();
-            if (last == startform && next != startform)
-                last.Hide();
-            else if (last != null && last != next)
-                last.Close();
+            if (last != null && last != next)
+            {
+                if (last == startform)
+                    last.Hide();
+                else
+                    last.Close();
+            }
         }
         
         private static Type AppletType(String name)

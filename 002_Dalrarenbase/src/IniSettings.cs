@@ -206,18 +206,16 @@ namespace Dalraren.@base
 		}
 
 		/// <summary>
-		/// Reads the settings file Constants.defaultini names, when it is there.
+		/// Reads the settings file Constants.defaultini in the folder Constants.defaultdir, when
+		/// it is there.
 		/// </summary>
 		public virtual void fileload()
 		{
-			if (iniDatabase != null)
+			string path = System.IO.Path.Combine(Constants.defaultdir, Constants.defaultini);
+			inifile = new java.io.File(path);
+			if (System.IO.File.Exists(path))
 			{
-				iniDatabase.setIni(this);
-			}
-			inifile = new java.io.File(Constants.defaultini);
-			if (System.IO.File.Exists(Constants.defaultini))
-			{
-				java.io.FileInputStream input = new java.io.FileInputStream(Constants.defaultini);
+				java.io.FileInputStream input = new java.io.FileInputStream(path);
 				try
 				{
 					load(input);
@@ -230,15 +228,15 @@ namespace Dalraren.@base
 		}
 		
 		/// <summary>
-		/// Writes the settings file, creating its folder the first time.
+		/// Writes the settings file fileload named, creating its folder the first time.
 		/// </summary>
 		public virtual void flush()
 		{
 			lock (this)
 			{
-				string folder = System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(Constants.defaultini));
-				System.IO.Directory.CreateDirectory(folder);
-				java.io.FileOutputStream output = new java.io.FileOutputStream(Constants.defaultini);
+				string path = inifile.ToString();
+				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(path)));
+				java.io.FileOutputStream output = new java.io.FileOutputStream(path);
 				try
 				{
 					store(output, "Dalraren settings");

@@ -4,9 +4,9 @@ using Dalraren.@base;
 
 namespace Dalraren.Form1098Forms
 {
-    public class Form1098 : TaxCalculation
+    public class cform_1098 : TaxCalculation
     {
-        public Form1098()
+        public cform_1098()
         {
 
         }

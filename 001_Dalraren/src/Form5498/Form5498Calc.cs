@@ -3,11 +3,11 @@ using com.ms.vjsharp.lang;
 namespace Dalraren.Form5498
 {
 	/// <summary>
-	/// Summary description for Form5498Calc.
+	/// Summary description for cform_5498.
 	/// </summary>
-	public class Form5498Calc : Dalraren.@base.TaxCalculation
+	public class cform_5498 : Dalraren.@base.TaxCalculation
 	{
-        public Form5498Calc() : base()
+        public cform_5498() : base()
         { }
 
 		public override void docalc()
