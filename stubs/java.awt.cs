@@ -396,10 +396,28 @@ namespace java.awt
         internal override string NameBase { get { return "text"; } }
     }
 
-    // Not joined to a CheckboxGroup by any caller, so a plain check box.
+    // A check box; in a CheckboxGroup, checking one unchecks the others without an item event, as AWT's radio buttons do.
     public class Checkbox : Component
     {
-        public Checkbox() : base(new WF.CheckBox()) { }
+        private CheckboxGroup group;
+
+        public Checkbox() : base(new WF.CheckBox())
+        {
+            ((WF.CheckBox)control).CheckedChanged += delegate
+            {
+                if (group == null || !getState()) return;
+                foreach (Checkbox other in group.boxes)
+                    if (other != this) other.setState(false);
+            };
+        }
+
+        public void setLabel(string label) { control.Text = label ?? ""; }
+
+        public void setCheckboxGroup(CheckboxGroup g)
+        {
+            group = g;
+            if (g != null) g.boxes.Add(this);
+        }
 
         internal override string NameBase { get { return "checkbox"; } }
 
@@ -411,6 +429,8 @@ namespace java.awt
 
     public class CheckboxGroup
     {
+        internal readonly List<Checkbox> boxes = new List<Checkbox>();
+
         public CheckboxGroup() { }
     }
 

@@ -162,7 +162,14 @@ namespace Tests
 		[Fact]
 		public void ReviewListsAMissingAnswerAndGotoOpensItsScreen()
 		{
-			NewFolder();
+			string dir = NewFolder();
+			TaxReturnHashtable tr = new TaxReturnHashtable(dir + "review.dal", null);
+			string[] answers = { "dF8879_0010", "4/15/2010", "sF1040_1322", "CLERK", "telF1040_1328", "555-0100", "sF1040_0080", "1 MAIN ST", "sF1040_0083", "SPRINGFIELD", "stateF1040_0087", "IL", "zipF1040_0087", "62701" };
+			for (int i = 0; i < answers.Length; i += 2)
+			{
+				tr.setField(answers[i], answers[i + 1]);
+			}
+			tr.flush();
 			Form name = Open("review.dal", "d1040i/f1040i_taxpayername.html");
 
 			Click(name, "Review");
@@ -170,11 +177,13 @@ namespace Tests
 			TreeNode line = null;
 			foreach (TreeNode node in review.treeView1.Nodes)
 			{
-				Console.WriteLine("LINE: " + node.Text);
-				if (node.Text.Contains("ssnF1040_0010"))
+				if (node.Text.StartsWith("X "))
+				{
+					Assert.Null(line);
 					line = node;
+				}
 			}
-			Assert.NotNull(line);
+			Assert.Contains("ssnF1040_0010", line.Text);
 			Assert.Equal(System.Drawing.Color.Red, line.ForeColor);
 
 			review.treeView1.SelectedNode = line;

@@ -3,6 +3,10 @@ using System.IO;
 using Dalraren.@base;
 using Xunit;
 
+// The program keeps its settings, open return and constants in statics (Constants,
+// DalraRenApplet.Settings2, TaxReturn), so test classes that set them must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>

@@ -148,7 +148,7 @@ namespace Dalraren.@base
 			}
 		}
 
-		public class HelpFocus : java.awt.@event.FocusAdapter
+		public partial class HelpFocus : java.awt.@event.FocusAdapter
 		{
 			private DalraRenApplet applet;
 

@@ -173,6 +173,7 @@ namespace Dalraren.@base
 			for (int i = 0; i < in_c.Length; i++)
 			{
 				string name = in_c[i].getName();
+				in_c[i].addFocusListener(this.aHelpFocus);
 				if (in_c[i] is java.awt.TextField)
 				{
 					java.awt.TextField tf = (java.awt.TextField)in_c[i];
@@ -316,9 +317,50 @@ namespace Dalraren.@base
 				this.stop();
 				DalraRenApplet.PrintReturn(DalraRenApplet.Settings2, DalraRenApplet.TaxReturn);
 			}
-			else if (name == "help" && this.HtmlHelpPath != null)
+			else if (name == "help")
 			{
-				DalraRenApplet.showDocument(DalraRenApplet.Settings2.getHomeURL() + this.HtmlHelpPath);
+				this.help();
+			}
+		}
+
+		/// <summary>
+		/// Opens the screen's help file: its help PDF (HelpPdf), else the help page setHelp or a
+		/// field's focus chose.
+		/// </summary>
+		public virtual void help()
+		{
+			string page = this.HelpPdf != null ? this.HelpPdf : this.HtmlHelpPath;
+			if (page != null)
+			{
+				DalraRenApplet.openhelp(page);
+			}
+		}
+
+		/// <summary>
+		/// Opens a help file (e.g. "d1040_schedule_d/i1040sd.pdf" or "help/h12.html") from the help
+		/// folder, the setting DALRAREN_HELP or else "help" in the working folder, with the viewer
+		/// Constants.openpdf names, or else the system's.
+		/// </summary>
+		public static void openhelp(string page)
+		{
+			string dir = Environment.GetEnvironmentVariable("DALRAREN_HELP");
+			if (dir == null || dir.Length == 0)
+			{
+				dir = DalraRenApplet.Settings2.getDir() + "help";
+			}
+			string file = System.IO.Path.Combine(dir, page.Replace('/', System.IO.Path.DirectorySeparatorChar));
+			if (Constants.openpdf == null || Constants.openpdf.Length == 0)
+			{
+				DalraRenApplet.showDocument(file);
+				return;
+			}
+			try
+			{
+				System.Diagnostics.Process.Start(Constants.openpdf, "\"" + file + "\"");
+			}
+			catch (Exception e)
+			{
+				DalraRenApplet.SystemOut("Open " + file + " (" + e.Message + ")");
 			}
 		}
 
@@ -419,14 +461,11 @@ namespace Dalraren.@base
 			}
 			if (this.m_currentcalc == null && this.calcclassname != null)
 			{
-				foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+				// Found by name as TaxCalculation.CallSub finds a sub-calculation.
+				Type t = TaxCalculation.FindCalc(this.calcclassname);
+				if (t != null)
 				{
-					Type t = a.GetType(this.calcclassname, false);
-					if (t != null)
-					{
-						this.m_currentcalc = (TaxCalculator)Activator.CreateInstance(t);
-						break;
-					}
+					this.m_currentcalc = (TaxCalculator)Activator.CreateInstance(t);
 				}
 			}
 			this.clearErrors();
@@ -579,6 +618,30 @@ namespace Dalraren.@base
 				if (source is java.awt.Button)
 				{
 					this.applet.TaxButton(((java.awt.Button)source).getLabel());
+				}
+			}
+		}
+
+		/// <summary>
+		/// A field with a help page (setHelp's linehelp, by the field's name) makes that page the
+		/// screen's help; with help on it opens at once.
+		/// </summary>
+		public partial class HelpFocus
+		{
+			public override void focusGained(java.awt.@event.FocusEvent @event)
+			{
+				object source = ((java.util.EventObject)@event).getSource();
+				if (this.applet.linehelp != null && source is java.awt.Component)
+				{
+					string page = (string)this.applet.linehelp.get(((java.awt.Component)source).getName());
+					if (page != null)
+					{
+						this.applet.HtmlHelpPath = page;
+						if (DalraRenApplet.helpon)
+						{
+							DalraRenApplet.openhelp(page);
+						}
+					}
 				}
 			}
 		}

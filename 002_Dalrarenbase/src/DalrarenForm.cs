@@ -1012,6 +1012,10 @@ namespace Dalraren.@base {
 				}
 				else if (c is System.Windows.Forms.ComboBox)
 				{
+					if (name.StartsWith("state"))
+					{
+						StateListNet((System.Windows.Forms.ComboBox) c);
+					}
 					((System.Windows.Forms.ComboBox) c).SelectedIndexChanged += new System.EventHandler(aRecalcListenerCtl);
 				}
 				else if (c is System.Windows.Forms.Button)

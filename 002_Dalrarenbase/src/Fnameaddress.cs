@@ -232,6 +232,215 @@ namespace Dalraren.@base {
 			this.label62 = new java.awt.Label();
 		}
 		
+		/// <summary>
+		/// Lays out the fields by absolute coordinates, each named as the return stores it, puts the
+		/// return-type boxes in Group1 and hangs this panel's listeners on them; the base init then
+		/// adds its own listeners and the button bar.
+		/// </summary>
+		public override void init() {
+			setLayout(null);
+			resize(600, 740);
+			this.label1.setText("Identifying number (SSN or EIN)");
+			this.add(this.label1);
+			this.label1.setBounds(24, 72, 220, 20);
+			this.einCOID.setName("einCOID");
+			this.add(this.einCOID);
+			this.einCOID.setBounds(250, 72, 120, 20);
+			this.label2.setText("Name");
+			this.add(this.label2);
+			this.label2.setBounds(24, 100, 220, 20);
+			this.rCONAME.setName("rCONAME");
+			this.add(this.rCONAME);
+			this.rCONAME.setBounds(250, 100, 300, 20);
+			this.label3.setText("Name, line 2");
+			this.add(this.label3);
+			this.label3.setBounds(24, 128, 220, 20);
+			this.sCONAME_2.setName("sCONAME_2");
+			this.add(this.sCONAME_2);
+			this.sCONAME_2.setBounds(250, 128, 300, 20);
+			this.label4.setText("Name control");
+			this.add(this.label4);
+			this.label4.setBounds(24, 156, 220, 20);
+			this.sCONAMECONTROL.setName("sCONAMECONTROL");
+			this.add(this.sCONAMECONTROL);
+			this.sCONAMECONTROL.setBounds(250, 156, 60, 20);
+			this.label5.setText("Address");
+			this.add(this.label5);
+			this.label5.setBounds(24, 184, 220, 20);
+			this.rCOADD1.setName("rCOADD1");
+			this.add(this.rCOADD1);
+			this.rCOADD1.setBounds(250, 184, 300, 20);
+			this.label6.setText("Address, line 2");
+			this.add(this.label6);
+			this.label6.setBounds(24, 212, 220, 20);
+			this.sCOADD2.setName("sCOADD2");
+			this.add(this.sCOADD2);
+			this.sCOADD2.setBounds(250, 212, 300, 20);
+			this.label7.setText("City");
+			this.add(this.label7);
+			this.label7.setBounds(24, 240, 220, 20);
+			this.rCOCITY.setName("rCOCITY");
+			this.add(this.rCOCITY);
+			this.rCOCITY.setBounds(250, 240, 200, 20);
+			this.label8.setText("State");
+			this.add(this.label8);
+			this.label8.setBounds(24, 268, 220, 20);
+			this.stateCOSTZ.setName("stateCOSTZ");
+			this.add(this.stateCOSTZ);
+			this.stateCOSTZ.setBounds(250, 268, 200, 24);
+			this.label9.setText("ZIP code");
+			this.add(this.label9);
+			this.label9.setBounds(24, 296, 220, 20);
+			this.zipCOSTZ.setName("zipCOSTZ");
+			this.add(this.zipCOSTZ);
+			this.zipCOSTZ.setBounds(250, 296, 100, 20);
+			this.label10.setText("Telephone");
+			this.add(this.label10);
+			this.label10.setBounds(24, 324, 220, 20);
+			this.telCOTEL.setName("telCOTEL");
+			this.add(this.telCOTEL);
+			this.telCOTEL.setBounds(250, 324, 120, 20);
+			this.label11.setText("E-mail");
+			this.add(this.label11);
+			this.label11.setBounds(24, 352, 220, 20);
+			this.rEMAIL.setName("rEMAIL");
+			this.add(this.rEMAIL);
+			this.rEMAIL.setBounds(250, 352, 300, 20);
+			this.label14.setText("Tax year");
+			this.add(this.label14);
+			this.label14.setBounds(24, 380, 220, 20);
+			this.chTaxYear.setName("chTaxYear");
+			this.add(this.chTaxYear);
+			this.chTaxYear.setBounds(250, 380, 80, 24);
+			StateList(this.stateCOSTZ);
+			for (int year = 2000; year <= 2010; year++) {
+				this.chTaxYear.addItem("" + year);
+			}
+			this.chTaxYear.select(9);
+			this.label16.setText("Kind of return");
+			this.add(this.label16);
+			this.label16.setBounds(24, 408, 220, 20);
+			this.rbF1040.setName("rbF1040");
+			this.rbF1040.setLabel("Form 1040");
+			this.rbF1040.setCheckboxGroup(this.Group1);
+			this.add(this.rbF1040);
+			this.rbF1040.setBounds(24, 432, 260, 20);
+			this.rbF1040A.setName("rbF1040A");
+			this.rbF1040A.setLabel("Form 1040A");
+			this.rbF1040A.setCheckboxGroup(this.Group1);
+			this.add(this.rbF1040A);
+			this.rbF1040A.setBounds(24, 456, 260, 20);
+			this.rbF1040EZ.setName("rbF1040EZ");
+			this.rbF1040EZ.setLabel("Form 1040EZ");
+			this.rbF1040EZ.setCheckboxGroup(this.Group1);
+			this.add(this.rbF1040EZ);
+			this.rbF1040EZ.setBounds(24, 480, 260, 20);
+			this.rbF1041.setName("rbF1041");
+			this.rbF1041.setLabel("Form 1041");
+			this.rbF1041.setCheckboxGroup(this.Group1);
+			this.add(this.rbF1041);
+			this.rbF1041.setBounds(24, 504, 260, 20);
+			this.rbF1065.setName("rbF1065");
+			this.rbF1065.setLabel("Form 1065");
+			this.rbF1065.setCheckboxGroup(this.Group1);
+			this.add(this.rbF1065);
+			this.rbF1065.setBounds(24, 528, 260, 20);
+			this.rbF1120.setName("rbF1120");
+			this.rbF1120.setLabel("Form 1120");
+			this.rbF1120.setCheckboxGroup(this.Group1);
+			this.add(this.rbF1120);
+			this.rbF1120.setBounds(24, 552, 260, 20);
+			this.rbF1120S.setName("rbF1120S");
+			this.rbF1120S.setLabel("Form 1120S");
+			this.rbF1120S.setCheckboxGroup(this.Group1);
+			this.add(this.rbF1120S);
+			this.rbF1120S.setBounds(24, 576, 260, 20);
+			this.rbF990.setName("rbF990");
+			this.rbF990.setLabel("Form 990");
+			this.rbF990.setCheckboxGroup(this.Group1);
+			this.add(this.rbF990);
+			this.rbF990.setBounds(300, 432, 260, 20);
+			this.rbFEXCISE.setName("rbFEXCISE");
+			this.rbFEXCISE.setLabel("Excise (Form 720, 2290)");
+			this.rbFEXCISE.setCheckboxGroup(this.Group1);
+			this.add(this.rbFEXCISE);
+			this.rbFEXCISE.setBounds(300, 456, 260, 20);
+			this.rbFETD.setName("rbFETD");
+			this.rbFETD.setLabel("ETD");
+			this.rbFETD.setCheckboxGroup(this.Group1);
+			this.add(this.rbFETD);
+			this.rbFETD.setBounds(300, 480, 260, 20);
+			this.rbFFIRE.setName("rbFFIRE");
+			this.rbFFIRE.setLabel("FIRE (Form 1099 filing)");
+			this.rbFFIRE.setCheckboxGroup(this.Group1);
+			this.add(this.rbFFIRE);
+			this.rbFFIRE.setBounds(300, 504, 260, 20);
+			this.rbF7004.setName("rbF7004");
+			this.rbF7004.setLabel("Form 7004");
+			this.rbF7004.setCheckboxGroup(this.Group1);
+			this.add(this.rbF7004);
+			this.rbF7004.setBounds(300, 528, 260, 20);
+			this.rbF8809.setName("rbF8809");
+			this.rbF8809.setLabel("Form 8809");
+			this.rbF8809.setCheckboxGroup(this.Group1);
+			this.add(this.rbF8809);
+			this.rbF8809.setBounds(300, 552, 260, 20);
+			this.label18.setText("Options");
+			this.add(this.label18);
+			this.label18.setBounds(24, 608, 220, 20);
+			this.rbF1040I.setName("rbF1040I");
+			this.rbF1040I.setLabel("1040 interview");
+			this.add(this.rbF1040I);
+			this.rbF1040I.setBounds(24, 632, 260, 20);
+			this.rbFPREP.setName("rbFPREP");
+			this.rbFPREP.setLabel("Paid preparer");
+			this.add(this.rbFPREP);
+			this.rbFPREP.setBounds(24, 656, 260, 20);
+			this.rbFESERVICES.setName("rbFESERVICES");
+			this.rbFESERVICES.setLabel("E-file services");
+			this.add(this.rbFESERVICES);
+			this.rbFESERVICES.setBounds(24, 680, 260, 20);
+			this.rbEMAIL.setName("rbEMAIL");
+			this.rbEMAIL.setLabel("Send by e-mail");
+			this.add(this.rbEMAIL);
+			this.rbEMAIL.setBounds(300, 632, 260, 20);
+			this.rbFOVERRIDE.setName("rbFOVERRIDE");
+			this.rbFOVERRIDE.setLabel("Allow overriding calculated amounts");
+			this.add(this.rbFOVERRIDE);
+			this.rbFOVERRIDE.setBounds(300, 656, 260, 20);
+			this.button1.setLabel("Next>");
+			this.add(this.button1);
+			this.button1.setBounds(24, 716, 64, 24);
+			this.button4.setLabel("Review");
+			this.add(this.button4);
+			this.button4.setBounds(96, 716, 64, 24);
+			// The return-type boxes and the year revalidate through SymItem; the number field checks
+			// itself on focus and on every key, the other fields on focus.
+			Fnameaddress.SymItem aSymItem = new Fnameaddress.SymItem(this);
+			java.awt.Checkbox[] boxes = { this.rbF1040I, this.rbF1040, this.rbF1040A, this.rbF1040EZ, this.rbF990, this.rbF1041, this.rbF1065, this.rbF1120S, this.rbF1120, this.rbFFIRE, this.rbFEXCISE, this.rbFETD, this.rbF7004, this.rbF8809 };
+			for (int i = 0; i < boxes.Length; i++) {
+				boxes[i].addItemListener(aSymItem);
+			}
+			this.chTaxYear.addItemListener(aSymItem);
+			this.einCOID.addFocusListener(new Fnameaddress.COIDFocus(this));
+			this.einCOID.addKeyListener(new Fnameaddress.NextKey(this));
+			java.awt.TextField[] texts = { this.rCONAME, this.sCONAME_2, this.sCONAMECONTROL, this.rCOADD1, this.sCOADD2, this.rCOCITY, this.zipCOSTZ, this.telCOTEL, this.rEMAIL };
+			for (int i = 0; i < texts.Length; i++) {
+				texts[i].addFocusListener(this.aNextFocus);
+			}
+			base.init();
+		}
+		
+		/// <summary>
+		/// After the fields are filled from the return, the year's boxes are enabled and the number
+		/// is checked.
+		/// </summary>
+		public override void start() {
+			base.start();
+			enableYears();
+			fixNextFocus();
+		}
+		
 		public override void ButtonBar() {
 			base.ButtonBar();
 		}

@@ -3,7 +3,7 @@ namespace Dalraren.@base
 	using System;
 	
 	[com.ms.vjsharp.cor.JavaInterfaces("1;Dalraren/base/NavMove;")]
-	public partial class Form1040ANavigation2009 : java.util.Vector, NavMove
+	public partial class f1040aNavMove2009 : java.util.Vector, NavMove
 	{
 		/// <summary>
 		/// Holds the filer's answers and is read through getField and getLong while the page list
@@ -43,7 +43,7 @@ namespace Dalraren.@base
 		/// Captures the current static Group flags; set them before constructing if a navigator
 		/// needs particular values.
 		/// </summary>
-		public Form1040ANavigation2009() : base()
+		public f1040aNavMove2009() : base()
 		{
 			this.iGroup2 = Group2;
 			this.iGroup3 = Group3;
@@ -683,7 +683,7 @@ namespace Dalraren.@base
 		/// </summary>
 		public virtual System.String[] iformnames()
 		{
-			System.String[] names = Form1040ANavigation2009.formnames;
+			System.String[] names = f1040aNavMove2009.formnames;
 			return names;
 		}
 	}

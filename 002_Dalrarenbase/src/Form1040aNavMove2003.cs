@@ -9,7 +9,7 @@ namespace Dalraren.@base
 	using Vector = java.util.Vector;
 
 	[JavaInterfaces("1;Dalraren/base/NavMove;")]
-	public partial class Form1040aNavMove2003 : Vector, NavMove
+	public partial class f1040aNavMove2003 : Vector, NavMove
 	{
 		/// <summary>
 		/// Filled by setTr from the argument it is given, before any page entries are appended.
@@ -63,19 +63,19 @@ namespace Dalraren.@base
 
 		public static string[] formnames;
 
-		public Form1040aNavMove2003()
+		public f1040aNavMove2003()
 		{
 			// These copies are taken at construction only. Set the static Group flags before
 			// creating an instance if it should see the new values.
-			this.iGroup2 = Form1040aNavMove2003.Group2;
-			this.iGroup3 = Form1040aNavMove2003.Group3;
-			this.iGroup4 = Form1040aNavMove2003.Group4;
-			this.iGroup5 = Form1040aNavMove2003.Group5;
-			this.iGroup6 = Form1040aNavMove2003.Group6;
-			this.iGroup7 = Form1040aNavMove2003.Group7;
-			this.iGroup8 = Form1040aNavMove2003.Group8;
-			this.iGroup9 = Form1040aNavMove2003.Group9;
-			this.iGroup10 = Form1040aNavMove2003.Group10;
+			this.iGroup2 = f1040aNavMove2003.Group2;
+			this.iGroup3 = f1040aNavMove2003.Group3;
+			this.iGroup4 = f1040aNavMove2003.Group4;
+			this.iGroup5 = f1040aNavMove2003.Group5;
+			this.iGroup6 = f1040aNavMove2003.Group6;
+			this.iGroup7 = f1040aNavMove2003.Group7;
+			this.iGroup8 = f1040aNavMove2003.Group8;
+			this.iGroup9 = f1040aNavMove2003.Group9;
+			this.iGroup10 = f1040aNavMove2003.Group10;
 		}
 
 		/// <summary>
@@ -345,7 +345,7 @@ namespace Dalraren.@base
 		/// </summary>
 		public virtual string[] iformnames()
 		{
-			return Form1040aNavMove2003.formnames;
+			return f1040aNavMove2003.formnames;
 		}
 	}
 }

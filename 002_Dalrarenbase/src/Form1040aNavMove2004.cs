@@ -9,7 +9,7 @@ namespace Dalraren.@base
 	using Vector = java.util.Vector;
 
 	[JavaInterfaces("1;Dalraren/base/NavMove;")]
-	public partial class Form1040aNavMove2004 : Vector, NavMove
+	public partial class f1040aNavMove2004 : Vector, NavMove
 	{
 		[JavaFlags(0)]
 		public Properties Translations;
@@ -60,19 +60,19 @@ namespace Dalraren.@base
 
 		public static string[] formnames;
 
-		public Form1040aNavMove2004()
+		public f1040aNavMove2004()
 		{
 			// These copies are taken at construction only. Set the static Group flags before
 			// creating an instance if it should see the new values.
-			this.iGroup2 = Form1040aNavMove2004.Group2;
-			this.iGroup3 = Form1040aNavMove2004.Group3;
-			this.iGroup4 = Form1040aNavMove2004.Group4;
-			this.iGroup5 = Form1040aNavMove2004.Group5;
-			this.iGroup6 = Form1040aNavMove2004.Group6;
-			this.iGroup7 = Form1040aNavMove2004.Group7;
-			this.iGroup8 = Form1040aNavMove2004.Group8;
-			this.iGroup9 = Form1040aNavMove2004.Group9;
-			this.iGroup10 = Form1040aNavMove2004.Group10;
+			this.iGroup2 = f1040aNavMove2004.Group2;
+			this.iGroup3 = f1040aNavMove2004.Group3;
+			this.iGroup4 = f1040aNavMove2004.Group4;
+			this.iGroup5 = f1040aNavMove2004.Group5;
+			this.iGroup6 = f1040aNavMove2004.Group6;
+			this.iGroup7 = f1040aNavMove2004.Group7;
+			this.iGroup8 = f1040aNavMove2004.Group8;
+			this.iGroup9 = f1040aNavMove2004.Group9;
+			this.iGroup10 = f1040aNavMove2004.Group10;
 		}
 
 		/// <summary>
@@ -747,7 +747,7 @@ namespace Dalraren.@base
 		/// </summary>
 		public virtual string[] iformnames()
 		{
-			return Form1040aNavMove2004.formnames;
+			return f1040aNavMove2004.formnames;
 		}
 	}
 }

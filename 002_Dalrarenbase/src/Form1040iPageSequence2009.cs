@@ -2,7 +2,7 @@ namespace Dalraren.@base
 {
 
 	[com.ms.vjsharp.cor.JavaInterfaces("1;Dalraren/base/NavMove;")]
-	public partial class Form1040iPageSequence2009 : java.util.Vector, NavMove
+	public partial class f1040iNavMove2009 : java.util.Vector, NavMove
 	{
 		[com.ms.vjsharp.cor.JavaFlags(0)]
 		public Properties TaxProperties;
@@ -30,7 +30,7 @@ namespace Dalraren.@base
 		/// Each instance copies the static Group flags at construction, so later changes to the
 		/// statics do not reach an object that already exists.
 		/// </summary>
-		public Form1040iPageSequence2009()
+		public f1040iNavMove2009()
 		{
 			iGroup2 = Group2;
 			iGroup3 = Group3;

@@ -98,7 +98,7 @@ namespace Dalraren.@base
                     next = AppletForm((DalraRenApplet) Activator.CreateInstance(t), startform);
                 }
                 else if (t != null)
-                    next = AppletForm((DalraRenApplet) Activator.CreateInstance(t), new Form());
+                    next = AppletForm(DalraRenApplet.PageApplet(t, url), new Form());
                 else if (curform != startform)
                     next = startform;
             }

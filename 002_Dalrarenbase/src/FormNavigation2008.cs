@@ -3,7 +3,7 @@ using com.ms.vjsharp.lang;
 namespace Dalraren.@base
 {
 	[JavaInterfaces("1;Dalraren/base/NavMove;")]
-	public partial class FormNavigation2008 : java.util.Vector, NavMove
+	public partial class f1040iNavMove2008 : java.util.Vector, NavMove
 	{
 		[JavaFlags(0)]
 		public Properties formProperties;
@@ -30,17 +30,17 @@ namespace Dalraren.@base
 		/// Copies the static group flags once. Later changes to the statics are not seen by an
 		/// instance that already exists.
 		/// </summary>
-		public FormNavigation2008()
+		public f1040iNavMove2008()
 		{
-			this.iGroup2 = FormNavigation2008.Group2;
-			this.iGroup3 = FormNavigation2008.Group3;
-			this.iGroup4 = FormNavigation2008.Group4;
-			this.iGroup5 = FormNavigation2008.Group5;
-			this.iGroup6 = FormNavigation2008.Group6;
-			this.iGroup7 = FormNavigation2008.Group7;
-			this.iGroup8 = FormNavigation2008.Group8;
-			this.iGroup9 = FormNavigation2008.Group9;
-			this.iGroup10 = FormNavigation2008.Group10;
+			this.iGroup2 = f1040iNavMove2008.Group2;
+			this.iGroup3 = f1040iNavMove2008.Group3;
+			this.iGroup4 = f1040iNavMove2008.Group4;
+			this.iGroup5 = f1040iNavMove2008.Group5;
+			this.iGroup6 = f1040iNavMove2008.Group6;
+			this.iGroup7 = f1040iNavMove2008.Group7;
+			this.iGroup8 = f1040iNavMove2008.Group8;
+			this.iGroup9 = f1040iNavMove2008.Group9;
+			this.iGroup10 = f1040iNavMove2008.Group10;
 		}
 		public virtual void setTr(Properties p1)
 		{
@@ -654,7 +654,7 @@ namespace Dalraren.@base
 		}
 		public virtual string[] iformnames()
 		{
-			return FormNavigation2008.formnames;
+			return f1040iNavMove2008.formnames;
 		}
 	}
 }

@@ -4,13 +4,13 @@ namespace Dalraren.@base
 	public partial class f1120NavMove2003 { string getField(string n) { return ((TaxReturnHashtable)FieldValues).getField(n); } }
 	public partial class f1120NavMove2004 { string getField(string n) { return ((TaxReturnHashtable)FieldValues).getField(n); } }
 	public partial class f1065NavMove2008 { string getField(string n) { return ((TaxReturnHashtable)Settings).getField(n); } }
-	public partial class Form1040ANavigation2009 { string getField(string n) { return ((TaxReturnHashtable)FormValues).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)FormValues).getLong(n); } }
-	public partial class Form1040aNavMove2003 { string getField(string n) { return ((TaxReturnHashtable)Translations).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)Translations).getLong(n); } }
-	public partial class Form1040aNavMove2004 { string getField(string n) { return ((TaxReturnHashtable)Translations).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)Translations).getLong(n); } }
+	public partial class f1040aNavMove2009 { string getField(string n) { return ((TaxReturnHashtable)FormValues).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)FormValues).getLong(n); } }
+	public partial class f1040aNavMove2003 { string getField(string n) { return ((TaxReturnHashtable)Translations).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)Translations).getLong(n); } }
+	public partial class f1040aNavMove2004 { string getField(string n) { return ((TaxReturnHashtable)Translations).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)Translations).getLong(n); } }
 	public partial class Form1040iNavigation { string getField(string n) { return ((TaxReturnHashtable)TaxProperties).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)TaxProperties).getLong(n); } }
-	public partial class Form1040iPageSequence2009 { string getField(string n) { return ((TaxReturnHashtable)TaxProperties).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)TaxProperties).getLong(n); } }
+	public partial class f1040iNavMove2009 { string getField(string n) { return ((TaxReturnHashtable)TaxProperties).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)TaxProperties).getLong(n); } }
 	public partial class Form1120SNavigator { string getField(string n) { return ((TaxReturnHashtable)FormProperties).getField(n); } int getInt(string n) { return ((TaxReturnHashtable)FormProperties).getInt(n); } }
-	public partial class FormNavigation2008 { string getField(string n) { return ((TaxReturnHashtable)formProperties).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)formProperties).getLong(n); } }
+	public partial class f1040iNavMove2008 { string getField(string n) { return ((TaxReturnHashtable)formProperties).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)formProperties).getLong(n); } }
 	public partial class f1041NavMove2006 { string getField(string n) { return ((TaxReturnHashtable)Options).getField(n); } }
 	public partial class f1041NavMove2007 { string getField(string n) { return ((TaxReturnHashtable)Options).getField(n); } }
 	public partial class f1040NavMove2002 { string getField(string n) { return ((TaxReturnHashtable)TaxProperties).getField(n); } }

@@ -252,4 +252,29 @@ namespace Dalraren.@base
 			}
 		}
 	}
+
+	public partial class DalraRenApplet
+	{
+		/// <summary>
+		/// The applet a page names, given the page's query (name=value&amp;...) as the parameters its
+		/// getParameter calls read, as a browser gives an applet its page's parameters.
+		/// </summary>
+		public static DalraRenApplet PageApplet(Type t, string url)
+		{
+			DalraRenApplet applet = (DalraRenApplet)Activator.CreateInstance(t);
+			if (url.IndexOf('?') != -1)
+			{
+				string[] pairs = url.Substring(url.IndexOf('?') + 1).Split('&');
+				for (int i = 0; i < pairs.Length; i++)
+				{
+					int eq = pairs[i].IndexOf('=');
+					if (eq > 0)
+					{
+						applet.Parameters[Uri.UnescapeDataString(pairs[i].Substring(0, eq))] = Uri.UnescapeDataString(pairs[i].Substring(eq + 1));
+					}
+				}
+			}
+			return applet;
+		}
+	}
 }

@@ -72,7 +72,7 @@ namespace Dalraren.@base
             this.CallSub(name);
         }
 
-        private static Type FindCalc(string classname)
+        internal static Type FindCalc(string classname)
         {
             System.Reflection.Assembly[] a = AppDomain.CurrentDomain.GetAssemblies();
             foreach (System.Reflection.Assembly b in a)

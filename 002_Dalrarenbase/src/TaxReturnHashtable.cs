@@ -54,7 +54,6 @@ namespace Dalraren.@base
                     input.close();
                 }
             }
-            dirty = false;
         }
 
         /// <summary>

@@ -120,6 +120,8 @@ namespace Dalraren.@base
 		public override void start()
 		{
 			base.start();
+			// The rows read and write the lines of the statement the settings name.
+			DalraRenApplet.TaxReturn.setCurStmt(DalraRenApplet.Settings2.getCurStmt());
 			// Fields are loaded into the panel's controls before the subtotal, so the total
 			// reflects stored values.
 			DalraRenApplet.TaxReturn.getFields(Panel1.getComponents());
