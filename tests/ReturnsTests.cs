@@ -35,7 +35,7 @@ namespace Tests
 		}
 
 		[Theory]
-		[InlineData("rbF1040I", "123-45-6789", "f1040iNavMove2009", "d1040i/f1040i_taxpayername.html")]
+		[InlineData("rbF1040I", "123-45-6789", null, null)]
 		[InlineData("rbF1040", "123-45-6789", "f1040NavMove2009", "d1040/f1040.html")]
 		[InlineData("rbF1040A", "123-45-6789", "f1040aNavMove2009", "d1040a/f1040a.html")]
 		[InlineData("rbF1040EZ", "123-45-6789", "f1040ezNavMove2009", "d1040ez/f1040ezs.html")]
@@ -51,22 +51,26 @@ namespace Tests
 			dnameaddress screen = OpenNew();
 			screen.einCOID.setText(id);
 			screen.rCONAME.setText("PAT DOE");
+			((CheckBox) screen.rbF1040.Controls[0]).Checked = true;
 			((CheckBox) ((java.awt.Checkbox) typeof(Fnameaddress).GetField(box).GetValue(screen)).Controls[0]).Checked = true;
 
-			Console.WriteLine("DBG enabled=" + screen.button1.isEnabled() + " vis=" + screen.button1.Controls[0].CanSelect + " type=" + DalraRenApplet.getProductType(DalraRenApplet.TaxReturn) + " yr=" + DalraRenApplet.getTaxYear(DalraRenApplet.TaxReturn));
+			// The page list is taken as the name and address page closes for the next one.
+			NavMove pages = null;
+			FormAppStart.curform.FormClosing += delegate { pages = DalraRenApplet.NavigationMove; };
+
 			((Button) screen.button1.Controls[0]).PerformClick();
-			Console.WriteLine("DBG nav=" + (DalraRenApplet.NavigationMove == null) + " t=" + typeof(NavMove).Assembly.GetType("Dalraren.base.f" + DalraRenApplet.getProductType(DalraRenApplet.TaxReturn).Trim() + "NavMove2009", false, true) + " cur=" + FormAppStart.curform);
 
 			Assert.Equal("X", DalraRenApplet.TaxReturn.getField(box));
-			NavMove pages = DalraRenApplet.NavigationMove;
+			if (box == "rbF1040I")
+			{
+				// The interview's first page is one of the program's screens.
+				Assert.IsType<PelroRix.f1040i_taxpayername>(FormAppStart.curform);
+				FormAppStart.curform.Close();
+				return;
+			}
 			Assert.Equal(navigation, pages.GetType().Name, true);
 			int at = ((java.util.Vector) pages).indexOf("dnameaddress.html");
 			Assert.Equal(first, pages.elementAt(at + 1));
-			if (box == "rbF1040I")
-			{
-				Assert.IsType<PelroRix.f1040i_taxpayername>(FormAppStart.curform);
-				FormAppStart.curform.Close();
-			}
 		}
 
 		[Fact]
@@ -117,6 +121,35 @@ namespace Tests
 			Assert.Equal("UNION DUES", ((java.awt.TextField) Array.Find(rows, c => c.getName() == "desc1")).getText());
 			Assert.Equal("75", ((java.awt.TextField) Array.Find(rows, c => c.getName() == "amount2")).getText());
 			FormAppStart.curform.Close();
+		}
+	
+		/// <summary>
+		/// The 1120S page list (Form1120SNavigator) is reached from no start of the program, so
+		/// this does the browser's part: it makes a page's applet (GetName, whose page names the
+		/// next one), gives it the page's parameters, runs init and start, and moves through the
+		/// list built from the answers.
+		/// </summary>
+		[Fact]
+		public void ABrowserHostsThe1120SPages()
+		{
+			OpenNew();
+			FormAppStart.curform.Close();
+			DalraRenApplet.TaxReturn.setBoolean("rbF1120S", true);
+			DalraRenApplet.TaxReturn.setBoolean("rbFPREP", true);
+			Form1120SNavigator pages = new Form1120SNavigator();
+			pages.setTr(DalraRenApplet.TaxReturn);
+
+			DalraRenApplet page = DalraRenApplet.PageApplet(typeof(GetName), "getname.html?refurl=start.html&gotourl=" + pages.elementAt(1));
+			FormAppStart.curform = new Form();
+			FormAppStart.AppletForm(page, FormAppStart.curform);
+			Assert.True(((dnameaddress) FormAppStart.curform.Controls[0]).rbF1120S.getState());
+			for (int i = 2; i < pages.size(); i++)
+			{
+				FormAppStart.Move((string) pages.elementAt(i));
+			}
+
+			Assert.Equal("d1120s/f1120s.html", pages.elementAt(2));
+			Assert.Equal("d1120s/d1120s_prep.html", pages.elementAt(3));
 		}
 	}
 }

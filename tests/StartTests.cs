@@ -10,8 +10,18 @@ namespace Tests
 	/// The program's start and its screens: FormAppStart with Program's screen list, the start
 	/// screen as Program runs it, the interview's moves and the review.
 	/// </summary>
-	public class StartTests
+	public class StartTests : IDisposable
 	{
+		/// <summary>
+		/// No screen of a test stays the program's start screen for the next.
+		/// </summary>
+		public void Dispose()
+		{
+			FormAppStart.startform = null;
+			FormAppStart.startapplet = null;
+			FormAppStart.curform = null;
+		}
+
 		/// <summary>
 		/// A new working folder with the returns named, and FormAppStart given the screen list as
 		/// Program gives it.
@@ -190,6 +200,7 @@ namespace Tests
 			review.Goto.PerformClick();
 
 			Assert.Equal("f1040i_taxpayername", FormAppStart.curform.Name);
+			Assert.Equal("CLERK", DalraRenApplet.TaxReturn.getField("sF1040_1322"));
 			FormAppStart.curform.Close();
 		}
 	}

@@ -290,7 +290,7 @@ namespace Dalraren.@base
 		/// A button's action by its label, without '&lt;' and '&gt;' and in any case: prev and next
 		/// follow the page list, back returns to the referring page, home to the start screen,
 		/// review recalculates and opens the summary, print prints a paid return and otherwise
-		/// opens the payment page, help opens the screen's help page in the browser.
+		/// opens the payment page, help opens the screen's help file (help()).
 		/// </summary>
 		public virtual void TaxButton(string buttonname)
 		{

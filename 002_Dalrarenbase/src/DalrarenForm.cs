@@ -1075,11 +1075,13 @@ namespace Dalraren.@base {
 		}
 		
 		/// <summary>
-		/// Moves in_step pages along the interview's page list, which Form1040iNavigation builds
-		/// anew from the answers, from the page of this screen's class.
+		/// Leaving the screen recalculates and saves it; then moves in_step pages along the
+		/// interview's page list, which Form1040iNavigation builds anew from the answers, from
+		/// the page of this screen's class.
 		/// </summary>
 		public override void  MoveNext(int in_step)
 		{
+			recalc();
 			stop();
 			NavigationMove = new Form1040iNavigation();
 			NavigationMove.setTr(ReturnStore);

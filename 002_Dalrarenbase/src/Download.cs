@@ -25,6 +25,17 @@ namespace Dalraren.@base
 			Settings = in_ini1;
 			out_pdf = out_pdf1;
 		}
+
+		/// <summary>
+		/// Fetches the template in_urlfilename (relative to the server's address) into out_pdf.
+		/// </summary>
+		public override void run()
+		{
+			using (System.Net.WebClient client = new System.Net.WebClient())
+			{
+				client.DownloadFile(new Uri(new Uri(Constants.defaulthomeurl), in_urlfilename.Replace('\\', '/')), out_pdf);
+			}
+		}
 	}
 	
 	public class enableTrust1

@@ -63,9 +63,9 @@ namespace Dalraren.@base
         /// name without ".html" and query: "d1040i/f1040i_fs.html" gives "f1040i_fs") picks the
         /// class in m_classes of that name, made from its java.lang.Class, else the applet of
         /// that name in Dalraren.@base (the web's "j" pages, as "dnameaddressj", name the same
-        /// applet), shown in a Form; the Start applet is the start screen. A page that names
-        /// neither leaves the screen: back to the start screen, and from there (Exit) the
-        /// program ends.
+        /// applet), shown in a Form; the Start applet is the start screen. A web page that names
+        /// neither opens in the system's browser; another page leaves the screen: back to the
+        /// start screen, and from there (Exit) the program ends.
         /// </summary>
         public static void Move(String url)
         {
@@ -99,6 +99,19 @@ namespace Dalraren.@base
                 }
                 else if (t != null)
                     next = AppletForm(DalraRenApplet.PageApplet(t, url), new Form());
+                else if (curform != startform && url.StartsWith("http", StringComparison.OrdinalIgnoreCase))
+                {
+                    // A web page (the payment page): the system's browser shows it.
+                    try
+                    {
+                        System.Diagnostics.Process.Start(url);
+                    }
+                    catch (Exception)
+                    {
+                        DalraRenApplet.SystemOut("No browser for " + url);
+                    }
+                    return;
+                }
                 else if (curform != startform)
                     next = startform;
             }

@@ -55,6 +55,20 @@ namespace Dalraren.@base
 		}
 	}
 
+	public partial class statement2
+	{
+		public partial class StmtListener
+		{
+			/// <summary>
+			/// Leaving a row writes the statement's rows to the return.
+			/// </summary>
+			public override void focusLost(java.awt.@event.FocusEvent fe)
+			{
+				DalraRenApplet.TaxReturn.setFields(bl.Panel1.getComponents());
+			}
+		}
+	}
+
 	public partial class BPanel
 	{
 		/// <summary>

@@ -290,6 +290,16 @@ namespace Dalraren.@base
          this.add(button2);
          button2.setBackground(Color.lightGray);
          button2.reshape(320, 12, 60, 25);
+         // Each row field is named by its designer text (desc1, amount1, ...), the name the
+         // return's statement lines are read and written under.
+         Component[] rows = getComponents();
+         for (int i = 0; i < rows.Length; i++)
+         {
+            if (rows[i] is TextField)
+            {
+               rows[i].setName(((TextField) rows[i]).getText());
+            }
+         }
          // Runs only after every control has been added and placed.
          base.init();
          // Appends the current statement number to the heading text.
@@ -359,6 +369,15 @@ namespace Dalraren.@base
          {
             Print.setLabel("Pay/Print");
          }
+      }
+
+      /// <summary>
+      /// The rows read and write the lines of the statement the settings name.
+      /// </summary>
+      public override void  start()
+      {
+         TaxReturn.setCurStmt(Settings2.getCurStmt());
+         base.start();
       }
 
       public override void  run()

@@ -166,7 +166,7 @@ namespace Dalraren.@base
 			aStmtListener = new StmtListener(this);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public class StmtListener : java.awt.@event.FocusAdapter
+		public partial class StmtListener : java.awt.@event.FocusAdapter
 		{
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			private statement2 bl;

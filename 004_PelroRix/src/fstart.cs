@@ -9,16 +9,15 @@ namespace PelroRix
 /// </summary>
 public class fstart : System.Windows.Forms.Form
 {
-	public Start m_start=new Start();
 	public fstart()
 	{
 		Name="fstart";
 		Text="Dalraren 2009";
 		FormAppStart.startform=this;
 		FormAppStart.curform=this;
-		// The start bar goes first, so that it stays in front of the applet's panel.
+		// The start bar goes first; the applet's panel goes below it.
 		new DalrarenForm(this);
-		FormAppStart.AppletForm(m_start,this);
+		FormAppStart.AppletForm(new Start(),this);
 	}
 } //**** End of Class ****
 }

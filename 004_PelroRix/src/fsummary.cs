@@ -83,7 +83,6 @@ namespace PelroRix
 			startDisplay();
 			ini=DalraRenApplet.Settings2;
 			m_cmain=new c1040i();
-			m_currentcalc=m_cmain;
 			System.Collections.ArrayList calclines=DalraRenSummary.Review(m_cmain,tr);
 			for (int i=0; calclines!=null && i<calclines.Count; i++)
 				displayLine((string)calclines[i]);
