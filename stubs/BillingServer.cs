@@ -84,7 +84,7 @@ namespace BillingStandIn
 			else if (path == "elf" || path == "elf2")
 				text = Status(Pid(vars));
 			else if (path == "support")
-				text = "Support request received for " + Get(vars, "einCOID") + " " + Get(vars, "rCONAME") + ".";
+				text = "Support request received for " + Field(vars, "einCOID") + " " + Field(vars, "rCONAME") + ".";
 			else if (path.StartsWith("pay"))
 			{
 				c.Response.ContentType = "text/html";
@@ -141,12 +141,12 @@ namespace BillingStandIn
 		/// </summary>
 		private string Pid(Dictionary<string, string> vars)
 		{
-			if (Get(vars, "spid").Length > 0)
-				return Get(vars, "spid");
+			if (Field(vars, "spid").Length > 0)
+				return Field(vars, "spid");
 			lock (statuses)
 			{
 				foreach (KeyValuePair<string, string> p in pids)
-					if (p.Key.StartsWith(Get(vars, "einCOID") + "|"))
+					if (p.Key.StartsWith(Field(vars, "einCOID") + "|"))
 						return p.Value;
 			}
 			return null;
@@ -156,6 +156,16 @@ namespace BillingStandIn
 		{
 			string value;
 			return vars.TryGetValue(name, out value) ? value : "";
+		}
+
+		/// <summary>
+		/// A field of a posted return, which comes as the program stores it: "." before a value,
+		/// "#" before an overridden one.
+		/// </summary>
+		private static string Field(Dictionary<string, string> vars, string name)
+		{
+			string value = Get(vars, name);
+			return value.StartsWith(".") || value.StartsWith("#") ? value.Substring(1) : value;
 		}
 
 		/// <summary>

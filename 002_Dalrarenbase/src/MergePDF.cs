@@ -2,6 +2,7 @@ namespace Dalraren.@base
 {
     using java.io;
     using java.lang;
+    using System.Text.RegularExpressions;
 
     public class MergePDF
     {
@@ -145,6 +146,77 @@ namespace Dalraren.@base
                 str = str.Substring(0, index) + in_new + str.Substring(index + in_old.Length);
             }
             return str;
+        }
+
+        /// <summary>
+        /// Writes the PDFs in_files one after another into in_output: the objects of each (the last
+        /// of each number, as an update leaves them) are numbered on after those before, and their
+        /// pages, in the order of their Pages tree, go into one Pages tree (m_pages) under one
+        /// catalog (m_root); the xref section and the trailer end the file.
+        /// </summary>
+        public virtual void Merge(java.util.Vector in_files, string in_output)
+        {
+            global::System.Text.Encoding latin1 = global::System.Text.Encoding.GetEncoding(28591);
+            this.m_PDF = new FileOutputStream(in_output);
+            this.m_PDFlen = 0;
+            this.m_root = 1;
+            this.m_pages = 2;
+            this.m_objnum = 3;
+            this.m_pageinfo = "";
+            this.m_kids = "";
+            this.xrefoffs = new int[0x10000];
+            this.append("%PDF-1.4" + this.cr);
+            for (int f = 0; f < in_files.size(); f++)
+            {
+                string text = latin1.GetString(global::System.IO.File.ReadAllBytes((string) in_files.elementAt(f)));
+                global::System.Collections.Generic.SortedDictionary<int, string> objs = new global::System.Collections.Generic.SortedDictionary<int, string>();
+                foreach (Match m in Regex.Matches(text, @"(\d+) 0 obj(.*?)endobj", RegexOptions.Singleline))
+                {
+                    objs[int.Parse(m.Groups[1].Value)] = m.Groups[2].Value;
+                }
+                int offset = this.m_objnum - 1;
+                string kids = "";
+                foreach (global::System.Collections.Generic.KeyValuePair<int, string> o in objs)
+                {
+                    if (Regex.IsMatch(o.Value, @"/Type\s*/Pages\b"))
+                    {
+                        kids = Regex.Match(o.Value, @"/Kids\s*\[([^\]]*)\]").Groups[1].Value;
+                        continue;
+                    }
+                    if (Regex.IsMatch(o.Value, @"/Type\s*/Catalog\b"))
+                    {
+                        continue;
+                    }
+                    // References are renumbered in the dictionary only, not in a stream's data.
+                    int stream = o.Value.IndexOf("stream", global::System.StringComparison.Ordinal);
+                    stream = (stream == -1) ? o.Value.Length : stream;
+                    string obj = Regex.Replace(o.Value.Substring(0, stream), @"(\d+) 0 R", r => (int.Parse(r.Groups[1].Value) + offset) + " 0 R") + o.Value.Substring(stream);
+                    if (Regex.IsMatch(obj, @"/Type\s*/Page\b"))
+                    {
+                        obj = Regex.Replace(obj, @"/Parent\s+\d+ 0 R", "/Parent " + this.m_pages + " 0 R");
+                    }
+                    if (o.Key + offset >= this.xrefoffs.Length)
+                    {
+                        global::System.Array.Resize(ref this.xrefoffs, (o.Key + offset) * 2);
+                    }
+                    this.addObj(o.Key + offset, obj + "endobj" + this.cr);
+                }
+                foreach (Match k in Regex.Matches(kids, @"(\d+) 0 R"))
+                {
+                    this.addPage(int.Parse(k.Groups[1].Value) + offset);
+                }
+            }
+            this.addObj(this.m_pages, "<< /Type /Pages /Count " + this.m_count + this.cr + "/Kids [" + this.m_pageinfo + "] >>" + this.cr + "endobj" + this.cr);
+            this.addObj(this.m_root, "<< /Type /Catalog /Pages " + this.m_pages + " 0 R >>" + this.cr + "endobj" + this.cr);
+            this.m_xreflen = this.m_PDFlen;
+            global::System.Text.StringBuilder xref = new global::System.Text.StringBuilder("xref" + this.cr + "0 " + this.m_objnum + this.cr + "0000000000 65535 f\r\n");
+            for (int i = 1; i < this.m_objnum; i++)
+            {
+                xref.Append((this.xrefoffs[i] == 0) ? "0000000000 65535 f\r\n" : this.xrefoffs[i].ToString("D10") + " 00000 n\r\n");
+            }
+            xref.Append("trailer" + this.cr + "<< /Size " + this.m_objnum + " /Root " + this.m_root + " 0 R >>" + this.cr + "startxref" + this.cr + this.m_xreflen + this.cr + "%%EOF" + this.cr);
+            this.append(xref.ToString());
+            this.m_PDF.close();
         }
 
         // Constructors

@@ -28,10 +28,7 @@ namespace Dalraren.@base
 		public virtual string Download(string in_urlfile)
 		{
 			string local = this.ini.getDir() + in_urlfile.Substring(in_urlfile.Replace('\\', '/').LastIndexOf('/') + 1);
-			using (System.Net.WebClient client = new System.Net.WebClient())
-			{
-				client.DownloadFile(new Uri(new Uri(Constants.defaulthomeurl), in_urlfile.Replace('\\', '/')), local);
-			}
+			new Download(in_urlfile, this.ini, local).run();
 			return local;
 		}
 
@@ -93,11 +90,21 @@ namespace Dalraren.@base
 		}
 
 		/// <summary>
+		/// The print job (printall) whose form is filled on this thread; null for the K-1s.
+		/// </summary>
+		[ThreadStatic]
+		internal static printall FormJob;
+
+		/// <summary>
 		/// The value of a template field for partner in_index: the return's field of that name and
-		/// number.
+		/// number. For a form of a print job, the job gives the value for copy in_index.
 		/// </summary>
 		public virtual string getData(string in_name, int in_index)
 		{
+			if (FormJob != null)
+			{
+				return FormJob.getData(in_name, in_index);
+			}
 			return this.TaxReturn.getField(in_name + "_" + in_index);
 		}
 

@@ -1605,6 +1605,120 @@ namespace Dalraren.@base
 			return pdflist;
 		}
 		/// <summary>
+		/// The field-name prefix of the records of the form being filled when multiflag is set.
+		/// </summary>
+		public System.String multiprefix;
+
+		/// <summary>
+		/// The print job: each form of getOrder that is set in the return and has a template
+		/// (getpdflist; a state form names its own in sFSTATE_n) is downloaded and filled with the
+		/// return's fields, a form of getmultilist in as many copies as its records need; the forms
+		/// are merged into the return's PDF (outputfilename, else the return's file name with
+		/// ".pdf"), the statements are added, and the PDF is opened in the system's viewer.
+		/// </summary>
+		public override void run()
+		{
+			System.String output = outputfilename;
+			if (output == null)
+			{
+				output = System.IO.Path.ChangeExtension(TaxReturn.taxreturnfilename, ".pdf");
+			}
+			java.util.Vector parts = new java.util.Vector();
+			java.util.Enumeration order = getOrder();
+			while (order.hasMoreElements())
+			{
+				System.String key = (System.String) order.nextElement();
+				System.String url = key.StartsWith("rbFSTATE_") ? TaxReturn.getField("sFSTATE_" + key.Substring(9)) : getpdflist().getProperty(key);
+				if (url == null || url.Length == 0 || !IsBooleanFieldSet(key))
+				{
+					continue;
+				}
+				showStat(key);
+				System.String multi = getmultilist().getProperty(key);
+				multiflag = multi != null;
+				multiprintcount = 1;
+				if (multiflag)
+				{
+					multicnt = int.Parse(multi.Substring(0, multi.IndexOf(',')));
+					multiprefix = multi.Substring(multi.IndexOf(',') + 1);
+					int records = 0;
+					while (TaxReturn.getField(multiprefix + records).Length > 0)
+					{
+						records++;
+					}
+					multiprintcount = Math.Max(1, (records + multicnt - 1) / multicnt);
+				}
+				System.String part = output + "." + formcount + ".pdf";
+				try
+				{
+					PrintAllK1s.FormJob = this;
+					new PrintAllK1s(url, part, TaxReturn, ini, 0, multiprintcount - 1);
+					parts.addElement(part);
+					formcount++;
+				}
+				catch (Exception e)
+				{
+					DalraRenApplet.SystemOut("Print " + url + ": " + e.Message);
+				}
+				finally
+				{
+					PrintAllK1s.FormJob = null;
+				}
+			}
+			if (parts.size() == 0)
+			{
+				showDone("Nothing to print.");
+				return;
+			}
+			new MergePDF().Merge(parts, output);
+			new PrintStatements(output, TaxReturn);
+			for (int i = 0; i < parts.size(); i++)
+			{
+				System.IO.File.Delete((System.String) parts.elementAt(i));
+			}
+			showDone("Printed " + output);
+			try
+			{
+				if (Constants.openpdf == null || Constants.openpdf.Length == 0)
+				{
+					System.Diagnostics.Process.Start(output);
+				}
+				else
+				{
+					System.Diagnostics.Process.Start(Constants.openpdf, "\"" + output + "\"");
+				}
+			}
+			catch (Exception e)
+			{
+				DalraRenApplet.SystemOut("Open " + output + " (" + e.Message + ")");
+			}
+		}
+
+		private void showDone(System.String in_text)
+		{
+			java.awt.Label label = m_status != null ? m_status : (PrintDialog != null ? PrintDialog.status : null);
+			if (label != null)
+			{
+				label.setText(in_text);
+			}
+		}
+
+		/// <summary>
+		/// The value of a template field on copy in_copy of a form: the return's field of that
+		/// name; on a form with records (multiflag), a record field (multiprefix and its number on
+		/// the first copy) moves on by multicnt records a copy.
+		/// </summary>
+		public virtual System.String getData(System.String in_name, int in_copy)
+		{
+			int n;
+			if (multiflag && in_name.StartsWith(multiprefix) && int.TryParse(in_name.Substring(multiprefix.Length), out n))
+			{
+				return TaxReturn.getField(multiprefix + (n + in_copy * multicnt));
+			}
+			return TaxReturn.getField(in_name);
+		}
+
+		/// <summary>
 		/// Treats a field as set when it is not empty and does not trim to "0". So " 0 " is not
 		/// set, while "00" and "no" are set.
 		/// </summary>

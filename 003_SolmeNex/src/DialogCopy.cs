@@ -26,5 +26,15 @@ namespace SolmeNex
 				}
 			}
 		}
+
+		/// <summary>
+		/// Makes a dialog that stands on a sibling's design whole into its own: the form takes its
+		/// own Name and its title label (label1) its own text.
+		/// </summary>
+		public static void Retitle(Form form, string name, string title)
+		{
+			form.Name = name;
+			form.Controls["label1"].Text = title;
+		}
 	}
 }
