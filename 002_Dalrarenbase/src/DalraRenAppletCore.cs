@@ -268,12 +268,13 @@ namespace Dalraren.@base
 		}
 
 		/// <summary>
-		/// Places Prev, Next, Home, Review, Print and Help in a row along the top.
+		/// Places Prev, Next, Home, Review, Print and Help in a row along the top; Print reads
+		/// "Pay/Print" unless the server answers that the open return is paid.
 		/// </summary>
 		public virtual void ButtonBar()
 		{
 			java.awt.Button[] bar = new java.awt.Button[] { this.Prev, this.Next, this.Home, this.Review, this.Print, this.Help };
-			string[] labels = new string[] { "<Prev", "Next>", "Home", "Review", DalraRenApplet.bppr_paid ? "Print" : "Pay/Print", "Help" };
+			string[] labels = new string[] { "<Prev", "Next>", "Home", "Review", DalraRenApplet.CheckPPR() ? "Print" : "Pay/Print", "Help" };
 			for (int i = 0; i < bar.Length; i++)
 			{
 				bar[i].setLabel(labels[i]);

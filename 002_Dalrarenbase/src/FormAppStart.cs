@@ -123,6 +123,18 @@ namespace Dalraren.@base
                 return;
             }
             curform = next;
+            if (next != startform)
+            {
+                // A screen closed by its window, not by a move: the start screen shows again.
+                next.FormClosed += delegate(object sender, FormClosedEventArgs e)
+                {
+                    if (curform == next && startform != null)
+                    {
+                        curform = startform;
+                        startform.Show();
+                    }
+                };
+            }
             next.Show();
             if (last != null && last != next)
             {

@@ -1694,6 +1694,14 @@ namespace Dalraren.@base
 			}
 		}
 
+		/// <summary>
+		/// Cancel: ends the job's worker thread.
+		/// </summary>
+		public new void stop()
+		{
+			m_printthread.stop();
+		}
+
 		private void showDone(System.String in_text)
 		{
 			java.awt.Label label = m_status != null ? m_status : (PrintDialog != null ? PrintDialog.status : null);
