@@ -27,8 +27,23 @@ namespace java.applet
 
         public java.net.URL getCodeBase() { return new java.net.URL(CodeBase); }
 
-        // The browser's status line: with no browser around, the message goes to the trace output.
-        public void showStatus(string msg) { System.Diagnostics.Trace.WriteLine(msg); }
+        // The browser's status line: a line below the applet in the window that shows it, there from the first
+        // message until the applet leaves the window; the message also goes to the trace output.
+        private System.Windows.Forms.Label status;
+
+        public void showStatus(string msg)
+        {
+            System.Diagnostics.Trace.WriteLine(msg);
+            System.Windows.Forms.Control host = Parent;
+            if (status == null && host != null)
+            {
+                status = new System.Windows.Forms.Label { Bounds = new System.Drawing.Rectangle(Left, Bottom, Width, 20), BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D };
+                host.Controls.Add(status);
+                host.ClientSize = new System.Drawing.Size(host.ClientSize.Width, Math.Max(host.ClientSize.Height, status.Bottom));
+                ParentChanged += delegate { host.Controls.Remove(status); status = null; };
+            }
+            if (status != null) status.Text = msg;
+        }
 
         public void resize(int width, int height) { setSize(width, height); }
     }

@@ -351,9 +351,19 @@ namespace java.awt
 
     public class Label : Component
     {
-        public Label() : base(new WF.Label { AutoSize = false, TextAlign = SD.ContentAlignment.MiddleLeft }) { }
+        public Label() : base(new Widget()) { }
 
         internal override string NameBase { get { return "label"; } }
+
+        // Draws its text as AWT does: one line, vertically centred and clipped to the bounds, also where the
+        // font is taller than the label (Mono's own label then draws none).
+        private class Widget : WF.Label
+        {
+            protected override void OnPaint(WF.PaintEventArgs e)
+            {
+                WF.TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, WF.TextFormatFlags.VerticalCenter | WF.TextFormatFlags.SingleLine);
+            }
+        }
 
         public string getText() { return control.Text; }
         public void setText(string text) { control.Text = text ?? ""; }

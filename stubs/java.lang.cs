@@ -153,7 +153,11 @@ namespace java.lang
     {
         public static void arraycopy(object src, int srcPos, object dest, int destPos, int length)
         {
-            global::System.Array.Copy((global::System.Array)src, srcPos, (global::System.Array)dest, destPos, length);
+            // byte[] and sbyte[] stand for each other in the streams; Array.Copy refuses the mix.
+            if (src is byte[] && dest is byte[])
+                global::System.Buffer.BlockCopy((global::System.Array)src, srcPos, (global::System.Array)dest, destPos, length);
+            else
+                global::System.Array.Copy((global::System.Array)src, srcPos, (global::System.Array)dest, destPos, length);
         }
 
         public static void gc() { global::System.GC.Collect(); }
