@@ -103,7 +103,8 @@ public partial class FormTaxReturnHashtable : Dalraren.@base.TaxReturnHashtable
                     {
                         item = item.Substring(0, item.IndexOf(" "));
                     }
-                    if (item == text)
+                    // An empty value selects nothing: setField keeps no selection as blanks.
+                    if (item == text && text.Length > 0)
                     {
                         cb.SelectedIndex = i;
                         break;
