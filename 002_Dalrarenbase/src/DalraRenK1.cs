@@ -315,8 +315,81 @@ namespace Dalraren.@base
 			return return_value;
 		}
 
+		/// <summary>
+		/// Prints K-1s number startpage to endpage (partners startpage - 1 to endpage - 1) of a
+		/// paid return, on the K-1 template of its kind and year (e.g. 1120S 2009 gives
+		/// "d1120s_schedule_k-1/f1120ssk1y9_p1.pdf"), into the return's name with ".k1.pdf";
+		/// an unpaid return goes to its payment page.
+		/// </summary>
 		public virtual void BatchPrint()
 		{
+			if (!DalraRenApplet.CheckPPR(TaxReturn))
+			{
+				DalraRenApplet.PrintReturn(Settings2, TaxReturn);
+				return;
+			}
+			string kind = getProductType(TaxReturn).Trim().ToLower();
+			string output = System.IO.Path.ChangeExtension(TaxReturn.taxreturnfilename, ".k1.pdf");
+			try
+			{
+				BatchPrint("d" + kind + "_schedule_k-1/f" + kind + "sk1y" + getTaxYear(TaxReturn)[3] + "_p1.pdf", output, TaxReturn, Settings2, Math.Max(startpage, 1) - 1, endpage - 1);
+				showStatus("Printed " + output);
+			}
+			catch (Exception e)
+			{
+				showStatus("Print K-1s: " + e.Message);
+			}
+		}
+
+		/// <summary>
+		/// The first and last K-1 to print (the return's mSTART and mEND) and Print All under the
+		/// button bar.
+		/// </summary>
+		public override void init()
+		{
+			setLayout(null);
+			resize(600, 160);
+			string[] names = { "First K-1", "Last K-1" };
+			System.Windows.Forms.TextBox[] fields = { batchstart, batchend };
+			for (int i = 0; i < fields.Length; i++)
+			{
+				Controls.Add(new System.Windows.Forms.Label { Text = names[i], Bounds = new Rectangle(36, 84 + 32 * i, 100, 20) });
+				Controls.Add(fields[i]);
+				fields[i].SetBounds(140, 84 + 32 * i, 60, 20);
+			}
+			batchstart.Name = "mSTART";
+			batchend.Name = "mEND";
+			PrintAll.Text = "Print All";
+			PrintAll.SetBounds(36, 148, 80, 24);
+			Controls.Add(PrintAll);
+			PrintAll.Click += delegate
+			{
+				stop();
+				startpage = TaxReturn.getInt("mSTART");
+				endpage = TaxReturn.getInt("mEND");
+				BatchPrint();
+			};
+			base.init();
+		}
+
+		public override void start()
+		{
+			base.start();
+			batchstart.Text = TaxReturn.getField("mSTART");
+			batchend.Text = TaxReturn.getField("mEND");
+		}
+
+		/// <summary>
+		/// Keeps the K-1 range in the return as it is left.
+		/// </summary>
+		public override void stop()
+		{
+			if (TaxReturn != null)
+			{
+				TaxReturn.setField("mSTART", batchstart.Text);
+				TaxReturn.setField("mEND", batchend.Text);
+			}
+			base.stop();
 		}
 
 		public DalraRenK1()

@@ -124,12 +124,12 @@ namespace Dalraren.@base
 			return in_maxy;
 		}
 
-		public partial class UpdateRow
+		public partial class UpdateRow : java.awt.@event.FocusAdapter
 		{
 			/// <summary>
 			/// Leaving a field saves the panel; once the last row is filled a new empty row is added.
 			/// </summary>
-			public virtual void focusLost(java.awt.@event.FocusEvent fe)
+			public override void focusLost(java.awt.@event.FocusEvent fe)
 			{
 				outer.save();
 				if (outer.getLineCount() >= outer.m_lines)
@@ -174,9 +174,9 @@ namespace Dalraren.@base
 			this.pInitImport();
 		}
 
-		public partial class UpdateRow
+		public partial class UpdateRow : java.awt.@event.FocusAdapter
 		{
-			public virtual void focusLost(java.awt.@event.FocusEvent fe)
+			public override void focusLost(java.awt.@event.FocusEvent fe)
 			{
 				outer.save();
 				if (outer.getLineCount() >= outer.m_lines)
