@@ -316,8 +316,8 @@ namespace Dalraren.@base
 		}
 
 		/// <summary>
-		/// Prints K-1s number startpage to endpage (partners startpage - 1 to endpage - 1) of a
-		/// paid return, on the K-1 template of its kind and year (e.g. 1120S 2009 gives
+		/// Prints K-1s number startpage (a blank one is the first) to endpage, that is partners
+		/// startpage - 1 to endpage - 1, of a paid return, on the K-1 template of its kind and year (e.g. 1120S 2009 gives
 		/// "d1120s_schedule_k-1/f1120ssk1y9_p1.pdf"), into the return's name with ".k1.pdf";
 		/// an unpaid return goes to its payment page.
 		/// </summary>
@@ -348,7 +348,7 @@ namespace Dalraren.@base
 		public override void init()
 		{
 			setLayout(null);
-			resize(600, 160);
+			resize(600, 196);
 			string[] names = { "First K-1", "Last K-1" };
 			System.Windows.Forms.TextBox[] fields = { batchstart, batchend };
 			for (int i = 0; i < fields.Length; i++)

@@ -9,7 +9,7 @@ public class f1040i_totalw2 : SolmeNex.dialog_f1040i_totalw2
 public f1040i_totalw2()
 {
     new DalrarenForm(this,
-                    new c1040i());
+                    new Dalraren.fw2y9.cform_w2());
 }
 } //**** End of Class ****
 }
