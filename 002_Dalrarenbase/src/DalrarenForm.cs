@@ -951,6 +951,9 @@ namespace Dalraren.@base {
 			if (m_form == FormAppStart.startform)
 			{
 				StartBar();
+				PrintAll.Click += new System.EventHandler(aPrintAllClick);
+				m_form.ControlAdded += new System.Windows.Forms.ControlEventHandler(aStartAdded);
+				m_form.Activated += new System.EventHandler(aStartBarEvent);
 				return;
 			}
 			// One store for the return: the one open is taken over as a form store.
@@ -1100,6 +1103,86 @@ namespace Dalraren.@base {
 		private void  aButtonClick(System.Object sender, System.EventArgs e)
 		{
 			TaxButton(((System.Windows.Forms.Button) sender).Text);
+		}
+		
+		/// <summary>
+		/// A return chosen in the start screen's list, or whose status Update Status fetched,
+		/// becomes the open one, as Edit opens it, and the start bar shows it.
+		/// </summary>
+		public virtual void SelectReturn()
+		{
+			Start start = (Start) FormAppStart.startapplet;
+			int i = start.list1.getSelectedIndex();
+			if (i == - 1 || start.slist == null || i >= start.slist.Length)
+			{
+				return;
+			}
+			if (TaxReturn != null)
+			{
+				TaxReturn.flush();
+			}
+			Settings2.setFile(start.slist[i]);
+			TaxReturn = new TaxReturnHashtable(Settings2.getDir() + Settings2.getFile(), Settings2);
+			NavigationMove = null;
+			UpdateStartBar();
+		}
+		
+		/// <summary>
+		/// The start bar shows the open return's file and status, and Pay/Print All is labelled
+		/// for it.
+		/// </summary>
+		public virtual void UpdateStartBar()
+		{
+			if (TaxReturn == null)
+			{
+				return;
+			}
+			CurrentFileName.Text = Settings2.getFile();
+			CurrentStatus.Text = GetStatus();
+			TaxReturn.flush();
+			UpdatePrintButtons();
+		}
+		
+		private void  aPrintAllClick(System.Object sender, System.EventArgs e)
+		{
+			if (TaxReturn != null)
+			{
+				PrintReturn(Settings2, TaxReturn);
+			}
+		}
+		
+		private void  aStartAdded(System.Object sender, System.Windows.Forms.ControlEventArgs e)
+		{
+			if (e.Control is Start)
+			{
+				((Start) e.Control).list1.addItemListener(new StartBarListener(this));
+				((Start) e.Control).updatestatus.addActionListener(new StartBarListener(this));
+			}
+		}
+		
+		private void  aStartBarEvent(System.Object sender, System.EventArgs e)
+		{
+			UpdateStartBar();
+		}
+		
+		private class StartBarListener : java.awt.@event.ItemListener, java.awt.@event.ActionListener
+		{
+			private DalrarenForm bar;
+			
+			public StartBarListener(DalrarenForm in_bar)
+			{
+				bar = in_bar;
+			}
+			
+			public void itemStateChanged(java.awt.@event.ItemEvent e)
+			{
+				bar.SelectReturn();
+			}
+			
+			public void actionPerformed(java.awt.@event.ActionEvent e)
+			{
+				bar.SelectReturn();
+			}
 		}
 		
 		private void  aStartEvent(System.Object sender, System.EventArgs e)
