@@ -213,18 +213,7 @@ namespace Dalraren.@base
 		{
 			string path = System.IO.Path.Combine(Constants.defaultdir, Constants.defaultini);
 			inifile = new java.io.File(path);
-			if (System.IO.File.Exists(path))
-			{
-				java.io.FileInputStream input = new java.io.FileInputStream(path);
-				try
-				{
-					load(input);
-				}
-				finally
-				{
-					input.close();
-				}
-			}
+			loadIfExists(path);
 		}
 		
 		/// <summary>

@@ -116,6 +116,25 @@ namespace Dalraren.@base
 		/// </seealso>
 		/// <since>    1.2
 		/// </since>
+		/// <summary>
+		/// Loads the file at path when it is there; a missing file leaves the list as it is.
+		/// </summary>
+		public virtual void loadIfExists(string path)
+		{
+			if (System.IO.File.Exists(path))
+			{
+				java.io.FileInputStream input = new java.io.FileInputStream(path);
+				try
+				{
+					load(input);
+				}
+				finally
+				{
+					input.close();
+				}
+			}
+		}
+
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
 		public virtual void  load(java.io.InputStream inStream)

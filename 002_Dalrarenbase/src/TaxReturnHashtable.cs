@@ -42,18 +42,7 @@ namespace Dalraren.@base
             taxreturnfilename = filename;
             IniSettings = in_ini;
             taxreturnfile = new java.io.File(filename);
-            if (System.IO.File.Exists(filename))
-            {
-                java.io.FileInputStream input = new java.io.FileInputStream(filename);
-                try
-                {
-                    load(input);
-                }
-                finally
-                {
-                    input.close();
-                }
-            }
+            loadIfExists(filename);
         }
 
         /// <summary>
