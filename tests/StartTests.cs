@@ -105,6 +105,50 @@ namespace Tests
 		}
 
 		[Fact]
+		public void StartBarShowsTheChosenReturnAndPayPrintAllLeadsToPaymentOnly()
+		{
+			System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			free.Start();
+			string url = "http://localhost:" + ((System.Net.IPEndPoint) free.LocalEndpoint).Port + "/";
+			free.Stop();
+			Environment.SetEnvironmentVariable("DALRAREN_SERVER", url);
+			BillingStandIn.BillingServer server = new BillingStandIn.BillingServer(url, null);
+			server.Start();
+			Constants.backround = null;
+			string dir = NewFolder("unpaid" + Constants.defaultext);
+			DalraRenApplet.m_posturl = null;
+			TextWriter console = Console.Out;
+			StringWriter said = new StringWriter();
+			try
+			{
+				using (PelroRix.fstart screen = new PelroRix.fstart())
+				{
+					screen.Show();
+					Start start = (Start) FormAppStart.startapplet;
+					for (int i = 0; i < 100 && start.slist_cnt < start.slist.Length; i++)
+					{
+						System.Threading.Thread.Sleep(50);
+					}
+					((ListBox) start.list1.Controls[0]).SelectedIndex = 0;
+
+					Assert.Equal("unpaid" + Constants.defaultext, screen.Controls[0].Text);
+					Assert.Equal("ELF NOT PAID", screen.Controls[1].Text);
+
+					Console.SetOut(said);
+					Click(screen, "Pay/Print All");
+				}
+			}
+			finally
+			{
+				Console.SetOut(console);
+				server.Stop();
+			}
+
+			Assert.Contains(DalraRenApplet.getPrintPayURL(DalraRenApplet.TaxReturn, DalraRenApplet.Settings2) + "?spid=" + DalraRenApplet.TaxReturn.getField("spid"), said.ToString());
+			Assert.Empty(Directory.GetFiles(dir, "*.pdf"));
+		}
+
+		[Fact]
 		public void ExitOnTheStartScreenEndsTheProgram()
 		{
 			NewFolder();

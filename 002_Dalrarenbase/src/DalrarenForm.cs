@@ -1129,11 +1129,11 @@ namespace Dalraren.@base {
 		
 		/// <summary>
 		/// The start bar shows the open return's file and status, and Pay/Print All is labelled
-		/// for it.
+		/// for it. A return deleted meanwhile is not written back.
 		/// </summary>
 		public virtual void UpdateStartBar()
 		{
-			if (TaxReturn == null)
+			if (TaxReturn == null || !System.IO.File.Exists(TaxReturn.taxreturnfilename))
 			{
 				return;
 			}
