@@ -349,7 +349,14 @@ namespace Dalraren.@base
 			{
 				dir = DalraRenApplet.Settings2.getDir() + "help";
 			}
-			string file = System.IO.Path.Combine(dir, page.Replace('/', System.IO.Path.DirectorySeparatorChar));
+			DalraRenApplet.openPdf(System.IO.Path.Combine(dir, page.Replace('/', System.IO.Path.DirectorySeparatorChar)));
+		}
+
+		/// <summary>
+		/// Opens a file with the viewer Constants.openpdf names, or else the system's.
+		/// </summary>
+		public static void openPdf(string file)
+		{
 			if (Constants.openpdf == null || Constants.openpdf.Length == 0)
 			{
 				DalraRenApplet.showDocument(file);
@@ -383,12 +390,20 @@ namespace Dalraren.@base
 				DalraRenApplet.NavigationMove = (NavMove)Activator.CreateInstance(t);
 				DalraRenApplet.NavigationMove.setTr(DalraRenApplet.TaxReturn);
 			}
+			this.MoveFrom(this.GetType().Name, in_step);
+		}
+
+		/// <summary>
+		/// Moves in_step pages along NavigationMove from the page of the screen class in_name.
+		/// </summary>
+		internal void MoveFrom(string in_name, int in_step)
+		{
 			for (int i = 0; i < DalraRenApplet.NavigationMove.size(); i++)
 			{
 				string page = (string)DalraRenApplet.NavigationMove.elementAt(i);
 				string pagename = page.Substring(page.LastIndexOf('/') + 1).Replace(".html", "");
 				int next = i + in_step;
-				if (StringImpl.equalsIgnoreCase(pagename, this.GetType().Name) && next >= 0 && next < DalraRenApplet.NavigationMove.size())
+				if (StringImpl.equalsIgnoreCase(pagename, in_name) && next >= 0 && next < DalraRenApplet.NavigationMove.size())
 				{
 					this.Move((string)DalraRenApplet.NavigationMove.elementAt(next));
 					return;
@@ -396,9 +411,6 @@ namespace Dalraren.@base
 			}
 		}
 
-		/// <summary>
-		/// Shows the screen of a page; the Windows program opens it through FormAppStart.
-		/// </summary>
 		/// <summary>
 		/// Prints a paid return; an unpaid one gets its payment page in the system's browser.
 		/// </summary>
@@ -427,6 +439,9 @@ namespace Dalraren.@base
 			}
 		}
 
+		/// <summary>
+		/// Shows the screen of a page; the Windows program opens it through FormAppStart.
+		/// </summary>
 		public virtual void Move(string url)
 		{
 			this.MoveNoHelp(url);

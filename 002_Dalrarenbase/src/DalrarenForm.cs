@@ -1088,16 +1088,7 @@ namespace Dalraren.@base {
 			stop();
 			NavigationMove = new Form1040iNavigation();
 			NavigationMove.setTr(ReturnStore);
-			for (int i = 0; i < NavigationMove.size(); i++)
-			{
-				System.String page = (System.String) NavigationMove.elementAt(i);
-				int next = i + in_step;
-				if (page.Substring(page.LastIndexOf('/') + 1).Equals(m_form.GetType().Name + ".html") && next >= 0 && next < NavigationMove.size())
-				{
-					Move((System.String) NavigationMove.elementAt(next));
-					return;
-				}
-			}
+			MoveFrom(m_form.GetType().Name, in_step);
 		}
 		
 		private void  aButtonClick(System.Object sender, System.EventArgs e)

@@ -102,14 +102,7 @@ namespace Dalraren.@base
                 else if (curform != startform && url.StartsWith("http", StringComparison.OrdinalIgnoreCase))
                 {
                     // A web page (the payment page): the system's browser shows it.
-                    try
-                    {
-                        System.Diagnostics.Process.Start(url);
-                    }
-                    catch (Exception)
-                    {
-                        DalraRenApplet.SystemOut("No browser for " + url);
-                    }
+                    DalraRenApplet.showDocument(url);
                     return;
                 }
                 else if (curform != startform)

@@ -156,7 +156,6 @@ namespace Dalraren.@base
         /// </summary>
         public virtual void Merge(java.util.Vector in_files, string in_output)
         {
-            global::System.Text.Encoding latin1 = global::System.Text.Encoding.GetEncoding(28591);
             this.m_PDF = new FileOutputStream(in_output);
             this.m_PDFlen = 0;
             this.m_root = 1;
@@ -168,7 +167,7 @@ namespace Dalraren.@base
             this.append("%PDF-1.4" + this.cr);
             for (int f = 0; f < in_files.size(); f++)
             {
-                string text = latin1.GetString(global::System.IO.File.ReadAllBytes((string) in_files.elementAt(f)));
+                string text = PdfUpdate.Latin1.GetString(global::System.IO.File.ReadAllBytes((string) in_files.elementAt(f)));
                 global::System.Collections.Generic.SortedDictionary<int, string> objs = new global::System.Collections.Generic.SortedDictionary<int, string>();
                 foreach (Match m in Regex.Matches(text, @"(\d+) 0 obj(.*?)endobj", RegexOptions.Singleline))
                 {

@@ -11,15 +11,9 @@ namespace Dalraren.@base
 	/// </summary>
 	public partial class PrintAllK1s
 	{
-		private static readonly System.Text.Encoding Latin1 = System.Text.Encoding.GetEncoding(28591);
-
 		private readonly SortedDictionary<int, long> m_offsets = new SortedDictionary<int, long>();
 
 		private long m_written;
-
-		private string m_root;
-
-		private string m_prevxref;
 
 		/// <summary>
 		/// Fetches the template (in_urlfile, relative to the server's address) into the working
@@ -41,7 +35,7 @@ namespace Dalraren.@base
 			byte[] pdf = System.IO.File.ReadAllBytes(in_source);
 			this.m_PDF = (sbyte[])(Array)pdf;
 			this.m_size = pdf.Length;
-			string text = Latin1.GetString(pdf);
+			string text = PdfUpdate.Latin1.GetString(pdf);
 			Dictionary<string, int> annotpage = new Dictionary<string, int>();
 			List<Match> widgets = new List<Match>();
 			foreach (Match m in Regex.Matches(text, @"(\d+) 0 obj.*?endobj", RegexOptions.Singleline))
@@ -80,10 +74,7 @@ namespace Dalraren.@base
 					this.m_iAnnotsury[x] = float.Parse(rect.Groups[4].Value, System.Globalization.CultureInfo.InvariantCulture);
 				}
 			}
-			this.m_trailer = text.Substring(text.LastIndexOf("trailer", StringComparison.Ordinal));
-			this.m_lastobj = int.Parse(Regex.Match(this.m_trailer, @"/Size\s+(\d+)").Groups[1].Value);
-			this.m_root = Regex.Match(this.m_trailer, @"/Root\s+(\d+ \d+ R)").Groups[1].Value;
-			this.m_prevxref = Regex.Match(text.Substring(text.LastIndexOf("startxref", StringComparison.Ordinal)), @"\d+").Value;
+			this.m_trailer = PdfUpdate.Trailer(text, out this.m_lastobj);
 			this.m_PDFOS = new java.io.FileOutputStream(in_output);
 			((java.io.OutputStream)this.m_PDFOS).write(this.m_PDF, 0, this.m_size);
 			this.m_written = this.m_size;
@@ -113,7 +104,7 @@ namespace Dalraren.@base
 		/// </summary>
 		public virtual void Merge(string in_obj, int in_objnum)
 		{
-			byte[] b = Latin1.GetBytes("\n" + in_obj.TrimStart());
+			byte[] b = PdfUpdate.Latin1.GetBytes("\n" + in_obj.TrimStart());
 			this.m_offsets[in_objnum] = this.m_written + 1;
 			((java.io.OutputStream)this.m_PDFOS).write((sbyte[])(Array)b, 0, b.Length);
 			this.m_written += b.Length;
@@ -135,8 +126,7 @@ namespace Dalraren.@base
 			{
 				xref.Append(e.Key).Append(" 1\n").Append(e.Value.ToString("D10")).Append(" 00000 n\r\n");
 			}
-			xref.Append("trailer\n<< /Size ").Append(this.m_lastobj).Append(" /Root ").Append(this.m_root).Append(" /Prev ").Append(this.m_prevxref).Append(" >>\nstartxref\n").Append(this.m_written + 1).Append("\n%%EOF\n");
-			byte[] b = Latin1.GetBytes(xref.ToString());
+			byte[] b = PdfUpdate.Latin1.GetBytes(PdfUpdate.Tail(xref.ToString(), this.m_trailer, this.m_lastobj, (int)(this.m_written + 1)));
 			((java.io.OutputStream)this.m_PDFOS).write((sbyte[])(Array)b, 0, b.Length);
 			this.m_PDFOS.close();
 		}

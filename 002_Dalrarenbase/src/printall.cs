@@ -1677,21 +1677,7 @@ namespace Dalraren.@base
 				System.IO.File.Delete((System.String) parts.elementAt(i));
 			}
 			showDone("Printed " + output);
-			try
-			{
-				if (Constants.openpdf == null || Constants.openpdf.Length == 0)
-				{
-					System.Diagnostics.Process.Start(output);
-				}
-				else
-				{
-					System.Diagnostics.Process.Start(Constants.openpdf, "\"" + output + "\"");
-				}
-			}
-			catch (Exception e)
-			{
-				DalraRenApplet.SystemOut("Open " + output + " (" + e.Message + ")");
-			}
+			DalraRenApplet.openPdf(output);
 		}
 
 		/// <summary>
