@@ -32,7 +32,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void W2WageTypedOnItsScreenShowsInTheW2Total()
+		public void W2WageAndWithholdingShowInTheW2Totals()
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "totalstests" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 			Directory.CreateDirectory(dir);
@@ -43,6 +43,9 @@ namespace Tests
 			DalraRenApplet.TaxReturn = null;
 			TaxReturnHashtable tr = new TaxReturnHashtable(dir + "w2.dal", null);
 			tr.setField("rbFW2", "X");
+			tr.setField("rFW2_0050_1", "BETA");
+			tr.setField("mFW2_0120_1", "30000");
+			tr.setField("mFW2_0130_1", "2500");
 			tr.flush();
 			DalraRenApplet.Settings2 = new IniSettings();
 			DalraRenApplet.Settings2.setFile("w2.dal");
@@ -50,7 +53,8 @@ namespace Tests
 			FormAppStart.Move("d1040i/f1040i_w2_1_10_0.html");
 			Form w2 = FormAppStart.curform;
 			w2.Controls.Find("rFW2_0050_0", true)[0].Text = "ACME";
-			w2.Controls.Find("mFW2_0120_0", true)[0].Text = "41250";
+			w2.Controls.Find("mFW2_0120_0", true)[0].Text = "50000";
+			w2.Controls.Find("mFW2_0130_0", true)[0].Text = "6000";
 
 			for (int i = 0; i < 4; i++)
 			{
@@ -58,7 +62,9 @@ namespace Tests
 			}
 
 			Assert.Equal("f1040i_totalw2", FormAppStart.curform.Name);
-			Assert.Equal("41250", FormAppStart.curform.Controls.Find("mFW2T_0001", true)[0].Text.Replace(",", ""));
+			Assert.Equal("80000", FormAppStart.curform.Controls.Find("mFW2T_0001", true)[0].Text.Replace(",", ""));
+			// the two W-2s' federal withholding, not their wages
+			Assert.Equal("8500", FormAppStart.curform.Controls.Find("mFW2T_0002", true)[0].Text.Replace(",", ""));
 			FormAppStart.curform.Close();
 		}
 	}

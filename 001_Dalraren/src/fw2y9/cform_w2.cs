@@ -62,7 +62,7 @@ namespace Dalraren.fw2y9
                 if (B("rbFW2_0265"))
                     mlso += tt;
                 mtotq += tt;
-                mtotq2 += getLong("mFW2_0120_" + ic);
+                mtotq2 += getLong("mFW2_0130_" + ic);
                 long mageseg = tt;
                 if (mageseg > 102000L)
                     mageseg = 102000L;
