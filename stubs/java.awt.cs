@@ -234,27 +234,35 @@ namespace java.awt
 
         public Graphics getGraphics() { return new Graphics(CreateGraphics(), control.ForeColor, control.Font); }
 
+        // Every listener is called through here: as in AWT's event dispatch, an exception it throws is printed with
+        // its stack trace to the error stream, and the screen goes on.
+        internal static void Dispatch(Action call)
+        {
+            try { call(); }
+            catch (Exception e) { Console.Error.WriteLine(e); }
+        }
+
         public void addFocusListener(FocusListener l)
         {
             if (l == null) return;
-            control.GotFocus += delegate { l.focusGained(new FocusEvent(this)); };
+            control.GotFocus += delegate { Dispatch(() => l.focusGained(new FocusEvent(this))); };
             FocusAdapter a = l as FocusAdapter;
-            if (a != null) control.LostFocus += delegate { a.focusLost(new FocusEvent(this)); };
+            if (a != null) control.LostFocus += delegate { Dispatch(() => a.focusLost(new FocusEvent(this))); };
         }
 
         public void addKeyListener(KeyListener l)
         {
-            if (l != null) control.KeyPress += delegate { l.keyTyped(new KeyEvent(this)); };
+            if (l != null) control.KeyPress += delegate { Dispatch(() => l.keyTyped(new KeyEvent(this))); };
         }
 
         public void addMouseListener(MouseListener l)
         {
             if (l == null) return;
-            WF.MouseEventHandler click = delegate(object s, WF.MouseEventArgs e) { l.mouseClicked(new MouseEvent(this, e.Clicks)); };
+            WF.MouseEventHandler click = delegate(object s, WF.MouseEventArgs e) { Dispatch(() => l.mouseClicked(new MouseEvent(this, e.Clicks))); };
             control.MouseClick += click;
             control.MouseDoubleClick += click;
-            control.MouseEnter += delegate { l.mouseEntered(new MouseEvent(this, 0)); };
-            control.MouseLeave += delegate { l.mouseExited(new MouseEvent(this, 0)); };
+            control.MouseEnter += delegate { Dispatch(() => l.mouseEntered(new MouseEvent(this, 0))); };
+            control.MouseLeave += delegate { Dispatch(() => l.mouseExited(new MouseEvent(this, 0))); };
         }
     }
 
@@ -263,7 +271,7 @@ namespace java.awt
     {
         internal static void Add(Component c, ItemListener l, Action<EventHandler> subscribe)
         {
-            if (l != null) subscribe(delegate { if (c.quiet == 0) l.itemStateChanged(new ItemEvent(c)); });
+            if (l != null) subscribe(delegate { if (c.quiet == 0) Component.Dispatch(() => l.itemStateChanged(new ItemEvent(c))); });
         }
     }
 
@@ -345,7 +353,7 @@ namespace java.awt
 
         public void addActionListener(ActionListener l)
         {
-            if (l != null) control.Click += delegate { l.actionPerformed(new ActionEvent(this)); };
+            if (l != null) control.Click += delegate { Dispatch(() => l.actionPerformed(new ActionEvent(this))); };
         }
     }
 

@@ -166,6 +166,36 @@ namespace Tests
 		}
 
 		[Fact]
+		public void EditOnNoFilesIsReportedAndTheStartScreenGoesOn()
+		{
+			NewFolder();
+			TextWriter error = Console.Error;
+			StringWriter said = new StringWriter();
+			using (PelroRix.fstart screen = new PelroRix.fstart())
+			{
+				screen.Show();
+				Start start = (Start) FormAppStart.startapplet;
+				((ListBox) start.list1.Controls[0]).SelectedIndex = 0;
+				Assert.Equal("NO FILES.", start.list1.getSelectedItem());
+
+				Console.SetError(said);
+				try
+				{
+					Click(screen, "Edit");
+				}
+				finally
+				{
+					Console.SetError(error);
+				}
+				Click(screen, "New");
+
+				Assert.IsType<dnameaddress>(FormAppStart.curform.Controls[0]);
+				FormAppStart.curform.Close();
+			}
+			Assert.Contains("IndexOutOfRangeException", said.ToString());
+		}
+
+		[Fact]
 		public void AnswersStayInTheReturnAcrossNextAndPrev()
 		{
 			NewFolder();
