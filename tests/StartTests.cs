@@ -166,6 +166,29 @@ namespace Tests
 		}
 
 		[Fact]
+		public void HomeOnTheNameAndAddressPageKeepsWhatWasTyped()
+		{
+			NewFolder();
+			using (PelroRix.fstart start = new PelroRix.fstart())
+			{
+				start.Show();
+				((Button) ((Start) FormAppStart.startapplet).New.getControl().Controls[0]).PerformClick();
+				dnameaddress screen = (dnameaddress) FormAppStart.curform.Controls[0];
+				string file = DalraRenApplet.TaxReturn.taxreturnfilename;
+				screen.einCOID.setText("12-3456789");
+				screen.rCONAME.setText("ACME PARTNERS LLC");
+				screen.rCOCITY.setText("DENVER");
+
+				((Button) screen.Home.getControl().Controls[0]).PerformClick();
+
+				TaxReturnHashtable saved = new TaxReturnHashtable(file, null);
+				Assert.Equal("12-3456789", saved.getField("einCOID"));
+				Assert.Equal("ACME PARTNERS LLC", saved.getField("rCONAME"));
+				Assert.Equal("DENVER", saved.getField("rCOCITY"));
+			}
+		}
+
+		[Fact]
 		public void AnswersStayInTheReturnAcrossNextAndPrev()
 		{
 			NewFolder();

@@ -1460,6 +1460,14 @@ namespace Dalraren.@base
 			{
 				DalraRenApplet.TaxReturn.IniSettings = DalraRenApplet.Settings2;
 				DalraRenApplet.Settings2.applet = this;
+				if (this.multiflag)
+				{
+					DalraRenApplet.TaxReturn.setMultiFields(this.allc, this.multicnt);
+				}
+				else
+				{
+					DalraRenApplet.TaxReturn.setFields(this.allc);
+				}
 				DalraRenApplet.TaxReturn.flush();
 			}
 		}

@@ -250,14 +250,6 @@ namespace Dalraren.@base
 		{
 			if (DalraRenApplet.TaxReturn != null && this.allc != null)
 			{
-				if (this.multiflag)
-				{
-					DalraRenApplet.TaxReturn.setMultiFields(this.allc, this.multicnt);
-				}
-				else
-				{
-					DalraRenApplet.TaxReturn.setFields(this.allc);
-				}
 				this.flush();
 			}
 		}
