@@ -85,6 +85,38 @@ namespace Tests
 			FormAppStart.curform.Close();
 		}
 
+		/// <summary>
+		/// The colour on the screen of the frame that an error paints around c.
+		/// </summary>
+		private static int Frame(java.awt.Component c)
+		{
+			System.Drawing.Point at = c.Parent.PointToScreen(new System.Drawing.Point(c.Left - 2, c.Top - 2));
+			using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(1, 1))
+			{
+				using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b))
+					g.CopyFromScreen(at, System.Drawing.Point.Empty, new System.Drawing.Size(1, 1));
+				return b.GetPixel(0, 0).ToArgb();
+			}
+		}
+
+		[Fact]
+		public void APutRightSSNLosesItsErrorMarkWhileAnEmptyFieldKeepsIts()
+		{
+			dnameaddress screen = OpenNew();
+			Application.DoEvents();
+			((CheckBox) screen.rbF1040.Controls[0]).Checked = true;
+			screen.einCOID.setText("12345");
+			screen.fixNextFocus();
+			Assert.Equal(((System.Drawing.Color) Constants.errorforeground).ToArgb(), Frame(screen.einCOID));
+
+			screen.einCOID.setText("123-45-6789");
+			screen.fixNextFocus();
+
+			Assert.Equal(((System.Drawing.Color) Constants.backround).ToArgb(), Frame(screen.einCOID));
+			Assert.Equal(((System.Drawing.Color) Constants.errorforeground).ToArgb(), Frame(screen.rCOCITY));
+			FormAppStart.curform.Close();
+		}
+
 		[Theory]
 		[InlineData("Dalraren.Form990.Form990Calc", "mF0990_1500", "mF0990_1535")]
 		[InlineData("Form1041ScheduleK1", "mF1041_0323", "mF1041_1092")]

@@ -1209,6 +1209,7 @@ namespace Dalraren.@base
 		{
 			// Option28Flag is the only flag that starts out true.
 			this.Option28Flag = true;
+			this.errorcomp = new Properties();
 			this.aButtonAction = new DalraRenApplet.ButtonAction(this);
 			this.aButtonMouse = new DalraRenApplet.ButtonMouse(this);
 			this.aEINFocus = new DalraRenApplet.EINFocus(this);
@@ -1543,10 +1544,12 @@ namespace Dalraren.@base
 		/// Paints the error directly on the parent's Graphics, just below the component. The text
 		/// is drawn in errorforeground, and then a rectangle in the same colour is filled 4 pixels
 		/// beyond the component on every side. The repaint goes nowhere else, so it is lost the
-		/// next time the parent is painted.
+		/// next time the parent is painted. errorcomp keeps what was painted, for showErrors to
+		/// clear once the error is gone.
 		/// </summary>
 		public virtual void showErrorMessage(string msg, java.awt.Component c)
 		{
+			this.errorcomp.put(c, msg);
 			java.awt.Point location = c.getLocation();
 			java.awt.Dimension size = c.getSize();
 			java.awt.Graphics graphics = ((java.awt.Component)c.getParent()).getGraphics();

@@ -520,11 +520,13 @@ namespace Dalraren.@base
 		}
 
 		/// <summary>
-		/// Shows every error beside its field.
+		/// Shows every error beside its field, and clears what was shown for an error no longer
+		/// in the table.
 		/// </summary>
 		public virtual void showErrors()
 		{
 			this.errorflag = false;
+			this.clearShownErrors();
 			if (this.errors == null)
 			{
 				return;
@@ -538,10 +540,12 @@ namespace Dalraren.@base
 		}
 
 		/// <summary>
-		/// Shows the errors of the fields among in_c.
+		/// Shows the errors of the fields among in_c, and clears what was shown for an error no
+		/// longer in the table.
 		/// </summary>
 		public virtual void showErrors(java.awt.Component[] in_c)
 		{
+			this.clearShownErrors();
 			if (this.errors == null)
 			{
 				return;
@@ -551,6 +555,25 @@ namespace Dalraren.@base
 			{
 				string box = (string)keys.nextElement();
 				this.showErrorMessage((string)this.errors.get(box), box, in_c);
+			}
+		}
+
+		/// <summary>
+		/// Clears each error that showErrorMessage painted and the table no longer holds with that
+		/// message.
+		/// </summary>
+		internal void clearShownErrors()
+		{
+			java.util.Enumeration keys = this.errorcomp.keys();
+			while (keys.hasMoreElements())
+			{
+				java.awt.Component c = (java.awt.Component)keys.nextElement();
+				string msg = (string)this.errorcomp.get(c);
+				if (!msg.Equals(this.errors.get(c.getName())))
+				{
+					this.errorcomp.remove(c);
+					this.clearErrorMessage(msg, c);
+				}
 			}
 		}
 
