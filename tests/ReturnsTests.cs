@@ -124,9 +124,9 @@ namespace Tests
 		}
 	
 		/// <summary>
-		/// The 1120S page list (Form1120SNavigator) is reached from no start of the program, so
-		/// this does the browser's part: it makes a page's applet (GetName, whose page names the
-		/// next one), gives it the page's parameters, runs init and start, and moves through the
+		/// A page whose applet reads the page's parameters (GetName, whose page names the next one)
+		/// is reached from no start of the program, so this does the browser's part: it makes the
+		/// applet, gives it the page's parameters, runs init and start, and moves through the 1120S
 		/// list built from the answers.
 		/// </summary>
 		[Fact]
@@ -136,7 +136,7 @@ namespace Tests
 			FormAppStart.curform.Close();
 			DalraRenApplet.TaxReturn.setBoolean("rbF1120S", true);
 			DalraRenApplet.TaxReturn.setBoolean("rbFPREP", true);
-			Form1120SNavigator pages = new Form1120SNavigator();
+			f1120SNavMove2009 pages = new f1120SNavMove2009();
 			pages.setTr(DalraRenApplet.TaxReturn);
 
 			DalraRenApplet page = DalraRenApplet.PageApplet(typeof(GetName), "getname.html?refurl=start.html&gotourl=" + pages.elementAt(1));

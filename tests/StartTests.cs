@@ -149,6 +149,32 @@ namespace Tests
 		}
 
 		[Fact]
+		public void NextToAPageWithNoScreenShowsTheStartScreenListingTheReturn()
+		{
+			NewFolder();
+			using (PelroRix.fstart screen = new PelroRix.fstart())
+			{
+				screen.Show();
+				Click(screen, "New");
+				dnameaddress name = (dnameaddress) FormAppStart.curform.Controls[0];
+				name.einCOID.setText("12-3456789");
+				name.rCONAME.setText("PAT DOE");
+				((CheckBox) name.rbF1040.Controls[0]).Checked = true;
+				((CheckBox) name.rbF1065.Controls[0]).Checked = true;
+
+				((Button) name.button1.Controls[0]).PerformClick();
+
+				Start start = (Start) FormAppStart.startapplet;
+				for (int i = 0; i < 100 && start.slist_cnt < 1; i++)
+				{
+					System.Threading.Thread.Sleep(50);
+				}
+				Assert.Same(screen, FormAppStart.curform);
+				Assert.Contains("1065 2009 12-3456789", start.list1.getItem(0));
+			}
+		}
+
+		[Fact]
 		public void ExitOnTheStartScreenEndsTheProgram()
 		{
 			NewFolder();

@@ -375,7 +375,8 @@ namespace Dalraren.@base
 		/// <summary>
 		/// Moves in_step pages along the page list the navigation builds from the return's answers
 		/// (f + product + NavMove + tax year, e.g. f1040NavMove2009), from the page that names this
-		/// screen's class.
+		/// screen's class. A return with no page list goes to default.html, a page with no screen,
+		/// as the page lists end.
 		/// </summary>
 		public virtual void MoveNext(int in_step)
 		{
@@ -385,6 +386,7 @@ namespace Dalraren.@base
 				Type t = typeof(NavMove).Assembly.GetType("Dalraren.base.f" + StringImpl.trim(DalraRenApplet.getProductType(DalraRenApplet.TaxReturn)) + "NavMove" + DalraRenApplet.getTaxYear(DalraRenApplet.TaxReturn), false, true);
 				if (t == null)
 				{
+					this.Move("default.html");
 					return;
 				}
 				DalraRenApplet.NavigationMove = (NavMove)Activator.CreateInstance(t);

@@ -65,7 +65,8 @@ namespace Dalraren.@base
         /// that name in Dalraren.@base (the web's "j" pages, as "dnameaddressj", name the same
         /// applet), shown in a Form; the Start applet is the start screen. A web page that names
         /// neither opens in the system's browser; another page leaves the screen: back to the
-        /// start screen, and from there (Exit) the program ends.
+        /// start screen with the working folder's list, as Home, and from there (Exit) the
+        /// program ends.
         /// </summary>
         public static void Move(String url)
         {
@@ -91,6 +92,8 @@ namespace Dalraren.@base
                 Type t = AppletType(name);
                 if (t == null && name.EndsWith("j"))
                     t = AppletType(name.Substring(0, name.Length - 1));
+                if (t == null && startform != null && curform != startform && !url.StartsWith("http", StringComparison.OrdinalIgnoreCase))
+                    t = typeof(Start);
                 if (t != null && typeof(Start).IsAssignableFrom(t))
                 {
                     startform.Controls.Remove(startapplet.getControl());
@@ -105,8 +108,6 @@ namespace Dalraren.@base
                     DalraRenApplet.showDocument(url);
                     return;
                 }
-                else if (curform != startform)
-                    next = startform;
             }
             Form last = curform;
             if (next == null)

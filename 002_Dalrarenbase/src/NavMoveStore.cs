@@ -9,7 +9,7 @@ namespace Dalraren.@base
 	public partial class f1040aNavMove2004 { string getField(string n) { return ((TaxReturnHashtable)Translations).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)Translations).getLong(n); } }
 	public partial class Form1040iNavigation { string getField(string n) { return ((TaxReturnHashtable)TaxProperties).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)TaxProperties).getLong(n); } }
 	public partial class f1040iNavMove2009 { string getField(string n) { return ((TaxReturnHashtable)TaxProperties).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)TaxProperties).getLong(n); } }
-	public partial class Form1120SNavigator { string getField(string n) { return ((TaxReturnHashtable)FormProperties).getField(n); } int getInt(string n) { return ((TaxReturnHashtable)FormProperties).getInt(n); } }
+	public partial class f1120SNavMove2009 { string getField(string n) { return ((TaxReturnHashtable)FormProperties).getField(n); } int getInt(string n) { return ((TaxReturnHashtable)FormProperties).getInt(n); } }
 	public partial class f1040iNavMove2008 { string getField(string n) { return ((TaxReturnHashtable)formProperties).getField(n); } long getLong(string n) { return ((TaxReturnHashtable)formProperties).getLong(n); } }
 	public partial class f1041NavMove2006 { string getField(string n) { return ((TaxReturnHashtable)Options).getField(n); } }
 	public partial class f1041NavMove2007 { string getField(string n) { return ((TaxReturnHashtable)Options).getField(n); } }

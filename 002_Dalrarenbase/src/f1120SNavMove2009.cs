@@ -3,7 +3,7 @@ using System;
 namespace Dalraren.@base
 {
 	[com.ms.vjsharp.cor.JavaInterfaces("1;Dalraren/base/NavMove;")]
-	public partial class Form1120SNavigator : java.util.Vector, NavMove
+	public partial class f1120SNavMove2009 : java.util.Vector, NavMove
 	{
 		/// <summary>
 		/// Property set that the page choices read from; setTr assigns it before any lookup.
@@ -32,17 +32,17 @@ namespace Dalraren.@base
 		/// <summary>
 		/// Snapshots the static group flags into this instance when it is constructed.
 		/// </summary>
-		public Form1120SNavigator()
+		public f1120SNavMove2009()
 		{
-			this.iGroup2 = Dalraren.@base.Form1120SNavigator.Group2;
-			this.iGroup3 = Dalraren.@base.Form1120SNavigator.Group3;
-			this.iGroup4 = Dalraren.@base.Form1120SNavigator.Group4;
-			this.iGroup5 = Dalraren.@base.Form1120SNavigator.Group5;
-			this.iGroup6 = Dalraren.@base.Form1120SNavigator.Group6;
-			this.iGroup7 = Dalraren.@base.Form1120SNavigator.Group7;
-			this.iGroup8 = Dalraren.@base.Form1120SNavigator.Group8;
-			this.iGroup9 = Dalraren.@base.Form1120SNavigator.Group9;
-			this.iGroup10 = Dalraren.@base.Form1120SNavigator.Group10;
+			this.iGroup2 = Dalraren.@base.f1120SNavMove2009.Group2;
+			this.iGroup3 = Dalraren.@base.f1120SNavMove2009.Group3;
+			this.iGroup4 = Dalraren.@base.f1120SNavMove2009.Group4;
+			this.iGroup5 = Dalraren.@base.f1120SNavMove2009.Group5;
+			this.iGroup6 = Dalraren.@base.f1120SNavMove2009.Group6;
+			this.iGroup7 = Dalraren.@base.f1120SNavMove2009.Group7;
+			this.iGroup8 = Dalraren.@base.f1120SNavMove2009.Group8;
+			this.iGroup9 = Dalraren.@base.f1120SNavMove2009.Group9;
+			this.iGroup10 = Dalraren.@base.f1120SNavMove2009.Group10;
 		}
 		
 		/// <summary>
@@ -214,7 +214,7 @@ namespace Dalraren.@base
 		/// </summary>
 		public virtual string[] iformnames()
 		{
-			string[] a = Dalraren.@base.Form1120SNavigator.formnames;
+			string[] a = Dalraren.@base.f1120SNavMove2009.formnames;
 			return a;
 		}
 	}
