@@ -79,6 +79,36 @@ namespace Tests
 		}
 
 		[Fact]
+		public void PayPrintOnAnInterviewScreenAsksThePaymentPageForTheRegisteredReturn()
+		{
+			new FormAppStart(PelroRix.GetClassList.GetList());
+			DalraRenApplet.Settings2.setFile("smith.dal");
+			FormAppStart.Move("d1040i/f1040i_taxpayername.html");
+			FormAppStart.curform.Show();
+			TextWriter console = Console.Out;
+			StringWriter said = new StringWriter();
+			Console.SetOut(said);
+			try
+			{
+				foreach (Control c in FormAppStart.curform.Controls)
+				{
+					if (c is Button && c.Text == "Pay/Print")
+					{
+						((Button) c).PerformClick();
+					}
+				}
+			}
+			finally
+			{
+				Console.SetOut(console);
+				FormAppStart.curform.Close();
+			}
+
+			Assert.Contains("payprint?spid=" + DalraRenApplet.GetPid("123-45-6789", DalraRenApplet.getProduct(DalraRenApplet.TaxReturn), "PAT SMITH", "") + " ", said.ToString());
+			Assert.False(File.Exists(dir + "smith.pdf"));
+		}
+
+		[Fact]
 		public void PaidReturnPrintsAPdfOfItsFields()
 		{
 			server.SetStatus(DalraRenApplet.GetPid("123-45-6789", DalraRenApplet.getProduct(tr), "PAT SMITH", ""), "PRINT PAID");

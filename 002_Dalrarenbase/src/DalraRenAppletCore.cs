@@ -89,7 +89,8 @@ namespace Dalraren.@base
 
 		/// <summary>
 		/// Whether printing of the return is paid for. Only the server's answer counts: no answer,
-		/// or an answer without "PAID" (or with "NOT PAID"), is unpaid.
+		/// or an answer without "PAID" (or with "NOT PAID"), is unpaid. The id the server gives is
+		/// kept in the return (spid), as Update Status keeps it.
 		/// </summary>
 		public static bool CheckPPR(TaxReturnHashtable in_tr)
 		{
@@ -98,6 +99,10 @@ namespace Dalraren.@base
 				return false;
 			}
 			string pid = DalraRenApplet.GetPid(in_tr.getField("einCOID"), DalraRenApplet.getProduct(in_tr), in_tr.getField("rCONAME"), in_tr.getField("rEMAIL"));
+			if (pid.Length != 0)
+			{
+				in_tr.setField("spid", pid);
+			}
 			string status = StringImpl.toUpperCase(DalraRenApplet.GetStatus(pid, in_tr));
 			return StringImpl.indexOf(status, "PAID") != -1 && StringImpl.indexOf(status, "NOT PAID") == -1;
 		}
