@@ -8,8 +8,9 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// Help: a screen's Help button and a field's focus ask the viewer for their help file in the
-	/// help folder. The viewer here is a script that writes down what it was asked to open.
+	/// Help: a screen's Help button and a field's focus ask the viewer the setting DALRAREN_VIEWER
+	/// names for their help file in the help folder. The viewer here is a script that writes down
+	/// what it was asked to open.
 	/// </summary>
 	public class HelpTests : IDisposable
 	{
@@ -21,6 +22,11 @@ namespace Tests
 			string dir = Path.Combine(Path.GetTempPath(), "helptests" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 			Directory.CreateDirectory(dir);
 			Environment.SetEnvironmentVariable("DALRAREN_DIR", dir);
+			opened = dir + "opened.txt";
+			File.WriteAllText(dir + "viewer", "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + dir + "viewer").WaitForExit();
+			Environment.SetEnvironmentVariable("DALRAREN_VIEWER", dir + "viewer");
+			Constants.backround = null;
 			new FormAppStart(PelroRix.GetClassList.GetList());
 			Constants.defaultdir = dir;
 			Constants.defaultini = dir + "dalraren.ini";
@@ -30,15 +36,12 @@ namespace Tests
 			FormAppStart.curform = null;
 			helpdir = dir + "helpfiles";
 			Environment.SetEnvironmentVariable("DALRAREN_HELP", helpdir);
-			opened = dir + "opened.txt";
-			Constants.openpdf = dir + "viewer";
-			File.WriteAllText(Constants.openpdf, "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
-			System.Diagnostics.Process.Start("chmod", "+x " + Constants.openpdf).WaitForExit();
 		}
 
 		public void Dispose()
 		{
 			Constants.openpdf = null;
+			Environment.SetEnvironmentVariable("DALRAREN_VIEWER", null);
 			DalraRenApplet.helpon = false;
 			Environment.SetEnvironmentVariable("DALRAREN_HELP", null);
 			if (FormAppStart.curform != null)

@@ -114,7 +114,8 @@ namespace Dalraren.@base
 				defaultext = ".dal";
 				// The server addresses come from the setting DALRAREN_SERVER, which points at this
 				// machine unless set otherwise; the working folder is DALRAREN_DIR or "Dalraren" in
-				// the user's home.
+				// the user's home; the viewer of help files and web pages is DALRAREN_VIEWER, else
+				// the system's.
 				string server = Environment.GetEnvironmentVariable("DALRAREN_SERVER");
 				if (server == null || server.Length == 0)
 				{
@@ -132,6 +133,7 @@ namespace Dalraren.@base
 				elfurl = develfurl = server + "elf";
 				elfurl2 = develfurl2 = server + "elf2";
 				defaulthomeurl = server;
+				openpdf = Environment.GetEnvironmentVariable("DALRAREN_VIEWER");
 				defaultdir = Environment.GetEnvironmentVariable("DALRAREN_DIR");
 				if (defaultdir == null || defaultdir.Length == 0)
 				{

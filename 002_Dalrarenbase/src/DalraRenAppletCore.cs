@@ -362,19 +362,7 @@ namespace Dalraren.@base
 		/// </summary>
 		public static void openPdf(string file)
 		{
-			if (Constants.openpdf == null || Constants.openpdf.Length == 0)
-			{
-				DalraRenApplet.showDocument(file);
-				return;
-			}
-			try
-			{
-				System.Diagnostics.Process.Start(Constants.openpdf, "\"" + file + "\"");
-			}
-			catch (Exception e)
-			{
-				DalraRenApplet.SystemOut("Open " + file + " (" + e.Message + ")");
-			}
+			DalraRenApplet.showDocument(file);
 		}
 
 		/// <summary>
@@ -432,13 +420,21 @@ namespace Dalraren.@base
 		}
 
 		/// <summary>
-		/// Opens a web page (payment, help) in the system's browser, where there is one.
+		/// Opens a web page (payment, help) with the viewer Constants.openpdf names, or else in the
+		/// system's browser, where there is one.
 		/// </summary>
 		public static void showDocument(string url)
 		{
 			try
 			{
-				System.Diagnostics.Process.Start(url);
+				if (Constants.openpdf == null || Constants.openpdf.Length == 0)
+				{
+					System.Diagnostics.Process.Start(url);
+				}
+				else
+				{
+					System.Diagnostics.Process.Start(Constants.openpdf, "\"" + url + "\"");
+				}
 			}
 			catch (Exception e)
 			{
