@@ -89,7 +89,8 @@ namespace Dalraren.@base
 
 		/// <summary>
 		/// Whether printing of the return is paid for. Only the server's answer counts: no answer,
-		/// or an answer without "PAID" (or with "NOT PAID"), is unpaid.
+		/// or an answer without "PAID" (or with "NOT PAID"), is unpaid. The id the server gives is
+		/// kept in the return (spid), as Update Status keeps it.
 		/// </summary>
 		public static bool CheckPPR(TaxReturnHashtable in_tr)
 		{
@@ -98,6 +99,10 @@ namespace Dalraren.@base
 				return false;
 			}
 			string pid = DalraRenApplet.GetPid(in_tr.getField("einCOID"), DalraRenApplet.getProduct(in_tr), in_tr.getField("rCONAME"), in_tr.getField("rEMAIL"));
+			if (pid.Length != 0)
+			{
+				in_tr.setField("spid", pid);
+			}
 			string status = StringImpl.toUpperCase(DalraRenApplet.GetStatus(pid, in_tr));
 			return StringImpl.indexOf(status, "PAID") != -1 && StringImpl.indexOf(status, "NOT PAID") == -1;
 		}
@@ -349,25 +354,14 @@ namespace Dalraren.@base
 		/// </summary>
 		public static void openPdf(string file)
 		{
-			if (Constants.openpdf == null || Constants.openpdf.Length == 0)
-			{
-				DalraRenApplet.showDocument(file);
-				return;
-			}
-			try
-			{
-				System.Diagnostics.Process.Start(Constants.openpdf, "\"" + file + "\"");
-			}
-			catch (Exception e)
-			{
-				DalraRenApplet.SystemOut("Open " + file + " (" + e.Message + ")");
-			}
+			DalraRenApplet.showDocument(file);
 		}
 
 		/// <summary>
 		/// Moves in_step pages along the page list the navigation builds from the return's answers
 		/// (f + product + NavMove + tax year, e.g. f1040NavMove2009), from the page that names this
-		/// screen's class.
+		/// screen's class. A return with no page list goes to default.html, a page with no screen,
+		/// as the page lists end.
 		/// </summary>
 		public virtual void MoveNext(int in_step)
 		{
@@ -377,6 +371,7 @@ namespace Dalraren.@base
 				Type t = typeof(NavMove).Assembly.GetType("Dalraren.base.f" + StringImpl.trim(DalraRenApplet.getProductType(DalraRenApplet.TaxReturn)) + "NavMove" + DalraRenApplet.getTaxYear(DalraRenApplet.TaxReturn), false, true);
 				if (t == null)
 				{
+					this.Move("default.html");
 					return;
 				}
 				DalraRenApplet.NavigationMove = (NavMove)Activator.CreateInstance(t);
@@ -417,13 +412,21 @@ namespace Dalraren.@base
 		}
 
 		/// <summary>
-		/// Opens a web page (payment, help) in the system's browser, where there is one.
+		/// Opens a web page (payment, help) with the viewer Constants.openpdf names, or else in the
+		/// system's browser, where there is one.
 		/// </summary>
 		public static void showDocument(string url)
 		{
 			try
 			{
-				System.Diagnostics.Process.Start(url);
+				if (Constants.openpdf == null || Constants.openpdf.Length == 0)
+				{
+					System.Diagnostics.Process.Start(url);
+				}
+				else
+				{
+					System.Diagnostics.Process.Start(Constants.openpdf, "\"" + url + "\"");
+				}
 			}
 			catch (Exception e)
 			{
