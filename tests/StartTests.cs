@@ -186,6 +186,28 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AListChoiceMadeWithTheKeyboardStaysInTheReturnAcrossNextAndPrev()
+		{
+			NewFolder();
+			Form type = Open("keys.dal", "d1040i/f1040i_addresstype.html");
+			Control list = Find(type, "sF1040_0097");
+			// As the window system hands the keys on: Down three times to "1 US address", then Enter
+			// (its key down and its character).
+			int[] keys = { 0x100, 40, 0x100, 40, 0x100, 40, 0x100, 13, 0x102, 13 };
+			for (int i = 0; i < keys.Length; i += 2)
+			{
+				typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, new object[] { Message.Create(list.Handle, keys[i], (IntPtr) keys[i + 1], IntPtr.Zero) });
+			}
+
+			Click(type, "Next>");
+			Click(FormAppStart.curform, "<Prev");
+
+			Assert.Equal("1", new TaxReturnHashtable(DalraRenApplet.TaxReturn.taxreturnfilename, null).getField("sF1040_0097"));
+			Assert.Equal("1 US address", Find(FormAppStart.curform, "sF1040_0097").Text);
+			FormAppStart.curform.Close();
+		}
+
+		[Fact]
 		public void NextFromFilingStatusFollowsTheAnswer()
 		{
 			NewFolder();

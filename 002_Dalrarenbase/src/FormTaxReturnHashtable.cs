@@ -222,9 +222,12 @@ public partial class FormTaxReturnHashtable : Dalraren.@base.TaxReturnHashtable
         else if (comp is ComboBox)
         {
             ComboBox cb = (ComboBox) comp;
+            // On Mono a key press in the box's text, the Enter that closes its list too, drops the
+            // index without SelectedIndexChanged but leaves the chosen item shown: that item is kept.
+            int chosen = (cb.SelectedIndex == -1 && cb.Text.Length > 0) ? cb.FindStringExact(cb.Text) : cb.SelectedIndex;
             if (cb.Name.StartsWith("state"))
             {
-                String text = (cb.SelectedItem != null) ? cb.SelectedItem.ToString() : null;
+                String text = (chosen != -1) ? cb.Items[chosen].ToString() : null;
                 if (text == null)
                 {
                     // Three spaces let Substring(0, 2) store two blanks when nothing is selected.
@@ -240,7 +243,7 @@ public partial class FormTaxReturnHashtable : Dalraren.@base.TaxReturnHashtable
                 // An overridden choice is not overwritten by the combo box.
                 if (!isOverride(cb.Name + setSuffix))
                 {
-                    String text = (cb.SelectedItem != null) ? cb.SelectedItem.ToString() : null;
+                    String text = (chosen != -1) ? cb.Items[chosen].ToString() : null;
                     if (text == null)
                     {
                         text = "";
@@ -254,7 +257,7 @@ public partial class FormTaxReturnHashtable : Dalraren.@base.TaxReturnHashtable
             else
             {
                 String text = "";
-                text = (cb.SelectedItem != null) ? cb.SelectedItem.ToString() : null;
+                text = (chosen != -1) ? cb.Items[chosen].ToString() : null;
                 if (text == null)
                 {
                     text = "";
