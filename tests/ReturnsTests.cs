@@ -100,7 +100,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void APutRightSSNLosesItsErrorMarkWhileAnEmptyFieldKeepsIts()
+		public void PutRightFieldsLoseTheirErrorMarksWhileAnEmptyFieldKeepsIts()
 		{
 			dnameaddress screen = OpenNew();
 			Application.DoEvents();
@@ -110,10 +110,12 @@ namespace Tests
 			Assert.Equal(((System.Drawing.Color) Constants.errorforeground).ToArgb(), Frame(screen.einCOID));
 
 			screen.einCOID.setText("123-45-6789");
+			screen.rCOCITY.setText("DENVER");
 			screen.fixNextFocus();
 
 			Assert.Equal(((System.Drawing.Color) Constants.backround).ToArgb(), Frame(screen.einCOID));
-			Assert.Equal(((System.Drawing.Color) Constants.errorforeground).ToArgb(), Frame(screen.rCOCITY));
+			Assert.Equal(((System.Drawing.Color) Constants.backround).ToArgb(), Frame(screen.rCOCITY));
+			Assert.Equal(((System.Drawing.Color) Constants.errorforeground).ToArgb(), Frame(screen.rCOADD1));
 			FormAppStart.curform.Close();
 		}
 

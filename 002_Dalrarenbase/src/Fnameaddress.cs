@@ -1179,8 +1179,10 @@ namespace Dalraren.@base {
 			// in test or offline mode the buttons can be on while an error shows.
 			this.button1.setEnabled(flag);
 			this.button4.setEnabled(flag);
-			// A text without any hyphen always gets this message, whatever form is chosen,
-			// including the empty and placeholder values accepted above.
+			// The table is built anew from the fields, so a field filled since loses its "must
+			// answer" error. A text without any hyphen always gets this message, whatever form is
+			// chosen, including the empty and placeholder values accepted above.
+			clearErrors();
 			if ((einS.IndexOf("-", StringComparison.Ordinal) == (-1))) {
 				addError("You must enter the hyphen", "einCOID");
 			} else if (this.rbFETD.getState() || this.rbF1040.getState() || this.rbF1040A.getState() || this.rbF1040EZ.getState()) {
