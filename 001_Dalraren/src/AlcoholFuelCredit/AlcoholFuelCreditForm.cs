@@ -67,7 +67,7 @@ namespace Dalraren.AlcoholFuelCredit
 				setLong("mF6478_9001", mF6478_0110);
 				mF6478_0130 = setLong("mF6478_0130", 0);
 				mF6478_0155 = setLong("mF6478_0155", 0);
-				mF6478_0170 = setLong("mF6478_0168", 0);
+				mF6478_0170 = setLong("mF6478_0170", 0);
 			}
 			else
 			{
