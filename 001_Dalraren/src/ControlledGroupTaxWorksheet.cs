@@ -28,9 +28,9 @@ namespace Dalraren
                 long tax2 = (long)(bracket2 * 0.25d);
                 long tax3 = (long)(bracket3 * 0.34000000000000002d);
                 long tax4 = (long)(remainder3 * 0.34999999999999998D);
-                // 5% surcharge above 100000, capped at 11570 and floored at 0. For example, income
+                // 5% surcharge above 100000, capped at 11750 and floored at 0. For example, income
                 // 150000 gives 2500.
-                long additionalTax5 = java.lang.Math.min(11570L, (long)(0.050000000000000003D * (income - 100000L)));
+                long additionalTax5 = java.lang.Math.min(11750L, (long)(0.050000000000000003D * (income - 100000L)));
                 if (additionalTax5 < 0L)
                     additionalTax5 = 0L;
                 setLong("mF1120_1940", additionalTax5);
