@@ -80,8 +80,8 @@ namespace Dalraren.Form1040A
                     setBoolean("rbFWL51_0062",  false);
                     setBoolean("rbFWL51_0064",  true);
 					mFWL51_0060 = nsetLong("mFWL51_0060", mFWL51_0020 - mFWL51_0030);	// Line 9
-                    // The credit is the smaller of line 1 and the remaining tax on line 9.
-                    if(mFWL51_0010_c > mFWL51_0060)
+                    // The credit is the smaller of line 6 and the remaining tax on line 9.
+                    if(mFWL51_0200 > mFWL51_0060)
                     {
                         setBoolean("rbFWL51_0072",  true);
                         setBoolean("rbFWL51_0074",  false);
@@ -91,7 +91,7 @@ namespace Dalraren.Form1040A
                     {
                         setBoolean("rbFWL51_0074",  true);
                         setBoolean("rbFWL51_0072",  false);
-						mFWL51_0070 = setLong("mFWL51_0070", mFWL51_0010_c);
+						mFWL51_0070 = setLong("mFWL51_0070", mFWL51_0200);
                     }
                 }
             }
