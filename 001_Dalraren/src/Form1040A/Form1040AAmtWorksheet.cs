@@ -19,7 +19,7 @@ public override void docalc() {
 	long l34d = nsetLong("mFWAL28A_0030", l27 - l34c);
 
 	// Each filing status gets an exemption and a phase-out start. The defaults are 46700 and
-	// 112500, FS2 or FS5 uses 70950 and 150000, and FS3 uses 46700 and 75000.
+	// 112500, FS2 or FS5 uses 70950 and 150000, and FS3 uses half of 70950 and 75000.
 	long l34e = 46700;
 	long l34f;
 	long l34g = 112500;
@@ -28,7 +28,7 @@ public override void docalc() {
 		l34g = 150000;
 	}
 	else if (B("rbF1040_FS3")) {
-		l34e = 46700;
+		l34e = 70950 / 2;
 		l34g = 75000;
 	}
 	l34e = setLong("mFWAL28A_0035", l34e);
@@ -126,13 +126,13 @@ public override void docalc() {
 		}
 
 		l35x = setLong("mFWAL28A_0290", getLong("mF1040_0860"));
-		// The AMT replaces the form's tax line and marks chF1040_0854 "AMT". Otherwise the marker
+		// The tentative minimum tax replaces the form's tax line and marks chF1040_0854 "AMT". Otherwise the marker
 		// is cleared.
 		if (l35w > l35x) {
 			setBoolean("rbFWAL28A_0302", false);
 			setBoolean("rbFWAL28A_0304", true);
 			l35y = setLong("mFWAL28A_0300", l35w - l35x);
-			setLong("mF1040_0860", l35y);
+			setLong("mF1040_0860", l35w);
 			setString("chF1040_0854", "AMT");
 		}
 		else {
