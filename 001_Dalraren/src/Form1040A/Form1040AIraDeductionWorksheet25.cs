@@ -73,14 +73,14 @@ public override void docalc() {
 			y100 = java.lang.Math.min(y100, (long)(Utilities.doubleToInt(y_ * (!B("rbFWL25_0072") ? .30 : .35) / 10) * 10));
 
 			// There is a floor of 200 whenever the reduced limit is positive.
-			if (y100 < 200) y100 = 200;
+			if (y100 < 200) y100 = y_ > 0 ? 200 : 0;
 
 			z100 = !flag
 				? 0
 				: (!B("rbFWL25_0074") ? 4000 : 5000);
 			if (flag) {
 				z100 = java.lang.Math.min(z100, (long)(Utilities.doubleToInt(z_ * (!B("rbFWL25_0074") ? .30 : .35) / 10) * 10));
-				if (z100 < 200) z100 = 200;
+				if (z100 < 200) z100 = z_ > 0 ? 200 : 0;
 			}
 		}
 		else {
