@@ -68,14 +68,16 @@ public override void docalc() {
 			// and capped at 5000 or 6000. For example, a gap of 5555 gives 2222, then 222, then
 			// 2220.
 			y100 = java.lang.Math.min(y100, (long)(Utilities.doubleToInt(y_ * (!B("rbFWL32_0072") ? .40 : .45) / 10) * 10));
-			if (y100 < 200) y100 = 200;
+			if (y_ <= 0) y100 = 0;
+			else if (y100 < 200) y100 = 200;
 
 			z100 = !flag
 				? 0
 				: (!B("rbFWL32_0074") ? 5000 : 6000);
 			if (flag) {
 				z100 = java.lang.Math.min(z100, (long)(Utilities.doubleToInt(z_ * (!B("rbFWL32_0074") ? .40 : .45) / 10) * 10));
-				if (z100 < 200) z100 = 200;
+				if (z_ <= 0) z100 = 0;
+				else if (z100 < 200) z100 = 200;
 			}
 		}
 		else {
