@@ -27,9 +27,9 @@ public override void docalc() {
 		mwl27_0040 = getLong("mFWL27_0040");
 		wm8 = 0;
 
-		// This tier test uses l46sum (line 2), not the line 3 difference. Above 65000, or 130000
+		// This tier test uses l43m6sum (line 3), the line 3 difference. Above 65000, or 130000
 		// with FS2, the cap is 2000. Otherwise it is 4000.
-		if (l46sum > (!B("rbF1040_FS2") ? 65000 : 130000)) {
+		if (l43m6sum > (!B("rbF1040_FS2") ? 65000 : 130000)) {
 			setBoolean("rbFWL27_0050", true);
 			setBoolean("rbFWL27_0060", false);
 
