@@ -90,8 +90,8 @@ namespace Dalraren.Form1040Worksheets
 			long l12;
 			long l13;
 			long l14;
-			// When the 3000 branch applies and l4 is 0, line 240 simply keeps the line 210 total.
-			if(B("rbFP972B_0080") && l4 == 0)
+			// When the 3000 branch applies, l4 is 0 and l9 is not positive, line 240 simply keeps the line 210 total.
+			if(B("rbFP972B_0080") && l4 == 0 && l9 <= 0)
 			{
 				l10 	 = setLong("mFP972B_0140",	0	);
 				setBoolean("rbFP972B_0150",  false);
