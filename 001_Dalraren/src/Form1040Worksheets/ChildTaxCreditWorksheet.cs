@@ -91,7 +91,7 @@ namespace Dalraren.Form1040Worksheets
 					setBoolean("rbFP972A_0230",  false);
 					l18 =  setLong("mFP972A_0240",l17);
 				}
-				l24 =  setLong("mFP972A_0250",l11-l18);
+				l24 =  setLong("mFP972A_0250",Math.Max(0L,l11-l18));
 				if(l10 > l24)
 				{
 					setBoolean("rbFP972A_0260",  false);
