@@ -38,9 +38,9 @@ using System;
 					{
 					 // On a joint return each spouse's limit depends on their own coverage answer.
 					 if (B("rbFWL32_0012"))
-							a = 176000;
-					 else
 							a = 109000;
+					 else
+							a = 176000;
 					 
 					 if (B("rbFWL32_0018"))
 							b = 176000;
@@ -81,10 +81,12 @@ using System;
 							j = 5000;
 
 				// Lines 9 and 10.
-						j = Math.Min(j, com.ms.vjsharp.util.Utilities.doubleToInt(f * (B("rbFWL32_0072") ? 0.6 : 0.5) / ((!ms && !B("rbF1040_FS4")) ? 1.0 : (!B("rbFWL32_0015") ? 1.0 : 2.0)) / 10.0) * 10);
+						j = Math.Min(j, com.ms.vjsharp.util.Utilities.doubleToInt(Math.Ceiling(f * (B("rbFWL32_0072") ? 0.6 : 0.5) / ((!ms && !B("rbF1040_FS4")) ? 1.0 : (!B("rbFWL32_0015") ? 1.0 : 2.0)) / 10.0)) * 10);
 						// When the phased limit rounds below 200 but is still above zero, the 200
 						// minimum applies.
-						if (j < 200)
+						if (j <= 0)
+							j = 0;
+						else if (j < 200)
 							j = 200;
 
 				// Lines 8 through 10, spouse.
@@ -96,8 +98,10 @@ using System;
 							k = 5000;
 
 						if (ms) {
-							k = Math.Min(k, com.ms.vjsharp.util.Utilities.doubleToInt(gl * (B("rbFWL32_0074") ? 0.6 : 0.5) / ((!ms && !B("rbF1040_FS4")) ? 1.0 : (!B("rbFWL32_0015") ? 1.0 : 2.0)) / 10.0) * 10);
-							if (k < 200)
+							k = Math.Min(k, com.ms.vjsharp.util.Utilities.doubleToInt(Math.Ceiling(gl * (B("rbFWL32_0074") ? 0.6 : 0.5) / ((!ms && !B("rbF1040_FS4")) ? 1.0 : (!B("rbFWL32_0015") ? 1.0 : 2.0)) / 10.0)) * 10);
+							if (k <= 0)
+								k = 0;
+							else if (k < 200)
 								k = 200;
 						}
 					}
