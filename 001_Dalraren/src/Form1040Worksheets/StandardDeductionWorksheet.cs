@@ -50,7 +50,7 @@ namespace Dalraren.Form1040Worksheets {
 		sd1 = setLong("mFWL40_0050", m_sd);
         }	
 	//	line	5.  Number of boxes checked times the additional amount
-	long x = setLong("mFWL40_0052", getLong("mF1040_0783") * ((!B("rbF1040_FS1") && !B("rbF1040_FS4")) ? StandardDeductionSingle : StandardDeductionMarried));
+	long x = setLong("mFWL40_0052", getLong("mF1040_0783") * ((B("rbF1040_FS1") || B("rbF1040_FS4")) ? StandardDeductionSingle : StandardDeductionMarried));
 
 		//	line	6.  Form 4684 amount, if that form is filed
 		long n = setLong("mFWL40_0060", B("P4684") ? getLong("mF4684_0443") : 0);
