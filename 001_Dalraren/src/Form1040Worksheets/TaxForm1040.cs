@@ -260,9 +260,9 @@ namespace Dalraren.Form1040Worksheets
 			string cur = getString("@F1040_0560");
 			if(cur.StartsWith("STM"))
 			{
-				int cnt = 0;
+				int cnt = 1;
 				string d;
-				// Starts at d0, which addIncome always leaves blank, so the loop may exit at once.
+				// Starts at d1, since addIncome always leaves d0 blank.
 				while(!(d = getString(cur + "d" + (cnt++))).Equals(""))
 				{
 					if(d.IndexOf(in_s) != -1)
