@@ -56,7 +56,7 @@ namespace Dalraren.Form1040Worksheets {
                 Sub("Dalraren.Form4952.Form4952Calc");
                 setLong("mFSCHA_0207", getLong("mF4952_0170"));
             } else {
-                setBoolean("P4592", false);
+                setBoolean("P4952", false);
             }
             long _ir0205 = nErrGetLong("mFSCHA_0205");
             long _ir0207 = nErrGetLong("mFSCHA_0207");
@@ -105,6 +105,7 @@ namespace Dalraren.Form1040Worksheets {
             // These running sums are replaced by the statement total on line 113; the lines that
             // count are the addLineA21Exp calls, which fill the statement rows.
             long _lni = 0L;
+            clearLineA21Exp();
             // A Form 2106 result is left out whenever any one of the flags 9100 through 9130 is
             // set.
             if ((B("P2106") && (!B("rbF2106_9100") && (!B("rbF2106_9110") &&
@@ -161,7 +162,7 @@ namespace Dalraren.Form1040Worksheets {
             if (isEmpty("sFSCHA_0496")) {
                 clearLineA28Exp();
             } else {
-                addLineA28Exp(getString("chFSCHA_0496"), getLong("mFSCHA_0495"));
+                addLineA28Exp(getString("sFSCHA_0496"), getLong("mFSCHA_0495"));
             }
             long _iv_0520 = nsetLong("mFSCHA_0520", _ir0080 + _ilr0150 + _iv_0290 + _lv + _ce +
                     _sv_0465 + _oh_sph);
