@@ -122,7 +122,7 @@ namespace Dalraren.Form1040Worksheets {
             setBoolean("rbFSCHA_0083", false);
             setBoolean("rbFSCHA_0085", true);
 
-            addMsg("4. Deduction for general sales taxes", _fv);
+            addMsg("4. Deduction for general sales taxes", _lv_0);
         }
 
         public virtual long getTaxtbl(String in_st, long inc)
@@ -133,14 +133,16 @@ namespace Dalraren.Form1040Worksheets {
             long _ss2 = (int)in_st[1];
             long[] _tbl_p = null;
             int _ins = 0;
-            // With no matching row, the loop ends holding the last table row, and that row is
-            // used.
+            // With no matching row, the amount is 0.
             for (_ins = 0; _ins < taxtbl1.Length; _ins++) {
                 _tbl_p = taxtbl1[_ins];
                 if (((_tbl_p[0] == _ss) && ((_tbl_p[1] == _ss2) &&
                         ((inc >= _tbl_p[2]) && (inc < _tbl_p[3]))))) {
                     break;
                 }
+            }
+            if (_ins >= taxtbl1.Length) {
+                return 0;
             }
             // A family size of 0 is counted as 1, and anything above 5 uses the column for 6 or
             // more.
