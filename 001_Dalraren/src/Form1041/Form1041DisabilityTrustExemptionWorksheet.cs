@@ -19,20 +19,20 @@ namespace Dalraren.Form1041
 			long l0080;
 			long l0090;
 
-			// Above 122500 the exemption is fixed at 2433, with no phase-out steps.
+			// Above 122500 the exemption is fixed at line 1 less 2433, with no phase-out steps.
 			if (l0040 > 122500)
 			{
 				l0050 = setLong("mFWL20_0050", 0);
 				l0060 = setFloat("fFWL20_0060", 0f);
 				l0070 = setLong("mFWL20_0070", 0);
 				l0080 = setLong("mFWL20_0080", 0);
-				l0090 = setLong("mFWL20_0090", 2433);
+				l0090 = setLong("mFWL20_0090", l0010 - 2433);
 			}
 			else
 			{
 				// Rounds up to whole 2500 steps: 5001 over the threshold gives 3 steps, so line 6
 				// is 0.06.
-				l0050 = setLong("mFWL20_0050", Math.Ceiling(l0040 / 2500.0));
+				l0050 = setLong("mFWL20_0050", Math.Ceiling(Math.Max(l0040, 0L) / 2500.0));
 				l0060 = setFloat("fFWL20_0060", (float)(l0050 * 0.02));
 				l0070 = setLong("mFWL20_0070", (long)(l0010 * l0060));
 				// Dividing by 1.5 gives a double, which setLong takes; e.g. 3650*0.06=219 gives
