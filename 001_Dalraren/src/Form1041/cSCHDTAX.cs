@@ -36,9 +36,9 @@ namespace Dalraren.Form1041
 			l0160 = setLong("mFDTAX_0160", Math.Min(l0140, l0150));
 			l0170 = nsetLong("mFDTAX_0170", l0010 - l0100);
 			l0180 = setLong("mFDTAX_0180", Math.Max(l0160, l0170));
-			// When lines 16 and 17 are equal, line 19 is zero; otherwise it is line 15 minus line
+			// When lines 15 and 16 are equal, line 19 is zero; otherwise it is line 15 minus line
 			// 16.
-			if (l0160 == l0170)
+			if (l0150 == l0160)
 			{
 				l0190 = setLong("mFDTAX_0190", 0);
 			}
