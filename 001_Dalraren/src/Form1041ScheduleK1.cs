@@ -206,11 +206,10 @@ namespace Dalraren
 						}
 						
 						// Both Form 8912 amounts use code Q. The allocator reuses the line that
-						// already holds Q, so the second amount overwrites the first instead of
-						// adding to it.
+						// already holds Q, so this call passes the sum of both amounts.
 						if (B("P8912") && (getLong("mF8912_1055") != 0))
 						{
-							AllocateSchedule13('Q', "mF8912_1055");
+							AllocateSchedule13('Q', getLong("mF8912_0527") + getLong("mF8912_1055"));
 						}
 						
 						if (B("P5884A") && (getLong("mF5884A_0045") != 0))
