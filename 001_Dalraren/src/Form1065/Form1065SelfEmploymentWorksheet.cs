@@ -26,9 +26,9 @@ namespace Dalraren.Form1065
             line4 = getLong("mF65W1_0040");
             setLong("mF65W1_0050", ordinaryIncome + line2 + line3 + line4);
             line6 = getLong("mF65W1_0060");
-            // Line 7 subtracts line 6 from ordinary income only, not from the line 5 total; for
+            // Line 7 subtracts line 6 from the line 5 total; for
             // example 5000 minus 800 gives 4200.
-            line7 = setLong("mF65W1_0070", ordinaryIncome - line6);
+            line7 = setLong("mF65W1_0070", ordinaryIncome + line2 + line3 + line4 - line6);
             line8 = getLong("mF65W1_0080");
             line9 = setLong("mF65W1_0090", line7 - line8);
             line10 = setLong("mF65W1_0100", getLong("mF1065_1120"));
