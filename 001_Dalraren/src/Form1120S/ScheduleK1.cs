@@ -347,7 +347,7 @@ namespace Dalraren.Form1120S
 			// The number written is the count of contiguous shareholders found by the loop.
 			setInt("mF1120S_0183", this.ShareholderIndex);
 			int piic = setInt("mF1120S_0183", this.ShareholderIndex);
-			if (piic < 0)
+			if (this.ShareholderIndex <= 0)
 			{
 				addError("You must enter at least one K-1", "mF1120S_0183");
 			}
