@@ -42,7 +42,7 @@ namespace Dalraren
                 // rather than taking a column difference.
                 long line0300 = setLong("mF112X_0300", line0270 - line0210 - line0220);
                 long line0310 = setLong("mF112X_0310", line0280 - line0240 - line0250);
-                long line0320 = setLong("mF112X_0320", line0290 - line0270 - line0280);
+                long line0320 = setLong("mF112X_0320", line0290 - line0230 - line0260);
                 long line0330 = getLong("mF112X_0330");
                 long line0340 = getLong("mF112X_0340");
                 long line0350 = setLong("mF112X_0350", line0330 + line0340);
