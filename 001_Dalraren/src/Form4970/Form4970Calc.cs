@@ -27,15 +27,15 @@ public override void  docalc()
 	else if (String.Equals(m_root, "4970", StringComparison.OrdinalIgnoreCase)) {
 	    setString("rF" + m_root + "_0010", getString("rF1040_0060B"));
 	    setString("ssnF" + m_root + "_0020", getString("einCOID"));
-	    if (!String.Equals(getString("ssnF" + m_root + "_0010"), getString("einCOID"), StringComparison.OrdinalIgnoreCase)) {
-		addError("Must equal primary SSN", "ssnF" + m_root + "_0010");
+	    if (!String.Equals(getString("ssnF" + m_root + "_0020"), getString("einCOID"), StringComparison.OrdinalIgnoreCase)) {
+		addError("Must equal primary SSN", "ssnF" + m_root + "_0020");
 	    }
 	} 
 	else {
 	    setString("rF" + m_root + "_0010", getString("sF1040_0070B"));
 	    setString("ssnF" + m_root + "_0020", getString("ssnF1040_0030"));
-	    if (!String.Equals(getString("ssnF" + m_root + "_0010"), getString("ssnF1040_0030"), StringComparison.OrdinalIgnoreCase)) {
-		addError("Must equal secondary SSN", "ssnF" + m_root + "_0010");
+	    if (!String.Equals(getString("ssnF" + m_root + "_0020"), getString("ssnF1040_0030"), StringComparison.OrdinalIgnoreCase)) {
+		addError("Must equal secondary SSN", "ssnF" + m_root + "_0020");
 	    }
 	}
 	long mF4970_0110 = getLong("mF" + m_root + "_0110");
@@ -67,27 +67,26 @@ public override void  docalc()
 	long nbr = 0;
 	long min = 0;
 	long max = 0;
-	// min starts at 0, so if line 0230 is blank and a later entry is positive, min stays 0 and
-	// that later value cannot replace it.
+	// min is taken from the first nonzero entry, so a blank line 0230 does not hold it at 0.
 	if (mF4970_0230 != 0) {
 	    nbr++;
 	    min = mF4970_0230;
 	}
 	if (mF4970_0240 != 0) {
 	    nbr++;
-	    min = java.lang.Math.min(min, mF4970_0240);
+	    min = nbr == 1 ? mF4970_0240 : java.lang.Math.min(min, mF4970_0240);
 	}
 	if (mF4970_0250 != 0) {
 	    nbr++;
-	    min = java.lang.Math.min(min, mF4970_0250);
+	    min = nbr == 1 ? mF4970_0250 : java.lang.Math.min(min, mF4970_0250);
 	}
 	if (mF4970_0260 != 0) {
 	    nbr++;
-	    min = java.lang.Math.min(min, mF4970_0260);
+	    min = nbr == 1 ? mF4970_0260 : java.lang.Math.min(min, mF4970_0260);
 	}
 	if (mF4970_0270 != 0) {
 	    nbr++;
-	    min = java.lang.Math.min(min, mF4970_0270);
+	    min = nbr == 1 ? mF4970_0270 : java.lang.Math.min(min, mF4970_0270);
 	}
 	if (mF4970_0230 != 0) {
 	    max = mF4970_0230;
