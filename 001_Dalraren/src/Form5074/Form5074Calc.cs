@@ -14,7 +14,7 @@ public class Form5074Calc : Dalraren.@base.TaxCalculation {
 
 	long mF5074_0430, mF5074_0440, mF5074_0445, mF5074_0490;
 	// Guam fields end in 0 and CNMI fields in 5, so each list must keep to its own column.
-	long mF5074_0280 = setLong("mF5074_0280",getLongTotal("mF5074_","0120,0130,0140,0150,0160,0170,0180,0190,0200,0210,0220,0230,0240,0250,0263"));
+	long mF5074_0280 = setLong("mF5074_0280",getLongTotal("mF5074_","0120,0130,0140,0150,0160,0170,0180,0190,0200,0210,0220,0230,0240,0250,0270"));
 
 	long mF5074_0285 = setLong("mF5074_0285",getLongTotal("mF5074_","0125,0135,0145,0155,0165,0175,0185,0195,0205,0215,0225,0235,0245,0255,0275"));
 	mF5074_0430 = setLong("mF5074_0430",getLongTotal("mF5074_","0290,0300,0310,0320,0330,0340,0350,0360,0370,0380,0390,0400"));
