@@ -25,9 +25,10 @@ namespace Dalraren.Form5405
 			if (modifiedAgi > (B("rbF1040_FS2") ? 150000 : 75000))
 			{
 				excessIncome = nsetLong("mF5405_0090", modifiedAgi - (B("rbF1040_FS2") ? 150000 : 75000));
-				// The ratio goes through nsetLong, and its return value is what the rest of the
-				// calculation uses.
-				phaseoutRatio = nsetLong("fF5405_0100", excessIncome / 20000d);
+				// The ratio is recorded through nsetLong, and the unrounded value is what the rest
+				// of the calculation uses.
+				phaseoutRatio = excessIncome / 20000d;
+				nsetLong("fF5405_0100", phaseoutRatio);
 				reduction = setLong("mF5405_0110", credit * phaseoutRatio);
 				allowedCredit = nsetLong("mF5405_0120", credit - reduction);
 			}
