@@ -57,10 +57,10 @@ namespace Dalraren.Form5695
 			long taxLimit = nsetLong("mF5695_0225", taxLiability - otherCredits);
 			long allowedCredit = nsetLong("mF5695_0230", java.lang.Math.min(totalCredit, taxLimit));
 			long creditCarryforward = nsetLong("mF5695_0235", totalCredit - allowedCredit);
-			// The print flag and the message are driven by the carryforward, not by the allowed
-			// credit.
-			pFlag("P5695", creditCarryforward > 0);
-			addMsg("28. Total current year residential energy credit", creditCarryforward);
+			// The print flag is driven by the allowed credit or the carryforward, and the message
+			// reports the allowed credit.
+			pFlag("P5695", allowedCredit > 0 || creditCarryforward > 0);
+			addMsg("28. Total current year residential energy credit", allowedCredit);
 		}
 	}
 }
