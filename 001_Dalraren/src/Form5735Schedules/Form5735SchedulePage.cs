@@ -17,8 +17,8 @@ namespace Dalraren.Form5735Schedules
 			long f573P_0320=getLong("mF573P_0320");
 
 			// The 1.0F forces float division so a ratio such as 3/4 gives 0.75 rather than the 0
-			// of integer division. A zero on line 0320 gives Infinity or NaN instead of throwing.
-			float f573P_0330=setFloat("fF573P_0330",f573P_0310 * 1.0F / f573P_0320);
+			// of integer division. A zero on line 0320 gives a ratio of zero.
+			float f573P_0330=setFloat("fF573P_0330",f573P_0320 == 0 ? 0F : f573P_0310 * 1.0F / f573P_0320);
 
 			long f573P_0340=setLong("mF573P_0340",f573P_0300 * f573P_0330);
 
