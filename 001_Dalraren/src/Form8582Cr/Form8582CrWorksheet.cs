@@ -112,7 +112,7 @@ public class Form8582CrWorksheet : Dalraren.@base.TaxCalculation {
                                 l_14c = setLong("mF8582CR_0210",0);
                         }
                         // line 15
-                        l_15 = setLong("mF8582CR_0220",l_13 - l_14c);
+                        l_15 = nsetLong("mF8582CR_0220",l_13 - l_14c);
                         // line 16
                         l_16 = setLong("mF8582CR_0230",this.CalcTax(getLong("mF1040_0820")) - this.CalcTax(getLong("mF1040_0820") - l_15));
                         // line 17a, 17b, and 17c
@@ -214,7 +214,7 @@ public class Form8582CrWorksheet : Dalraren.@base.TaxCalculation {
                                 }
                                 l_22_abc = nsetLong("mF8582CR_0310",l_22_abc);
                                 // line 22b
-                                l_22_abc = setLong("mF8582CR_0320",l_21 - l_22_abc);
+                                l_22_abc = nsetLong("mF8582CR_0320",l_21 - l_22_abc);
                                 // line 22c
                                 l_22_abc = setLong("mF8582CR_0330",java.lang.Math.min((B("rbF1040_FS3") ? (B("rbF1040_FS3L") ? 12500 : 0) : 25000),l_22_abc * 0.5));
                                 // lines 23a, 23b, and 23c
