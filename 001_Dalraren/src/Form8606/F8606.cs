@@ -74,9 +74,6 @@ namespace Dalraren.Form8606
 				{
 					
 					//Line 3, Line 4, Line 5, Line 6
-					setLong("mF" + m_root + "_0166", 0);
-					// This second write to 0166 replaces the line 2 value set just above with
-					// zero.
 					setLong("mF" + m_root + "_0190", 0);
 					setFloat("mF" + m_root + "_0225", 0);
 					setLong("mF" + m_root + "_0235", 0);
