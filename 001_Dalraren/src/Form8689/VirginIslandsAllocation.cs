@@ -29,7 +29,7 @@ namespace Dalraren.Form8689
 			
 			// The ratio of line 29 to Form 1040 line 0770 is stored as 0480; for example 30000 of
 			// 60000 allocates half of line 30.
-			long f31b = setLong("mF8689_0490", f30 * (setFloat("fF8689_0480", (float) f29 / (float) f31a)));
+			long f31b = setLong("mF8689_0490", f30 * (setFloat("fF8689_0480", f31a != 0 ? (float) f29 / (float) f31a : 0f)));
 			
 			//Part III
 			
