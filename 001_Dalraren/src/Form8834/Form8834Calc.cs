@@ -41,7 +41,7 @@ namespace Dalraren.Form8834
 
       var line51 = setLong("mF8834_0355", line44 + line45 + line50);
 
-      var line52 = nsetLong("mF8834_0360", line40 - line50);
+      var line52 = nsetLong("mF8834_0360", line40 - line51);
 
       var line57 = setLong("mF8834_0370", getLong("mF6251_0380"));
 
