@@ -136,9 +136,9 @@ namespace Dalraren.Form8839
 			M8839_0293 = setLong("mF8839_0293", M8839_0293);
 
 
-			// The tax limit can go negative when credits exceed tax; Math.Min then yields a
+			// The tax limit is floored at zero when credits exceed tax, so Math.Min never yields a
 			// negative credit.
-			long M8839_0295 = setLong("mF8839_0295", M8839_0291 - M8839_0293);
+			long M8839_0295 = setLong("mF8839_0295", Math.Max(0, M8839_0291 - M8839_0293));
 			// The credit is the smaller of the phased-out credit plus carryforward and the tax
 			// left after other credits.
 			long M8839_0297 = setLong("mF8839_0297", Math.Min(
@@ -235,10 +235,9 @@ namespace Dalraren.Form8839
 					setBoolean("rbF8839_0393", false);
 					M8839_0400 = setLong("mF8839_0400", (M8839_0390 - basic_max));
 
-					// This ratio is not capped at 1, so income more than 40000 above the limit
-					// gives a reduction larger than the benefit and a negative exclusion.
+					// This ratio is capped at 1, so the reduction never exceeds the benefit.
 					float M8839_0410 = setFloat("mF8839_0410",
-						(float)(M8839_0400/40000d));
+						(float)Math.Min(1d, M8839_0400/40000d));
 					// This ratio is stored under an "m" key here but under an "f" key in the else
 					// branch.
 					M8839_0420 = setLong("mF8839_0420", M8839_0380 * M8839_0410);
