@@ -49,7 +49,7 @@ public class Form8903Calc : @base.TaxCalculation
 			// The income limit comes from the 1040 or the 1120 depending on the return type, and
 			// is zero for any other type. It reads mF1040_0710 and mF1120_0465, which are the same
 			// fields written further down.
-			ln8903_0110 = this.setLong("mF8903_0110", this.B("rbF1040") ? this.getLong("mF1040_0710") + this.getLong("mF1040_0750") : (this.B("rbF1120") ? this.getLong("mF1120_0530") - this.getLong("mF1120_0465") : 0));
+			ln8903_0110 = this.setLong("mF8903_0110", this.B("rbF1040") ? this.getLong("mF1040_0710") + this.getLong("mF1040_0750") : (this.B("rbF1120") ? this.getLong("mF1120_0530") + this.getLong("mF1120_0465") : 0));
 			ln8903_0120 = this.nsetLong("mF8903_0120", java.lang.Math.min(ln8903_0100,ln8903_0110));
 			// A nonpositive limited amount zeroes the rest of the computation in the same way.
 			if (ln8903_0120 <= 0)
