@@ -25,7 +25,7 @@ public class Form8907Calc : @base.TaxCalculation
 		double ln8907_0320;
 		// The reduction fraction is line 0300 divided by line 0310. For example, 300 over 1200
 		// gives 0.25.
-		ln8907_0320 = this.setDouble("fF8907_0320",ln8907_0300 * 1.0 / ln8907_0310);
+		ln8907_0320 = this.setDouble("fF8907_0320", ln8907_0310 == 0 ? 0.0 : ln8907_0300 * 1.0 / ln8907_0310);
 		// The credit is cut by that fraction of the combined credit. For example, 0.25 of 6000
 		// gives 1500, which leaves 4500.
 		long ln8907_0330 = this.setLong("mF8907_0330", ln8907_0250 * ln8907_0320);
