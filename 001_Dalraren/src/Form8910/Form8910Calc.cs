@@ -56,7 +56,7 @@ public class Form8910Calc : @base.TaxCalculation
 		// Tax minus credits already taken from the 1040. The 8834 and Schedule R amounts count
 		// only when those forms apply.
 		long ln8910_0370 = this.setLong("mF8910_0370", this.getLong("mF1040_0923") + this.getLong("mF1040_0925") + this.getLong("mF1040_0935") + this.getLong("mF1040_0950") + (this.B("P8834") ? this.getLong("mF8834_0620") : 0) + (this.B("PSCHR") ? this.getLong("mFSCH3_0290") : 0));
-		long ln8910_0380 = this.setLong("mF8910_0380", ln8910_0360 - ln8910_0370);
+		long ln8910_0380 = this.setLong("mF8910_0380", java.lang.Math.max(ln8910_0360 - ln8910_0370,(long)(0)));
 		// The personal credit is limited to that remaining tax.
 		long ln8910_0390 = this.setLong("mF8910_0390", java.lang.Math.min(ln8910_0350,ln8910_0380));
 		// The form applies when either part is positive.
