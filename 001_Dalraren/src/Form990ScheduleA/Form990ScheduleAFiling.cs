@@ -48,13 +48,6 @@ public override void docalc() {
 		setLong("mF990A_1360"	,getLong("mF990A_1365"));
 		setLong("mF990A_1365"	,0 );
 
-		// This group repeats the one above it, so those fields shift two slots on the single pass.
-		setLong("mF990A_1345"	,getLong("mF990A_1350"));
-		setLong("mF990A_1350"	,getLong("mF990A_1355"));
-		setLong("mF990A_1355"	,getLong("mF990A_1360"));
-		setLong("mF990A_1360"	,getLong("mF990A_1365"));
-		setLong("mF990A_1365"	,0 );
-
 		setLong("mF990A_1430"	,getLong("mF990A_1435"));
 		setLong("mF990A_1435"	,getLong("mF990A_1440"));
 		setLong("mF990A_1440"	,getLong("mF990A_1445"));
@@ -462,9 +455,9 @@ public override void docalc() {
 	if (B("rbF990A_0440") && getLong("mF990A_1700")!=getLongTotal("mF990A_","1455,1485,1515,1545,1575")-getLong("mF990A_1635")-getLong("mF990A_1665")) {
 		addError("Must equal Line 1f+2f+3f+4f+5f-7a(f)-7b(f)","mF990A_1700");
 	}
-	// The total checked here is the one for column e, compared against sums of the overall totals.
-	if (B("rbF990A_0440") && getLong("mF990A_1885")!=getLongTotal("mF990A_","1605,1760,1790,1850,1880")) {
-		addError("Must equal Line 6f+10a(f)+10b(f)+11(f)+12(f)","mF990A_1885");
+	// The total checked here is the overall total, compared against sums of the overall totals.
+	if (B("rbF990A_0440") && getLong("mF990A_1886")!=getLongTotal("mF990A_","1605,1760,1790,1850,1880")) {
+		addError("Must equal Line 6f+10a(f)+10b(f)+11(f)+12(f)","mF990A_1886");
 	}
 
 }
