@@ -104,7 +104,7 @@ namespace Dalraren.LibertyZoneCredit
 					line34 = nsetLong("mF8884_0350", 0.25 * (line3425share - 25000));
 					line35 = nsetLong("mF8884_0360", line32 - line34);
 					line36prev = getLong("mF8884_0370");
-					line37 = setLong("mF8884_0380", line35 - line36prev);
+					line37 = nsetLong("mF8884_0380", line35 - line36prev);
 				}
 
 				// The credit allowed is the lesser of the total credit and the liability limit on
