@@ -272,7 +272,7 @@ namespace Dalraren.Maryland
                 long fMD50_37 = nsetLong("mFMD50_1460", fMD50_35 - fMD50_36);
 
                 // line 38
-                long fMD50_38 = nsetLong("mFMD50_1470", fMD50_36 - fMD50_32);
+                long fMD50_38 = nsetLong("mFMD50_1470", fMD50_32 - fMD50_36);
 
                 // line 39
                 long fMD50_39 = nsetLong("mFMD50_1480", fMD50_38 - fMD50_37);
