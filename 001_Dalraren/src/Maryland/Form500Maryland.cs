@@ -308,9 +308,9 @@ namespace Dalraren.Maryland
 				long fMDC5_Line_34 = nsetLong("mFMDC5_0940", fMDC5_Line_28 - fMDC5_Line_22);
 				long fMDC5_Line_35a = nsetLong("mFMDC5_1020", 0);
 				
-				// Refund or carry amount: line 31 plus line 33 minus line 34.
-				long fMDC5_Line_36a = setLong("mFMDC5_1060", fMDC5_Line_31 + fMDC5_Line_33
-                        - fMDC5_Line_34);
+				// Refund or carry amount: line 34 minus line 31 and line 33.
+				long fMDC5_Line_36a = setLong("mFMDC5_1060", fMDC5_Line_34 - fMDC5_Line_31
+                        - fMDC5_Line_33);
 
 				
 				
