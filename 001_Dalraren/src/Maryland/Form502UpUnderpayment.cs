@@ -63,7 +63,7 @@ namespace Dalraren.Maryland
             // 250 = 750, and finally 1000.
             long s9 = setLong("mFMDUP_0180", (s1_1 / 4));
             long k2_1 = setLong("mFMDUP_0250", ((s1_1 - s9) / 3 + s9));
-            long s10 = setLong("mFMDUP_0320", ((s1_1 - s9 - k2_1) / 2 + s9 + k2_1));
+            long s10 = setLong("mFMDUP_0320", ((s1_1 - k2_1) / 2 + k2_1));
             long s11 = setLong("mFMDUP_0390", s1_1);
 
             // The clamps change only the locals after storing, so negative values already stored
@@ -98,7 +98,8 @@ namespace Dalraren.Maryland
             setString("sFMDUP_0330", "." + ifix(Utilities.doubleToInt(k2_3 * 10000f + 0.5), 4));
 
             float k2_4 = setFloat("fFMDUP_9400", (float)((float)s11 / (float)s1_1));
-            setString("sFMDUP_0400", "." + ifix(Utilities.doubleToInt(k2_4 * 10000f + 0.5), 4));
+            var r4 = Utilities.doubleToInt(k2_4 * 10000f + 0.5);
+            setString("sFMDUP_0400", (r4 >= 10000) ? "1.0000" : "." + ifix(r4, 4));
 
             long t1_1 = setLong("mFMDUP_0200", (s8 * k1_1));
             long t1_2 = setLong("mFMDUP_0270", (s8 * k2_2));
@@ -114,9 +115,9 @@ namespace Dalraren.Maryland
             long u1_4 = setLong("mFMDUP_0420", (s15 - u1_1 - u1_3 - u1_2));
 
             long u2_1 = nsetLong("mFMDUP_0220", (t1_1 - u1_1));
-            long u2_2 = nsetLong("mFMDUP_0290", (t1_2 - u1_2));
-            long u2_3 = nsetLong("mFMDUP_0360", (t1_3 - u1_3));
-            long u2_4 = nsetLong("mFMDUP_0430", (t1_4 - u1_4));
+            long u2_2 = nsetLong("mFMDUP_0290", (t1_2 - (u1_1 + u1_2)));
+            long u2_3 = nsetLong("mFMDUP_0360", (t1_3 - (u1_1 + u1_2 + u1_3)));
+            long u2_4 = nsetLong("mFMDUP_0430", (t1_4 - (u1_1 + u1_2 + u1_3 + u1_4)));
 
             long u4_1 = setLong("mFMDUP_0240", (u2_1 * u3_1));
             long u4_2 = setLong("mFMDUP_0310", (u2_2 * u3_2));
