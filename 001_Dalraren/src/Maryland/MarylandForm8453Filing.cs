@@ -68,7 +68,7 @@ namespace Dalraren.Maryland
 				i++;
 			}
 			
-			// This list has seven pages for PMD50, one fewer than MarylandForm8453 lists.
+			// This list has eight pages for PMD50, as MarylandForm8453 lists.
 			if (B("PMD50"))
 			{
 				setBoolean("rbFSTATE_" + i, true);
@@ -91,6 +91,9 @@ namespace Dalraren.Maryland
 				i++;
 				setBoolean("rbFSTATE_" + i, true);
 				setString("sFSTATE_" + i, "dmd/fmd500cr_7y9.pdf");
+				i++;
+				setBoolean("rbFSTATE_" + i, true);
+				setString("sFSTATE_" + i, "dmd/fmd500cr_8y9.pdf");
 				i++;
 			}
 
