@@ -90,21 +90,21 @@ namespace Dalraren.Michigan
             }
             setString("dFMI4797_5034", getString("dF4797_0050_0"));
             setString("dFMI4797_5036", getString("dF4797_0060_0"));
-            long MI4797_5038 = setLong("mFMI4797_5038", getLong("mF4787_0100_0"));
+            long MI4797_5038 = setLong("mFMI4797_5038", getLong("mF4797_0100_0"));
             if (!isOverride("sFMI4797_5042"))
             {
                 setString("sFMI4797_5042", getString("rF4797_0040_1"));
             }
             setString("dFMI4797_5044", getString("dF4797_0050_1"));
             setString("dFMI4797_5046", getString("dF4797_0060_1"));
-            long MI4797_5048 = setLong("mFMI4797_5048", getLong("mF4787_0100_1"));
+            long MI4797_5048 = setLong("mFMI4797_5048", getLong("mF4797_0100_1"));
             if (!isOverride("sFMI4797_5052"))
             {
                 setString("sFMI4797_5052", getString("rF4797_0040_2"));
             }
             setString("dFMI4797_5054", getString("dF4797_0050_2"));
             setString("dFMI4797_5056", getString("dF4797_0060_2"));
-            long MI4797_5058 = setLong("mFMI4797_5058", getLong("mF4787_0100_2"));
+            long MI4797_5058 = setLong("mFMI4797_5058", getLong("mF4797_0100_2"));
             long MI4797_5192 = setLong("mFMI4797_5192", getLong("mF4797_0600"));
             long MI4797_5196 = setLong("mFMI4797_5196", getLong("mF4797_0610"));
             long MI4797_5200 = setLong("mFMI4797_5200", getLong("mF4797_0615"));
