@@ -34,7 +34,7 @@ namespace Dalraren.Michigan
 		//4.
 		long MI140_0430 = getLong("mFMI140_0430");//1040H
 		//5.
-		long MI140_0435 = setLong("mFMI140_0435", (B("PMISCHD") ? getLong("mFMISD_4580") : 0) + ((B("PMI4797") && (getLong("mFMI4797_5370") < 0)) ? getLong("mFMI4797_5370") : 0));
+		long MI140_0435 = setLong("mFMI140_0435", (B("PMISD") ? getLong("mFMISD_4580") : 0) + ((B("PMI4797") && (getLong("mFMI4797_5370") < 0)) ? getLong("mFMI4797_5370") : 0));
 		//6.
 		long MI140_0440 = getLong("mFMI140_0440");//1040H
 		//8.
@@ -45,7 +45,7 @@ namespace Dalraren.Michigan
 		//10.
 		long MI140_0460 = getLong("mFMI140_0460");
 		//11.
-		long MI140_0465 = nsetLong("mFMI140_0465",(B("PMISCHD") ? getLong("mFMISD_4578") : 0) + (B("PMI4797") ? getLong("mFMI4797_5380") : 0));
+		long MI140_0465 = nsetLong("mFMI140_0465",(B("PMISD") ? getLong("mFMISD_4578") : 0) + (B("PMI4797") ? getLong("mFMI4797_5380") : 0));
 		//12.
 		long MI140_0470 = getLong("mFMI140_0470");
 		//13.
