@@ -137,14 +137,14 @@ namespace Dalraren.Michigan
 	            setString("sFSTATE_" + nDocCntr, "dmi/fmi8839y9.pdf");
 	            ++nDocCntr;
 	        }
-	// nDocCntr is not incremented here, so the final false write below clears this page's flag.
+	// nDocCntr is incremented here like the other pages, so the final false write below keeps this page's flag.
 	if (B("PMINR"))
 	        {
 	            setBoolean("rbFSTATE_" + nDocCntr, true);
 	            setString("sFSTATE_" + nDocCntr, "dmi/fmischedulenry9.pdf");
+	            ++nDocCntr;
 	        }
-	 // This clears the slot after the last listed page, marking the end of the list unless PMINR
-	 // took that slot.
+	 // This clears the slot after the last listed page, marking the end of the list.
 	 setBoolean("rbFSTATE_" + nDocCntr, false);
    }
   }
