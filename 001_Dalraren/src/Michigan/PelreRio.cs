@@ -140,7 +140,7 @@ namespace Dalraren.Michigan {
 			long tax_base	= setLong("mFMISW_1580",getLongTotal("mFMISW_","1050,1120,1190,1260,1330,1400,1470,1540,1560")); 
 			long tax_due	= setLong("mFMISW_1590",getLongTotal("mFMISW_","1060,1130,1200,1270,1340,1410,1480,1550,1570")); 
 			long credits	= setLong("mFMISW_2030",getLongTotal("mFMISW_","1650,1720,1790,1860,1930,2001"));		
-			long m1040_line_68=setLong("mFMISW_2040",tax_base+credits);
+			long m1040_line_68=setLong("mFMISW_2040",tax_due+credits);
 			// yes if W-2s have been added to the Schedule W
 			setBoolean( "PMISW", (!isEmpty("sFMISW_1030") ) ); 
 		}
@@ -229,9 +229,9 @@ namespace Dalraren.Minnesota {
 			long capital_gain_portion_ordinary_lump_sum_distributions=setLong("mFMNLS_0010",(!B("P4972")?0:getLong("mF4972_0350"))+(!B("P4972S")?0:getLong("mF4972S_0350")));			 
 			// When PMN1R is set and mFMNM1_0540 is zero or more, the amount is the smaller of the
 			// negative difference and mFNM1R_0170, or zero when the difference is positive. When
-			// mFMNM1_0540 is negative, the whole of mFNM1R_0170 is used. The key spelled
-			// "mFNMM1_0650" differs from "mFMNM1_0540" and is read as it stands.
-			long minnesota_credit_long_term_care_insurance=setLong("mFMNLS_0020",!B("PMN1R")?0:getLong("mFMNM1_0540")>=0 ?(getLong("mFMNM1_0540")-getLong("mFNMM1_0650")<= 0 ?(Math.Min(-(getLong("mFMNM1_0540")-getLong("mFNMM1_0650")),getLong("mFNM1R_0170"))) :0):getLong("mFNM1R_0170"));
+			// mFMNM1_0540 is negative, the whole of mFNM1R_0170 is used. The difference
+			// subtracts "mFMNM1_0650" from "mFMNM1_0540".
+			long minnesota_credit_long_term_care_insurance=setLong("mFMNLS_0020",!B("PMN1R")?0:getLong("mFMNM1_0540")>=0 ?(getLong("mFMNM1_0540")-getLong("mFMNM1_0650")<= 0 ?(Math.Min(-(getLong("mFMNM1_0540")-getLong("mFMNM1_0650")),getLong("mFNM1R_0170"))) :0):getLong("mFNM1R_0170"));
 			// The 0.2 and the later times-5 spread the distribution over five equal parts: 50,000
 			// becomes 10,000, which is taxed under status 1, and that tax is multiplied by 5.
 			long net_capital_gain_distributions=setLong("mFMNLS_0040",nsetLong("mFMNLS_0030",capital_gain_portion_ordinary_lump_sum_distributions-minnesota_credit_long_term_care_insurance)*0.2f);
