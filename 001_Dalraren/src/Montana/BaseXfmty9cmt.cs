@@ -103,7 +103,7 @@ namespace Dalraren.Montana
             if (B("PMTV3"))
             {
                 setBoolean("rbFSTATE_" + iFirst, true);
-                setString("sFSTATE_" + iFirst, "dmt/fmt2asch2y9.pdf");
+                setString("sFSTATE_" + iFirst, "dmt/fmt2asch3y9.pdf");
                 iFirst++;
             }
 
