@@ -63,10 +63,9 @@ public class NyCt47Credit : TaxCalculation
     long mFNY47_0260;
 
     long mFNY47_0390=this.getLong("mFNY47_0390");
-    // Both reads take the same field, so the difference on the next line is always zero and 0430
-    // equals 0420.
-    long mFNY47_0390_dup=this.getLong("mFNY47_0390");
-    long mFNY47_0410=this.nsetLong("mFNY47_0410",mFNY47_0390-mFNY47_0390_dup);
+    // The amount on 0400 is subtracted from 0390 on the next line.
+    long mFNY47_0400=this.getLong("mFNY47_0400");
+    long mFNY47_0410=this.nsetLong("mFNY47_0410",mFNY47_0390-mFNY47_0400);
 
     long mFNY47_0420=this.getLong("mFNY47_0420");
     long mFNY47_0430=this.setLong("mFNY47_0430",mFNY47_0410+ mFNY47_0420);
