@@ -22,9 +22,8 @@ namespace Dalraren.NewYork {
             long t20_0180 = this.getLong("mFNY20_0180");
             long t20_0190 = this.getLong("mFNY20_0190");
             long t20_0200 = this.getLong("mFNY20_0200");
-            // This total still includes the 0190 value read above, before it is overwritten near
-            // the end.
-            long t20_0210 = setLong("mFNY20_0210", t20_0110 + t20_0120 + t20_0130 + t20_0140 + t20_0150 + t20_0160 + t20_0170 + t20_0180 + t20_0190 + t20_0200);
+            // 0190 holds the tax written near the end, so it is left out of this total.
+            long t20_0210 = setLong("mFNY20_0210", t20_0110 + t20_0120 + t20_0130 + t20_0140 + t20_0150 + t20_0160 + t20_0170 + t20_0180 + t20_0200);
 
             long t20_0220 = this.getLong("mFNY20_0220");
             long t20_0230 = this.getLong("mFNY20_0230");
@@ -199,8 +198,7 @@ namespace Dalraren.NewYork {
             long t20_1070 = getLong("mFNY20_1070");
             long t20_1080 = getLong("mFNY20_1080");
 
-            // This writes back into mFNY20_0190, which the 0210 sum near the top has already read.
-            // On this pass the sum uses the value from before this write.
+            // The tax is stored in mFNY20_0190, where the CT-47 and CT-43 credit forms read it.
             long t20_0190b = setLong("mFNY20_0190", t20_1060 + t20_1080);
 
             // When a credit form is not selected its carried amount is zeroed. This has to happen
@@ -367,8 +365,8 @@ namespace Dalraren.NewYork {
             long t20_2250 = this.getLong("mFNY20_2250");
             long t20_2260 = this.getLong("mFNY20_2260");
             long t20_2270 = this.getLong("mFNY20_2270");
-            long t20_2280 = setLong("mFNY20_2280", t20_2180 + t20_2190 + t20_2200 + t20_2220 + t20_2240 + t20_2260);
-            long t20_2290 = setLong("mFNY20_2290", t20_2210 + t20_2230 + t20_2250 + t20_2270);
+            long t20_2280 = setLong("mFNY20_2280", t20_2180 + t20_2200 + t20_2220 + t20_2240 + t20_2260);
+            long t20_2290 = setLong("mFNY20_2290", t20_2190 + t20_2210 + t20_2230 + t20_2250 + t20_2270);
             double t20_2300 = setDouble("fFNY20_2300", t20_2290 != 0 ? t20_2280 * 1.0 / t20_2290 : 0.0);
 
             double t20_2310 = this.getDouble("fFNY20_2310");
@@ -377,7 +375,7 @@ namespace Dalraren.NewYork {
             long t20_2330 = this.getLong("mFNY20_2330");
             double t20_2340 = setDouble("fFNY20_2340", t20_2330 != 0 ? t20_2320 * 1.0 / t20_2330 : 0.0);
 
-            double t20_2350 = setDouble("fFNY20_2350", t20_2170 + t20_2170 + 136.0 + t20_2310 + t20_2340);
+            double t20_2350 = setDouble("fFNY20_2350", t20_2170 + t20_2300 + t20_2310 + t20_2340);
             // When the combined figure is exactly 0 the 2300 ratio is used in its place.
             double t20_2360 = setDouble("fFNY20_2360", t20_2350 == 0 ? t20_2300 : t20_2350);
         }
@@ -397,20 +395,20 @@ namespace Dalraren.NewYork {
             long t20_2370 = this.getLong("mFNY20_2370");
             long t20_2430 = this.getLong("mFNY20_2430");
 
-            long t20_2370b = this.getLong("mFNY20_2370");
-            long t20_2430b = this.getLong("mFNY20_2430");
+            long t20_2380 = this.getLong("mFNY20_2380");
+            long t20_2440 = this.getLong("mFNY20_2440");
 
-            long t20_2370c = this.getLong("mFNY20_2370");
-            long t20_2430c = this.getLong("mFNY20_2430");
+            long t20_2390 = this.getLong("mFNY20_2390");
+            long t20_2450 = this.getLong("mFNY20_2450");
 
-            long t20_2370d = this.getLong("mFNY20_2370");
-            long t20_2430d = this.getLong("mFNY20_2430");
+            long t20_2400 = this.getLong("mFNY20_2400");
+            long t20_2460 = this.getLong("mFNY20_2460");
 
-            long t20_2370e = this.getLong("mFNY20_2370");
-            long t20_2430e = this.getLong("mFNY20_2430");
+            long t20_2410 = this.getLong("mFNY20_2410");
+            long t20_2470 = this.getLong("mFNY20_2470");
 
-            long t20_2420 = setLong("mFNY20_2420", t20_2370 + t20_2370b + t20_2370c + t20_2370d + t20_2370e);
-            long t20_2480 = setLong("mFNY20_2480", t20_2430 + t20_2430b + t20_2430c + t20_2430d + t20_2430e);
+            long t20_2420 = setLong("mFNY20_2420", t20_2370 + t20_2380 + t20_2390 + t20_2400 + t20_2410);
+            long t20_2480 = setLong("mFNY20_2480", t20_2430 + t20_2440 + t20_2450 + t20_2460 + t20_2470);
             double t20_2490 = setDouble("fFNY20_2490", t20_2480 != 0 ? t20_2420 * 1.0 / t20_2480 : 0.0);
 
             long t20_2500 = this.getLong("mFNY20_2500");
@@ -634,16 +632,16 @@ namespace Dalraren.NewYork {
             long t04_0450 = setLong("mFNYY203A_0450", t04_0390 + t04_0410 + t04_0430);
             long t04_0460 = setLong("mFNYY203A_0460", t04_0400 + t04_0420 + t04_0440);
 
-            double t04_0470 = setDouble("fFNYY203A_0470", t04_0450 != 0 ? t04_0460 <= t04_0450 ? t04_0450 * 100.0 / t04_0460 : 100.0 : 0.0);
+            double t04_0470 = setDouble("fFNYY203A_0470", t04_0450 != 0 ? t04_0460 <= t04_0450 ? t04_0460 * 100.0 / t04_0450 : 100.0 : 0.0);
 
             long t04_0480 = this.getLong("mFNYY203A_0480");
             long t04_0490 = this.getLong("mFNYY203A_0490");
 
-            double t04_0470b = setDouble("fFNYY203A_0470", t04_0480 != 0 ? t04_0490 <= t04_0480 ? t04_0480 * 100.0 / t04_0490 : 100.0 : 0.0);
+            double t04_0470b = setDouble("fFNYY203A_0500", t04_0480 != 0 ? t04_0490 <= t04_0480 ? t04_0490 * 100.0 / t04_0480 : 100.0 : 0.0);
 
             long t04_0510 = this.getLong("mFNYY203A_0510");
             long t04_0520 = this.getLong("mFNYY203A_0520");
-            double t04_0530 = setDouble("fFNYY203A_0530", t04_0510 != 0 ? t04_0520 <= t04_0510 ? t04_0510 * 100.0 / t04_0520 : 100.0 : 0.0);
+            double t04_0530 = setDouble("fFNYY203A_0530", t04_0510 != 0 ? t04_0520 <= t04_0510 ? t04_0520 * 100.0 / t04_0510 : 100.0 : 0.0);
 
             double t04_0540 = setDouble("fFNYY203A_0540", t04_0470 + t04_0470b + t04_0530);
             // The total is averaged over the nonzero factors only. Factors of 60, 0 and 80 give
