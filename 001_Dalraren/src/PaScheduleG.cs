@@ -23,11 +23,11 @@ public override void docalc()
 
 	long mFPAGS_0230=setLong("mFPAGS_0230",mFPAGS_0150);
 	long mFPAGS_0240=setLong("mFPAGS_0240",getLongTotal("mFPAGS_","0070,0100,0130"));
-	// A ratio scaled by 10,000,000. When 0240 is zero the ratio is zero. When 0240 is at most 0230
+	// A ratio scaled by 10,000,000. When 0240 is zero the ratio is zero. When 0240 is at least 0230
 	// it is 0230/0240 scaled, otherwise it is the full scale.
-	long mFPAGS_0250L8=setLong("mFPAGS_0250L8",mFPAGS_0240!=0 ? (mFPAGS_0240<=mFPAGS_0230 ? mFPAGS_0230*10000000.0/mFPAGS_0240 : 10000000.0) : 0);
-	long mFPAGS_0260L8=setLong("mFPAGS_0260L8",mFPAGS_0250L8>=1 ? 0d : (10000000-mFPAGS_0250L8)*1d);
-	long mFPAGS_0270=setLong("mFPAGS_0270",mFPAGS_0180*mFPAGS_0260L8);
+	long mFPAGS_0250L8=setLong("mFPAGS_0250L8",mFPAGS_0240!=0 ? (mFPAGS_0240>=mFPAGS_0230 ? mFPAGS_0230*10000000.0/mFPAGS_0240 : 10000000.0) : 0);
+	long mFPAGS_0260L8=setLong("mFPAGS_0260L8",mFPAGS_0250L8>=10000000 ? 0d : (10000000-mFPAGS_0250L8)*1d);
+	long mFPAGS_0270=setLong("mFPAGS_0270",mFPAGS_0180*mFPAGS_0260L8/10000000.0);
 	long mFPAGS_0190=setLong("mFPAGS_0190",mFPAGS_0270);
 
 	long mFPAGS_0200=setLong("mFPAGS_0200",mFPAGS_0180-mFPAGS_0190);
