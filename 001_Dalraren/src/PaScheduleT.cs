@@ -20,10 +20,10 @@ public override void docalc()
 	{
 		if(B("rbFW2G_S_"+i))
 		{
-			mFW2G_0040S+=getLong("mFW2G_0040");
+			mFW2G_0040S+=getLong("mFW2G_0040_"+i);
 		}else
 		{
-			mFW2G_0040P+=getLong("mFW2G_0040");
+			mFW2G_0040P+=getLong("mFW2G_0040_"+i);
 		}
 		i++;
 	}
