@@ -19,8 +19,8 @@ public override void docalc()
 	// 100*100 to undo that scaling and the percent.
 	long w14 = setLong("mFPAUE_0550L5",getFloat("fFPAUE_9550")*100);
 	// Worked example: w13=2000, w14=1250 gives 2000*1250/10000 = 250. The result is written back
-	// into the percentage field.
-	long w15 = setLong("fFPAUE_9550",w13*w14/(100*100f));
+	// into the amount column of line 0550.
+	long w15 = setLong("mFPAUE_0550",w13*w14/(100*100f));
 	long w16 = setLong("mFPAUE_0590",w15+getLong("mFPAUE_0570"));
 	long w17 = setLong("mFPAUE_0680",getLong("mFPAUE_0660")+getLong("mFPAUE_0670"));
 	long w18 = setLong("mFPAUE_0770",getLongTotal("mFPAUE_","0740,0750,0760"));
