@@ -19,10 +19,11 @@ public override void docalc()
 
 		int p;
 		String k;
+		int o=j*70+(j>=10?170:0);
 		{
 		// Line numbers are padded with zeros to four digits. For example, j=1 gives 20+70=90,
 		// which becomes "0090".
-		p=20+j*70;
+		p=20+o;
 		k=""+p;
 		if(p<1000){k="0"+k;if(p<100){k="0"+k;}}
 		if(B("rbFW2_S_"+i))
@@ -33,17 +34,17 @@ public override void docalc()
 			setString("sFPAW2_"+k+"L1","T");
 		}
 
-		p=30+j*70;
+		p=30+o;
 		k=""+p;
 		if(p<1000){k="0"+k;if(p<100){k="0"+k;}}
 		setString("einFPAW2_"+k+"",getString("einFW2_0040_"+i));
 
-		p=40+j*70;
+		p=40+o;
 		k=""+p;
 		if(p<1000){k="0"+k;if(p<100){k="0"+k;}}
 		setLong("mFPAW2_"+k,getLong("mFW2_0120_"+i));
 
-		p=50+j*70;
+		p=50+o;
 		k=""+p;
 		if(p<1000){k="0"+k;if(p<100){k="0"+k;}}
 		setLong("mFPAW2_"+k,getLong("mFW2_0160_"+i));
@@ -68,12 +69,12 @@ public override void docalc()
 			l="mFW2_0565_";m="mFW2_0570_";
 		}
 
-		p=60+j*70;
+		p=60+o;
 		k=""+p;
 		if(p<1000){k="0"+k;if(p<100){k="0"+k;}}
 		setLong("mFPAW2_"+k,(l!=null? getLong(l+i) : 0));
 
-		p=70+j*70;
+		p=70+o;
 		k=""+p;
 		if(p<1000){k="0"+k;if(p<100){k="0"+k;}}
 		setLong("mFPAW2_"+k,(m!=null? getLong(m+i) : 0));
