@@ -81,7 +81,7 @@ namespace Dalraren.ResearchCredit
 				{
 					addError("Must be a percentage between 0 and 100", "mF6765_0270");
 				}
-				mF6765_0280 = setLong("mF6765_0280", mF6765_0240 + mF6765_0250 + mF6765_0260 + fF6765_0270);
+				mF6765_0280 = setLong("mF6765_0280", mF6765_0240 + mF6765_0250 + mF6765_0260 * fF6765_0270);
 				mF6765_0290 = nErrGetLong("mF6765_0290");
 				// Lines 300, 320 and 350 are 1%, 1.5% and 2% of line 290. The bands between them
 				// (lines 340, 370, 360) are credited at 3%, 4% and 5% below.
