@@ -29,9 +29,9 @@ namespace Dalraren.RetirementSavingsCredit
 			long line10;
 			long line12;
 
-			// When rbF1040_FS2 is set, the second column (lines 2b, 6, 12) is forced to zero, so
+			// When rbF1040_FS2 is not set, the second column (lines 2b, 6, 12) is forced to zero, so
 			// only line 11 feeds line 13.
-			if (B("rbF1040_FS2"))
+			if (!B("rbF1040_FS2"))
 			{
 				line2b = setLong("mF8880_0060", 0);
 				line6 = setLong("mF8880_0100", 0);
