@@ -54,7 +54,7 @@ namespace Dalraren.Section280H
 			mF112H_0410a=setLong("mF112H_0410", mF112H_0380a + mF112H_0390a+mF112H_0400a);
 
 			// Ratio of the two totals as a percent, e.g. 30000 over 120000 gives 25.
-			percentage=setDouble("fF112H_0420",mF112H_0370a*100.0/mF112H_0410a);
+			percentage=setDouble("fF112H_0420",mF112H_0370a == 0 ? 0 : mF112H_0370a*100.0/mF112H_0410a);
 			// The applied percentage is capped at 95, so a ratio of 120 still applies only 95.
 			appliedPercentage= setDouble("fF112H_0430",(double)Math.Min(percentage, 95));
 
@@ -68,7 +68,7 @@ namespace Dalraren.Section280H
 			mF112H_0470a=setLong("mF112H_0470",mF1120_0390a);
 			long mF112H_0480a=getLong("mF112H_0480");
 			// Integer division, so the remainder is dropped: 100000 over 3 gives 33333.
-			mF112H_0490a=setLong("mF112H_0490",mF112H_0470a/mF112H_0480a);
+			mF112H_0490a=setLong("mF112H_0490",mF112H_0480a == 0 ? 0 : mF112H_0470a/mF112H_0480a);
 			long mF112H_0500a=getLong("mF112H_0500");
 			mF112H_0510a=setLong("mF112H_0510",mF112H_0490a*mF112H_0500a);
 			mF112H_0520a=setLong("mF112H_0520",mF112H_0470a+mF112H_0510a);
