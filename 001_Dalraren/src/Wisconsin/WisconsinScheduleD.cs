@@ -159,7 +159,7 @@ namespace Dalraren.Wisconsin
             // Only the second section's net counts here, capped at the combined net, and only when
             // the combined net is positive. Example: combined 1000 with second section 800 gives
             // 800.
-            long mFWID2_1011 = this.setLong("mFWID2_1010", mFWID2_1001 <= 0 ? 0 : Math.Min(mFWIWD_0841, mFWID2_1001));
+            long mFWID2_1011 = this.setLong("mFWID2_1010", mFWID2_1001 <= 0 ? 0 : Math.Max(0, Math.Min(mFWIWD_0841, mFWID2_1001)));
             // Sixty percent of that amount is excluded. With 800 the exclusion is 480.
             long mFWID2_1021 = this.setLong("mFWID2_1020", mFWID2_1011 * 0.6);
             long mFWID2_1031 = this.nsetLong("mFWID2_1030", mFWID2_1001 - mFWID2_1021);
