@@ -11,7 +11,7 @@ namespace Dalraren.Wisconsin
 			
 			// Total of the even-numbered entry lines. It is stored, but it is not used in the
 			// credit below.
-			long mFWIDM_0321 = setLong("mFWIDM_0320", getLongTotal("mFWIDM_", "0100,0120,0140,0160,0180,0200,0220,0240,0260,0300"));
+			long mFWIDM_0321 = setLong("mFWIDM_0320", getLongTotal("mFWIDM_", "0100,0120,0140,0160,0180,0200,0220,0240,0260,0280,0300"));
 			long mFWIDM_0341 = getLong("mFWIDM_0340");
 			long mFWIDM_0361 = getLong("mFWIDM_0360");
 			long mFWIDM_0381 = setLong("mFWIDM_0380", mFWIDM_0341 + mFWIDM_0361);
