@@ -118,7 +118,8 @@ namespace Dalraren.f1040_schedule_ey9
                         if (assetIndex >= 0)
                         {
                             this.setBoolean("rbF4562_REF_" + assetIndex, true);
-                            this.setLong("mFSCHE_0830_" + propertyIndex, this.getLong("mF4562_0770_" + assetIndex));
+                            depreciationTotal -= this.getLong("mFSCHE_0830_" + propertyIndex);
+                            depreciationTotal += this.setLong("mFSCHE_0830_" + propertyIndex, this.getLong("mF4562_0770_" + assetIndex));
                             // The path uses a one-based group index, so property 0 maps to group
                             // [1].
                             this.setString("sF4562_0001_" + assetIndex, "/Return/ReturnData/IRS1040ScheduleE/PropertyRealEstAndRoyaltyGroup[" + (propertyIndex + 1) + "]//DeprecExpenseOrDepletionAmt");
@@ -246,7 +247,7 @@ namespace Dalraren.f1040_schedule_ey9
                         otherIndex++;
                     }
                     this.setLong("mFSCHE_0600_" + propertyIndex, extraExpenses);
-                    if (hasOtherExpenses)
+                    if (headerWritten)
                     {
                         // The TOTAL row equals that property's statement amounts.
                         this.setString(statementName + "d" + statementLine, "TOTAL");
