@@ -64,7 +64,6 @@ namespace Dalraren.f1099divy9
             setLong("mF1099DIV_0210T", x);
             setLong("mF1040_0396", x);
             setLong("mF1099DIV_0095T", taxDividends);
-            setLong("mF1040_0450", taxDividends);
             if (!B("PSCHD"))
             {
                 setLong("mF1040_0450", taxDividends);
