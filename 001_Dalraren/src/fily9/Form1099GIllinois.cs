@@ -18,7 +18,7 @@ namespace Dalraren.fily9
 	            // Each statement is marked with the state code "IL".
 	            setString("stateFIL9G_0190L2_" + i, "IL");
 	            setString("sFIL9G_0015L4", NameControl("rFIL9G_0020L35"));
-	            TotalNet = getLong("mFIL9G_0192_" + i);
+	            TotalNet += getLong("mFIL9G_0192_" + i);
 	        }
 	        
 	        setLong("mFIL4B_0575A", TotalNet);
