@@ -28,7 +28,7 @@ namespace Dalraren.fily9
 	        long lpLine0200 = setLong("mFILCR_0200", getLong("mF1040_0440"));
 	        long lpLine0210 = getLong("mFILCR_0210");
 	        long lpLine0220 = setLong("mFILCR_0220", getLong("mF1040_0450"));
-	        long lpLine0220p = getLong("mFILCR_0220");
+	        long lpLine0220p = getLong("mFILCR_0230");
 	        long lpLine0240 = setLong("mFILCR_0240", getLong("mF1040_0470"));
 	        long lpLine0250 = getLong("mFILCR_0250");
 	        long lpLine0260 = setLong("mFILCR_0260", getLong("mF1040_0480"));
@@ -47,7 +47,7 @@ namespace Dalraren.fily9
 	        long lpLine0410 = setLong("mFILCR_0410", lpLine0110 + lpLine0130 + lpLine0150 + lpLine0210 + lpLine0220p + lpLine0250 + lpLine0310 + lpLine0330 + lpLine0390);
 	        long lpLine0420 = setLong("mFILCR_0420", lpLine0400);
 
-	        long lpLine0430 = getLong("mFILCR_0430");
+	        long lpLine0430 = setLong("mFILCR_0430", lpLine0410);
 	        long lpLine0440 = setLong("mFILCR_0440", getLong("mF1040_0623"));
 	        long lpLine0450 = getLong("mFILCR_0450");
 	        long lpLine0460 = setLong("mFILCR_0460", getLong("mF1040_0624"));
