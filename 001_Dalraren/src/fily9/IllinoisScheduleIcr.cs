@@ -36,7 +36,7 @@ namespace Dalraren.fily9
 			double lpLine1040;
 			
 			// A percentage from 0 to 100. It is 100 unless the PILNB schedule applies.
-			lpLine1040 = setDouble("fFILID_1040", (!B("PILNB") ? 100.0 : getLong("fFILNB_0890")));
+			lpLine1040 = setDouble("fFILID_1040", (!B("PILNB") ? 100.0 : getDouble("fFILNB_0890")));
 			long lpLine1060 = setLong("mFILID_1060", lpLine1020 * lpLine1040 / 100.0);
 			long lpLine1100 = setLong("mFILID_1100", lpLine1060);
 			// Both pages are printed together whenever any of these credit lines is positive.
