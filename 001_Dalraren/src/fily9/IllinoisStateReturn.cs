@@ -42,7 +42,9 @@ namespace Dalraren.fily9
 			{
 				setBoolean("rbFSTATE_" + pageNum, true);
 				setString("sFSTATE_" + pageNum, "dil/fil1040cr_1y9.pdf");	pageNum++;
+				setBoolean("rbFSTATE_" + pageNum, true);
 				setString("sFSTATE_" + pageNum, "dil/fil1040cr_2y9.pdf");	pageNum++;
+				setBoolean("rbFSTATE_" + pageNum, true);
 				setString("sFSTATE_" + pageNum, "dil/fil1040cr_3y9.pdf");	pageNum++;
 			}
 			if (B("PILNR"))
