@@ -105,7 +105,7 @@ namespace Dalraren.fmey9
 			
 			// When the amounts in lines 42 to 44 exceed line37, they are added to the amount owed
 			// instead of reducing the refund.
-			if ((m_line42 + m_line43 + m_line44) > m_line37)
+			if ((m_line42 + m_line43 + m_line44) > m_line37 || m_line38 > 0)
 			{
 				m_line45 = nsetLong("mFME40_0580", 0);
 				m_line50 = nsetLong("mFME40_0650", m_line38 + m_line42 + m_line43 + m_line44);
