@@ -18,10 +18,10 @@ public class ccrpart1 : TaxCalculation {
 		long mFNC40_0665 = getLong("mFNC40_0665");
 		long mFNC40_0670;
 		double fFNC40_0670;
-		if (mFNC40_0665 != 0)
+		if (mFNC40_0665 != 0 && mFNC40_0660 != 0)
 		{
-			// The ratio is computed only when the numerator is non-zero. A zero 0660 with a
-			// non-zero 0665 still divides.
+			// The ratio is computed only when both the numerator and the denominator
+			// are non-zero.
 			fFNC40_0670 = setDouble("fFNC40_0670", (double) mFNC40_0665 / (double) mFNC40_0660);
 		}
 		else
