@@ -65,7 +65,7 @@ namespace Dalraren.fpay9
 			if (B("PPASA") || B("PPASB") || B("PPASO"))
 			{
 				setBoolean("rbFSTATE_" + i, true);
-				setString("sFSTATE_" + i, "dpa/fpa40aboy9");
+				setString("sFSTATE_" + i, "dpa/fpa40aboy9.pdf");
 				i++;
 			}
 			if (B("PPASC"))
