@@ -77,7 +77,7 @@ namespace Dalraren.fschay9
       }
       else
       {
-        setBoolean("P4592", false);
+        setBoolean("P4952", false);
       }
 
       long mortgageInsurance = nErrGetLong("mFSCHA_0205");
@@ -148,6 +148,7 @@ namespace Dalraren.fschay9
         setBoolean("P2106ZS", false);
       }
 
+      clearLineA21Exp();
       // A spouse or primary Form 2106 counts only when none of the four listed options is set.
       if ((B("P2106")) && (!B("rbF2106_9100")) && (!B("rbF2106_9110")) && (!B("rbF2106_9120")) && (!B("rbF2106_9130")))
       {
