@@ -288,7 +288,7 @@ namespace Dalraren.fschay9
       localTax = setLong("mFWL5_0140", tableAmount * rateRatio);
       otherAmount = getLong("mFWL5_0150");
 
-      salesTaxDeduction = setLong("mFWL5_0160", tableAmount + localTax + otherAmount);
+      salesTaxDeduction = setLong("mFWL5_0160", tableAmount + localAmount + localTax + otherAmount);
       // The worksheet result replaces Schedule A line 5 directly and switches the line to the
       // sales tax choice, so the income tax entry is no longer used.
       setLong("mFSCHA_0090", salesTaxDeduction);
@@ -312,15 +312,22 @@ namespace Dalraren.fschay9
       long[] row = null;
 
       // The scan stops at the first row whose state code matches and whose income band holds inc,
-      // with the lower bound inclusive and the upper bound exclusive. If no row matches, row is
-      // left as the last row in the table, and the amount is read from that row without any error.
+      // with the lower bound inclusive and the upper bound exclusive. If no row matches, the amount
+      // is 0.
+      bool found = false;
       for (int i = 0; i < taxtbl1.Length; i++)
       {
         row = taxtbl1[i];
         if ((row[0] == firstChar) && (row[1] == secondChar) && (inc >= row[2]) && (inc < row[3]))
         {
+          found = true;
           break;
         }
+      }
+
+      if (!found)
+      {
+        return 0;
       }
 
       // Columns 4 to 9 of a row hold the amounts for one to six exemptions. The count is capped at
