@@ -58,9 +58,9 @@ namespace Dalraren.fschay9
 				setBoolean("rbFSCHA_0590", false);
 				mFSCHA_0600 = nsetLong("mFSCHA_0600", (mFSCHA_0580 - mFSCHA_0585));
 				// Dividing the excess by 10000 gives the phase-out fraction, e.g. an excess of
-				// 5000 gives 0.5, so 0610 is half of 0565 and 0615 keeps the other half. An excess
-				// above 10000 makes the fraction exceed 1 and 0615 negative.
-				fFSCHA_0605 = setDouble("fFSCHA_0605", mFSCHA_0600 / 10000.00);
+				// 5000 gives 0.5, so 0610 is half of 0565 and 0615 keeps the other half. The
+				// fraction is capped at 1, so an excess above 10000 leaves 0615 at zero.
+				fFSCHA_0605 = setDouble("fFSCHA_0605", System.Math.Min(mFSCHA_0600 / 10000.00, 1.0));
 				mFSCHA_0610 = nsetLong("mFSCHA_0610", mFSCHA_0565 * fFSCHA_0605);
 				mFSCHA_0615 = nsetLong("mFSCHA_0615", mFSCHA_0565 - mFSCHA_0610);
 			}
@@ -71,7 +71,7 @@ namespace Dalraren.fschay9
 				mFSCHA_0600 = setLong("mFSCHA_0600", 0);
 				fFSCHA_0605 = setDouble("fFSCHA_0605", 0);
 				mFSCHA_0610 = setLong("mFSCHA_0610", 0);
-				mFSCHA_0615 = setLong("mFSCHA_0615", 0);
+				mFSCHA_0615 = setLong("mFSCHA_0615", mFSCHA_0565);
 			}
 			
 			// The page is printed only when the reduced amount is nonzero.
