@@ -210,6 +210,12 @@ namespace Dalraren.fschby9
 					// The running total feeds 0040A, which is included in the line 0220 total.
 					lTotal += getLong("mFSCH1_8010_" + i0);
 				}
+				int iOld = InterestLineCounter;
+				while (getString(InterestStatementName + "d" + iOld).Length != 0)
+				{
+					setString(InterestStatementName + "d" + iOld, "");
+					setString(InterestStatementName + "a" + iOld++, "");
+				}
 				setLong("mFSCH1_0040A", lTotal);
 			}
 			if (HasInterestItems)
