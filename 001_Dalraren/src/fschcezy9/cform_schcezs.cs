@@ -15,8 +15,8 @@ namespace Dalraren.fschcezy9
 			// values.
 			if (B("rbF1040"))
 			{
-				setBoolean("rbFSCHCE_T", false);
-				setBoolean("rbFSCHCE_S", true);
+				setBoolean("rbFSCHCES_T", false);
+				setBoolean("rbFSCHCES_S", true);
 			}
 
             long mFSCHCES_0120 = setLong("mFSCHCES_0120", (getLong("mFSCHCES_0090")) - (getLong("mFSCHCES_0110")));
