@@ -155,7 +155,7 @@ namespace Dalraren.fschfy9
 					addError("You must answer this question", "rbSCHF_0040_" + i);
 				if (!B("rbFSCHF_0080_" + i) && !B("rbFSCHF_0085_" + i))
 					addError("You must answer this question", "rbSCHF_0080_" + i);
-				if (getLong("mFSCHF_0730_" + i) < 0 && B("rbFSCHF_0700_" + i) && ! B("P6198"))
+				if (getLong("mFSCHF_0730_" + i) < 0 && B("rbFSCHF_0750_" + i) && ! B("P6198"))
 					addError("Form 6198 is required", "mFSCHF_0730_" + i);
 				
 				// Schedule F prints if any farm has income or expenses, even when its net is zero.
