@@ -92,8 +92,8 @@ namespace Dalraren.fscy9
             long L151 = getLong("mFSCRR_0315");
             long L152 = getLong("mFSCRR_0330");
             long L153 = getLong("mFSCRR_0335");
-            long L154 = setLong("mFSCRR_0330", L131 + L132 + L133 + L134 + L135 + L136 + L137 + L138 + L139 + L140 + L141 + L142 + L151 + L152);
-            long L155 = setLong("mFSCRR_0335", L13 + L14 + L15 + L16 + L17 + L18 + L19 + L20 + L21 + L22 + L23 + L24 + L153);
+            long L154 = setLong("mFSCRR_0330", L131 + L132 + L133 + L134 + L135 + L136 + L137 + L138 + L139 + L140 + L141 + L142 + L151);
+            long L155 = setLong("mFSCRR_0335", L13 + L14 + L15 + L16 + L17 + L18 + L19 + L20 + L21 + L22 + L23 + L24);
             // Federal and South Carolina adjusted totals after adjustments. Their ratio below sets
             // the proration percentage.
             long L156 = setLong("mFSCRR_0340", L11 - L154);
@@ -134,10 +134,10 @@ namespace Dalraren.fscy9
             long L166 = getLong("mFSCRR_0470");
             long L167 = getLong("mFSCRR_0475");
             long L168 = getLong("mFSCRR_0480");
-            // L166 is read but not part of this total.
-            long L169 = setLong("mFSCRR_0485", L159 + L160 + L161 + L162 + L163 + L164 + L165 + L167 + L168);
-            // Can go negative when the listed items exceed L159.
-            long L170 = setLong("mFSCRR_0490", L159 - L169);
+            // Totals the subtractions from line 0355 through line 0480.
+            long L169 = setLong("mFSCRR_0485", L159 + L160 + L161 + L162 + L163 + L164 + L165 + L166 + L167 + L168);
+            // The subtraction total as a negative figure, added to line 0350 below.
+            long L170 = setLong("mFSCRR_0490", -L169);
             long L171 = setLong("mFSCRR_0495", L158 + L170);
             long L172, L173, L174, L175, L176;
             // Percentage of the federal total that belongs to South Carolina. It is zero when the
