@@ -112,9 +112,9 @@ namespace Dalraren.fscy9
             if (B("PSCRR"))
             {
                 setBoolean("rbFSTATE_" + calc, true);
-                setString("sFSTATE_" + calc, "dsc/fschnr_1y9");
+                setString("sFSTATE_" + calc, "dsc/fschnr_1y9.pdf");
                 calc++;
-                setString("sFSTATE_" + calc, "dsc/fschnr_2y9");
+                setString("sFSTATE_" + calc, "dsc/fschnr_2y9.pdf");
                 calc++;
             }
             
