@@ -91,7 +91,7 @@ namespace Dalraren.@base
                                 break;
                             }
                         }
-                        if (m_ptr < ptr2)
+                        if (m_ptr <= ptr2)
                         {
                             int length = ptr2 - m_ptr + 1;
                             if (length + ptr > b.Length)
