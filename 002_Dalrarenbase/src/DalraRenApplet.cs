@@ -579,9 +579,12 @@ namespace Dalraren.@base
 					TaxReturnHashtable.dirty = true;
 					this.applet.multicnt = choice.getSelectedIndex();
 					// The selected index is stored under the list's name plus "P". The name comes
-					// from lastmultilist even when the event comes from a Choice, so that list
-					// must have been set beforehand.
-					DalraRenApplet.TaxReturn.setInt(((java.awt.Component)this.applet.lastmultilist).getName() + "P", this.applet.multicnt);
+					// from lastmultilist even when the event comes from a Choice; if no list was
+					// set, nothing is stored.
+					if (this.applet.lastmultilist != null)
+					{
+						DalraRenApplet.TaxReturn.setInt(((java.awt.Component)this.applet.lastmultilist).getName() + "P", this.applet.multicnt);
+					}
 					this.applet.lastselecteditem = choice.getSelectedItem();
 					this.applet.start();
 				}
