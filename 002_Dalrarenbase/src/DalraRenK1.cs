@@ -223,10 +223,10 @@ namespace Dalraren.@base
 			int labelnum;
 			// Zero for m_number_across or m_number_down throws DivideByZeroException here.
 			labelnum = in_labelnum % (m_number_across * m_number_down);
-			// Position uses m_label_width and m_label_height, not the pitch fields, so sheets with
-			// gaps between labels place later labels off by the gap.
-			int x = (int) ((m_side_margin + labelnum % m_number_across * m_label_width) * ppi);
-			int y = (int) ((m_top_margin + labelnum / m_number_across * m_label_height) * ppi);
+			// Position uses the pitch fields, so sheets with gaps between labels place each label
+			// at its own slot.
+			int x = (int) ((m_side_margin + labelnum % m_number_across * m_horizontal_pitch) * ppi);
+			int y = (int) ((m_top_margin + labelnum / m_number_across * m_vertical_pitch) * ppi);
 			// The line height comes from a capital H in pfont, so every line advances by the same
 			// amount.
 			int th = (int) g.MeasureString("H", pfont).Height;
