@@ -202,8 +202,8 @@ namespace Dalraren
 					}
 					if (IsFieldFilled("rbF8275R"))
 					{
-						this.addElement("d8275-r/f8275_r.html");
-						this.addElement("d8275-r/f8275rpg2.html");
+						this.addElement("d8275_r/f8275_r.html");
+						this.addElement("d8275_r/f8275rpg2.html");
 					}
 					else
 					{
