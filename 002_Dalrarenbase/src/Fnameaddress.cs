@@ -737,6 +737,8 @@ namespace Dalraren.@base {
 				// are written by hand below.
 				this.rbF1065.setState(true);
 				DalraRenApplet.TaxReturn.setBoolean("rbF1065", true);
+				DalraRenApplet.TaxReturn.setBoolean("rbF1040A", false);
+				DalraRenApplet.TaxReturn.setBoolean("rbF1040EZ", false);
 				DalraRenApplet.TaxReturn.setBoolean("rbF1041", false);
 				DalraRenApplet.TaxReturn.setBoolean("rbF1040", false);
 				DalraRenApplet.TaxReturn.setBoolean("rbF1120", false);
