@@ -19,7 +19,12 @@ namespace Dalraren.@base
 			{
 				m_curline = StringImpl.substring(m_data, m_curpos, newlinePos);
 			}
-			// When no newline is left, the position becomes 0 and the next call reads from the
+			else if (m_curpos < StringImpl.length(m_data))
+			{
+				newlinePos = StringImpl.length(m_data);
+				m_curline = StringImpl.substring(m_data, m_curpos, newlinePos);
+			}
+			// When no data is left, the position becomes 0 and the next call reads from the
 			// start again.
 			m_curpos = newlinePos + 1;
 			// Skips runs of CR and LF so blank lines and CRLF pairs never come back as lines.
