@@ -255,7 +255,7 @@ namespace Dalraren.@base
             this.m_pages = new StringBuffer().append(this.m_pages.Substring(0, this.m_pages.IndexOf(']'))).append((int) this.m_lastobj).append(" 0 R ").append(this.m_pages.Substring(this.m_pages.IndexOf(']'))).ToString();
             // in_pageinfo must contain "/Annots" and a space before it, or Substring throws.
             string str3 = in_pageinfo.Substring(in_pageinfo.IndexOf("/Annots", StringComparison.Ordinal));
-            str3 = str3.Substring(this.endpos(str2));
+            str3 = str3.Substring(this.endpos(str3));
             string in_pdf3 = new StringBuffer().append(this.m_lastobj).append(in_pageinfo.Substring(in_pageinfo.IndexOf(' '), in_pageinfo.IndexOf("/Annots", StringComparison.Ordinal) - in_pageinfo.IndexOf(' '))).append("/Annots ").append((int) this.m_annotsobj).append(" 0 R\n").append(str3).ToString();
             this.Merge(in_pdf3, this.m_lastobj);
             this.m_lastobj++;
