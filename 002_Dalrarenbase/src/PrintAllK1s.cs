@@ -419,8 +419,8 @@ namespace Dalraren.@base
             string pages = StringImpl.substring(this.m_pages, StringImpl.indexOf(this.m_pages, "/Count") + 6);
             this.m_pagecnt++;
             // Rewrites "/Count n" with the running page total. The rest of the text is kept from
-            // the first carriage return after it, so the old number is dropped.
-            this.m_pages = StringImpl.substring(this.m_pages, 0, StringImpl.indexOf(this.m_pages, "/Count")) + "/Count " + this.m_pagecnt + " " + StringImpl.substring(pages, StringImpl.indexOf(pages, 13));
+            // the first carriage return, line feed or "/" after it, so the old number is dropped.
+            this.m_pages = StringImpl.substring(this.m_pages, 0, StringImpl.indexOf(this.m_pages, "/Count")) + "/Count " + this.m_pagecnt + " " + StringImpl.substring(pages, System.Math.Min(System.Math.Min((int) ((StringImpl.indexOf(pages, 13) != -1) ? StringImpl.indexOf(pages, 13) : 0x270f), (int) ((StringImpl.indexOf(pages, 10) != -1) ? StringImpl.indexOf(pages, 10) : 0x270f)), (int) ((StringImpl.indexOf(pages, 0x2f) != -1) ? StringImpl.indexOf(pages, 0x2f) : 0x270f)));
             this.m_pages = StringImpl.substring(this.m_pages, 0, StringImpl.indexOf(this.m_pages, "]")) + this.m_lastobj + " 0 R " + StringImpl.substring(this.m_pages, StringImpl.indexOf(this.m_pages, "]"));
             string pageObj = this.m_lastobj + " 0 obj\n<< \n/Type /Page \n/Parent " + this.m_pageobj + " 0 R \n" + "/MediaBox [0 0 612 792]\n/Contents " + (this.m_lastobj + 1) + " 0 R " + "\n/Resources << /ProcSet [ /PDF /Text ] /Font << /F1 " + this.m_hfont + " 0 R >> >>\n" + "/Annots " + this.m_annotsobj + " 0 R\n" + ">>\nendobj\n";
             this.Merge(pageObj, this.m_lastobj);
