@@ -59,9 +59,9 @@ namespace Dalraren.@base {
             string stringval = com.ms.vjsharp.lang.StringImpl.trim(this.taxReturn.getField(fieldname));
             if (com.ms.vjsharp.lang.StringImpl.startsWith(fieldname, "m")) {
                 // Example: with number_width 100, an amount 40 wide and space_width 5, twelve
-                // spaces are prepended. A value wider than number_width gives a negative count and
-                // substring throws.
-                int tempwidth = (this.number_width - this.fontMetrics.stringWidth(stringval)) / this.space_width;
+                // spaces are prepended. A value wider than number_width gives a negative count, which
+                // is treated as no padding.
+                int tempwidth = java.lang.Math.max(0, (this.number_width - this.fontMetrics.stringWidth(stringval)) / this.space_width);
                 stringval = new java.lang.StringBuffer().append(com.ms.vjsharp.lang.StringImpl.substring(this.spaces, 0, tempwidth)).append(stringval).toString();
             }
             this.graphics.drawString(stringval, x * this.XWidth, y * this.YWidth);
@@ -74,7 +74,7 @@ namespace Dalraren.@base {
         public virtual void  PrintIndexedField(string fieldname, int x, int y) {
             string stringval = com.ms.vjsharp.lang.StringImpl.trim(this.taxReturn.getField(new java.lang.StringBuffer().append(fieldname).append("_").append(this.count).toString()));
             if (com.ms.vjsharp.lang.StringImpl.startsWith(fieldname, "m")) {
-                int tempwidth = (this.number_width - this.fontMetrics.stringWidth(stringval)) / this.space_width;
+                int tempwidth = java.lang.Math.max(0, (this.number_width - this.fontMetrics.stringWidth(stringval)) / this.space_width);
                 stringval = new java.lang.StringBuffer().append(com.ms.vjsharp.lang.StringImpl.substring(this.spaces, 0, tempwidth)).append(stringval).toString();
             }
             this.graphics.drawString(stringval, x * this.XWidth, y * this.YWidth);
