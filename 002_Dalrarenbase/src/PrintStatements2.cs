@@ -467,7 +467,7 @@ namespace Dalraren.@base
             if (m_xref == null)
             {
                 m_xref = "xref\n";
-                Merge("1 0 obj\n<< /Type /Catalog \n/Pages 2 0 R \n>> \n", 1);
+                Merge("1 0 obj\n<< /Type /Catalog \n/Pages 2 0 R \n>> \nendobj\n", 1);
                 m_pages = new StringBuffer().append("2 0 obj\n<< \n/Type /Pages ").append(CarriageReturn).append("/Kids [ ] ").append(CarriageReturn).append("/Count 0 ").append(CarriageReturn).append(">> \nendobj\n").ToString();
                 m_pageobj = 2;
                 m_trailer = new StringBuffer().append("trailer\n<< ").append('\r').append("/Size 3 ").append('\r').append("/Root 1 0 R \n>> \nstartxref\n").ToString();
