@@ -167,7 +167,7 @@ namespace Dalraren.@base {
 		/// </summary>
 		public virtual void Save_MouseClicked(ActionEvent @event)  {
 			string l = null;
-			if (list1.getSelectedIndex()!=-1) {
+			if (selectedReturnIndex()!=-1) {
 				l = slist[list1.getSelectedIndex()];
 			}
 			if (l==null) {
@@ -175,6 +175,11 @@ namespace Dalraren.@base {
 			}
 			string s = DalraRenApplet.Settings2.getDir() + l;
 			DalraRenApplet.Settings2.saveFile(s, Password.getText());
+		}
+
+		private int selectedReturnIndex() {
+			int i = list1.getSelectedIndex();
+			return (slist==null || i>=slist.Length) ? -1 : i;
 		}
 
 		/// <summary>
@@ -201,7 +206,7 @@ namespace Dalraren.@base {
 		}
 
 		public virtual void Delete_MouseClicked(ActionEvent @event) {
-			if (list1.getSelectedIndex()==-1) {
+			if (selectedReturnIndex()==-1) {
 				showErrorMessage("You must select a tax return before pressing Delete.");
 			} else {
 				// The list index is used as an index into slist, which holds only when list1 was
@@ -218,7 +223,7 @@ namespace Dalraren.@base {
 
 
 		public virtual void Copy_MouseClicked(ActionEvent @event) {
-			if (list1.getSelectedIndex()==-1) {
+			if (selectedReturnIndex()==-1) {
 				showErrorMessage("You must select a tax return before pressing Copy.");
 			} else {
 				string l = DalraRenApplet.Settings2.getDir()+(slist[list1.getSelectedIndex()]);
@@ -239,7 +244,7 @@ namespace Dalraren.@base {
 		/// file. It then rebuilds that row's description and time in the list.
 		/// </summary>
 		public virtual void UpdateStatus_MouseClicked(ActionEvent @event) {
-			if (list1.getSelectedIndex()==-1) {
+			if (selectedReturnIndex()==-1) {
 				showErrorMessage("You must select a tax return before pressing Update Status.");
 			} else {
 				// The button reads "Working" while the update runs and is set back to "Update
@@ -311,7 +316,7 @@ namespace Dalraren.@base {
 		/// to ELF.
 		/// </summary>
 		public virtual void ELF_MouseClicked(ActionEvent @event) {
-			if (list1.getSelectedIndex()==-1) {
+			if (selectedReturnIndex()==-1) {
 				showErrorMessage("You must select a tax return before pressing Electronic File.");
 				return;
 			}
@@ -338,7 +343,7 @@ namespace Dalraren.@base {
 		}
 
 		public virtual void Support_MouseClicked(ActionEvent @event) {
-			if (list1.getSelectedIndex()==-1) {
+			if (selectedReturnIndex()==-1) {
 				showErrorMessage("You must select a tax return before pressing SUPPORT.");
 			} else {
 				TaxReturnHashtable tr_loadtemp = new TaxReturnHashtable(DalraRenApplet.Settings2.getDir()+slist[list1.getSelectedIndex()],null);
