@@ -542,6 +542,10 @@ namespace Dalraren.@base
                 if (!property.StartsWith("#"))
                 {
                     dirty = true;
+                    if (TaxReturnDb != null)
+                    {
+                        TaxReturnDb.Delete(fieldname, this);
+                    }
                     remove(fieldname);
                 }
                 else if (FixedFileStore != null)
