@@ -222,8 +222,8 @@ public partial class f1120NavMove2006 : java.util.Vector, NavMove
 			//Form 8275R
 			if(HasFieldValue("rbF8275R"))
 			{
-				addElement("d8275-r/f8275_r.html");
-				addElement("d8275-r/f8275rpg2.html");
+				addElement("d8275_r/f8275_r.html");
+				addElement("d8275_r/f8275rpg2.html");
 			}else setBoolean("P8275R",false);
 			//Forign corporationss part Tax computation
 			addElement("d1120/f1120h_taxes.html");
@@ -400,7 +400,7 @@ public partial class f1120NavMove2006 : java.util.Vector, NavMove
 			{
 				addElement("d5735/f5735_schedule_p.html");
 				if(HasFieldValue("rbF573P_II"))addElement("d5735/f5735sp_p2.html");
-				if(HasFieldValue("rbF573P_II"))addElement("d5735/f5735sp_p3.html");
+				if(HasFieldValue("rbF573P_III"))addElement("d5735/f5735sp_p3.html");
 				if(HasFieldValue("rbF573P_IV"))addElement("d5735/f5735sp_p4.html");
 			}
 			//Form 5884
