@@ -517,7 +517,7 @@ namespace Dalraren.@base
                     {
                         addElement((Object)("d5735/f5735sp_p2.html"));
                     }
-                    if (IsFlagSet("rbF573P_II"))
+                    if (IsFlagSet("rbF573P_III"))
                     {
                         addElement((Object)("d5735/f5735sp_p3.html"));
                     }
