@@ -161,8 +161,8 @@ namespace Dalraren.@base
                 }
                 if (IsFieldFilled("rbF8275R"))
                 {
-                    this.Add("d8275-r/f8275_r.html");
-                    this.Add("d8275-r/f8275rpg2.html");
+                    this.Add("d8275_r/f8275_r.html");
+                    this.Add("d8275_r/f8275rpg2.html");
                 }
                 else
                 {
