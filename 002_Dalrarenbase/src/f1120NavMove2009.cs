@@ -157,8 +157,8 @@ namespace Dalraren.@base
 				}
 				if (this.HasFieldValue("rbF8275R"))
 				{
-					this.addElement("d8275-r/f8275_r.html");
-					this.addElement("d8275-r/f8275rpg2.html");
+					this.addElement("d8275_r/f8275_r.html");
+					this.addElement("d8275_r/f8275rpg2.html");
 				}
 				else
 				{
@@ -421,7 +421,7 @@ namespace Dalraren.@base
 						{
 							this.addElement("d5735/f5735sp_p2.html");
 						}
-						if (this.HasFieldValue("rbF573P_II"))
+						if (this.HasFieldValue("rbF573P_III"))
 						{
 							this.addElement("d5735/f5735sp_p3.html");
 						}
