@@ -745,7 +745,7 @@ namespace Dalraren.@base
 					/* put */
 					pdflist.put("P8275", "d8275/f8275y" + letter + "_p1.pdf");
 					/* put */
-					pdflist.put("rbF8275R", "d8275-r/f8275ry" + letter + "_p1.pdf");
+					pdflist.put("P8275R", "d8275-r/f8275ry" + letter + "_p1.pdf");
 					/* put */
 					pdflist.put("P982", "d982/f982y" + letter + "_p1.pdf");
 					/* put */
@@ -1198,7 +1198,7 @@ namespace Dalraren.@base
 					/* put */
 					pdflist.put("P8586", "d8586/f8586y3_p1.pdf");
 					/* put */
-					pdflist.put("P8609", "d8609_schedule_a/f8609say3_p1.pdf");
+					pdflist.put("P8609A", "d8609_schedule_a/f8609say3_p1.pdf");
 					/* put */
 					pdflist.put("P4835", "d4835/f4835y3_p1.pdf");
 					/* put */
