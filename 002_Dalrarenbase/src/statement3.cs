@@ -23,9 +23,9 @@ namespace Dalraren.@base
 			}
 			this.setLayout(null);
 			add(scrollPane1);
-			// Height and width are passed in swapped positions relative to setBounds' width,
+			// Width and height are passed in the same positions as setBounds' width,
 			// height order.
-			scrollPane1.setBounds(36, 126, this.getSize().height - 56, this.getSize().width - 156);
+			scrollPane1.setBounds(36, 126, this.getSize().width - 56, this.getSize().height - 156);
 			
 			BPanelStatement_Dialog.setLayout(null);
 			scrollPane1.add(BPanelStatement_Dialog);
