@@ -7,6 +7,25 @@ namespace SolmeNex {
 
         public dialog_f1040i_ky() {
             InitializeComponent();
+            System.Windows.Forms.CheckBox[] party = { rbFKY74_0305F1C1, rbFKY74_0305F1C2, rbFKY74_0305F1C3, rbFKY74_0305F2C4, rbFKY74_0305F2C5, rbFKY74_0305F2C6 };
+            foreach (System.Windows.Forms.CheckBox box in party) {
+                box.CheckedChanged += new System.EventHandler(this.PartyColumn_CheckedChanged);
+            }
+        }
+
+        private void PartyColumn_CheckedChanged(object sender, System.EventArgs e) {
+            System.Windows.Forms.CheckBox box = (System.Windows.Forms.CheckBox)sender;
+            if (!box.Checked) {
+                return;
+            }
+            System.Windows.Forms.CheckBox[] first = { rbFKY74_0305F1C1, rbFKY74_0305F1C2, rbFKY74_0305F1C3 };
+            System.Windows.Forms.CheckBox[] second = { rbFKY74_0305F2C4, rbFKY74_0305F2C5, rbFKY74_0305F2C6 };
+            System.Windows.Forms.CheckBox[] column = System.Array.IndexOf(first, box) >= 0 ? first : second;
+            foreach (System.Windows.Forms.CheckBox other in column) {
+                if (other != box) {
+                    other.Checked = false;
+                }
+            }
         }
 
         /// <summary>
