@@ -58,7 +58,7 @@ public class Line51ChildTaxCreditWorksheet : Dalraren.@base.TaxCalculation
                 setBoolean("rbFWL51_0062", false);
                 setBoolean("rbFWL51_0064", true);
                 l0060 = (long)(nsetLong("mFWL51_0060", l0020 - l0030));
-                if (l0010 > l0060)
+                if (l0200 > l0060)
                 {
                     setBoolean("rbFWL51_0072", true);
                     setBoolean("rbFWL51_0074", false);
@@ -68,7 +68,7 @@ public class Line51ChildTaxCreditWorksheet : Dalraren.@base.TaxCalculation
                 {
                     setBoolean("rbFWL51_0074", true);
                     setBoolean("rbFWL51_0072", false);
-                    l0070 = (long)(setLong("mFWL51_0070", l0010));
+                    l0070 = (long)(setLong("mFWL51_0070", l0200));
                 }
             }
         }
