@@ -235,7 +235,7 @@ public class Form8582CrWorksheet : Dalraren.@base.TaxCalculation {
                                         l_23 = setLong("mF8582CR_0340",0);
                                 }
                                 // line 24
-                                l_24 = setLong("mF8582CR_0350",l_22_abc - l_23);
+                                l_24 = nsetLong("mF8582CR_0350",l_22_abc - l_23);
                                 // line 25
                                 l_25 = setLong("mF8582CR_0360",this.CalcTax(getLong("mF1040_0820")) - this.CalcTax(getLong("mF1040_0820") - l_24));
                                 // line 26
