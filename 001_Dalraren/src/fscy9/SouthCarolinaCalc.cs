@@ -46,14 +46,15 @@ namespace Dalraren.fscy9
                 setBoolean("PSC1040", false);
             }
             
-            // Each checked form takes the next numbered print slot. Only the first page of a form
-            // gets its rbFSTATE flag set, while later pages get a file name only. Slots start at
-            // 1, and the order of these blocks decides the print order.
+            // Each checked form takes the next numbered print slot. Every page gets its rbFSTATE
+            // flag and its file name. Slots start at 1, and the order of these blocks decides the
+            // print order.
             if (B("PSC1040"))
             {
                 setBoolean("rbFSTATE_" + calc, true);
                 setString("sFSTATE_" + calc, "dsc/fsc1040_1y9.pdf");
                 calc++;
+                setBoolean("rbFSTATE_" + calc, true);
                 setString("sFSTATE_" + calc, "dsc/fsc1040_2y9.pdf");
                 calc++;
             }
@@ -84,6 +85,7 @@ namespace Dalraren.fscy9
                 setBoolean("rbFSTATE_" + calc, true);
                 setString("sFSTATE_" + calc, "dsc/fsci319_1y9.pdf");
                 calc++;
+                setBoolean("rbFSTATE_" + calc, true);
                 setString("sFSTATE_" + calc, "dsc/fsci319_2y9.pdf");
                 calc++;
             }
@@ -114,6 +116,7 @@ namespace Dalraren.fscy9
                 setBoolean("rbFSTATE_" + calc, true);
                 setString("sFSTATE_" + calc, "dsc/fschnr_1y9.pdf");
                 calc++;
+                setBoolean("rbFSTATE_" + calc, true);
                 setString("sFSTATE_" + calc, "dsc/fschnr_2y9.pdf");
                 calc++;
             }
@@ -200,6 +203,7 @@ namespace Dalraren.fscy9
                 setBoolean("rbFSTATE_" + calc, true);
                 setString("sFSTATE_" + calc, "dsc/fschtc13_1y9.pdf");
                 calc++;
+                setBoolean("rbFSTATE_" + calc, true);
                 setString("sFSTATE_" + calc, "dsc/fschtc13_2y9.pdf");
                 calc++;
             }
