@@ -148,9 +148,9 @@ namespace Dalraren.fory9
 			}
 			else
 			{
-				setBoolean("PORWFC", false);
+				setBoolean("PORWC", false);
 			}
-			setBoolean("rbFOR40_0315F46", B("PORWFC"));
+			setBoolean("rbFOR40_0315F46", B("PORWC"));
 			setLong("mFOR40_0395", getLong("mFORWC_0285"));
 			long line0390 = setLong("mFOR40_0390", getLong("mFORWC_0295"));
 			long line0400 = getLong("mFOR40_0400");
