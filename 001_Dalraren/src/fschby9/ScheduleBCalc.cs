@@ -333,6 +333,12 @@ namespace Dalraren.fschby9
 				
 					lTotal += getLong("mFSCH1_8110_" + i0);
 				}
+				int iOld = DividendLineCounter;
+				while (getString(DividendStatementName + "d" + iOld).Length != 0)
+				{
+					setString(DividendStatementName + "d" + iOld, "");
+					setString(DividendStatementName + "a" + iOld++, "");
+				}
 				setLong("mFSCH1_0310A", lTotal);
 				// 0310 is zeroed here because its slot is also the first dividend amount slot,
 				// which the statement total replaces.
