@@ -294,9 +294,7 @@ namespace Dalraren.fschay9
       setLong("mFSCHA_0090", salesTaxDeduction);
       setBoolean("rbFSCHA_0093", false);
       setBoolean("rbFSCHA_0095", true);
-      // This message shows the state rate cut to a whole number, not the deduction amount named in
-      // its text.
-      addMsg("4. Deduction for general sales taxes", ((long) stateRate));
+      addMsg("4. Deduction for general sales taxes", salesTaxDeduction);
 
     }
 
