@@ -114,7 +114,7 @@ namespace Dalraren.Form1040Worksheets {
             long _lv_0140 = setLong("mFWL5_0140",
                     (long)(_ilr0010 * _fl_0110));
             long _ilr0150 = getLong("mFWL5_0150");
-            long _lv_0 = setLong("mFWL5_0160", _ilr0010 + _lv_0140 +
+            long _lv_0 = setLong("mFWL5_0160", _ilr0010 + getLong("mFWL5_0040") + _lv_0140 +
                     _ilr0150);
             // The result goes to line 5 of Schedule A, replacing any income tax amount entered
             // there, and the radio flags switch to the sales tax option.
