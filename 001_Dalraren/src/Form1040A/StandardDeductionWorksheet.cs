@@ -54,7 +54,7 @@ namespace Dalraren.Form1040A
             }
 
             // get Number of boxes checked 65 or older
-			long mFWL40_0052 = setLong("mFWL40_0052", getLong("mF1040_0783") * (B("rbF1040_FS1") || B("rbF1040_FS4") ? StandardDeductionMarriedAmount : StandardDeductionBaseAmount));
+			long mFWL40_0052 = setLong("mFWL40_0052", getLong("mF1040_0783") * (B("rbF1040_FS1") || B("rbF1040_FS4") ? StandardDeductionBaseAmount : StandardDeductionMarriedAmount));
 
             long totalds	= setLong("mFWL40_0060", lx + mFWL40_0052);
 
