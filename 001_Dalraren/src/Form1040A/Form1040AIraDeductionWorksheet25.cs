@@ -38,10 +38,10 @@ public override void docalc() {
 		}
 		else {
 			if (B("rbFWL25_0012")) {
-				y = 166000;
+				y = 103000;
 			}
 			else {
-				y = 103000;
+				y = 166000;
 			}
 
 			if (B("rbFWL25_0018")) {
@@ -67,10 +67,10 @@ public override void docalc() {
 			long y_ = nsetLong("mFWL25_0060", y - l5m63);
 			long z_ = nsetLong("mFWL25_0065", !flag ? 0 : z - l5m63bb);
 			y100 = !B("rbFWL25_0072") ? 4000 : 5000;
-			// The reduced limit is the gap times 30%, or 35% with 0072 checked, truncated down to
-			// a multiple of 10. For example, a gap of 5555 gives 1666.5, then 166, then 1660,
+			// The reduced limit is the gap times 30%, or 35% with 0072 checked, raised to the next
+			// multiple of 10. For example, a gap of 5555 gives 1666.5, then 167, then 1670,
 			// capped at 4000 or 5000.
-			y100 = java.lang.Math.min(y100, (long)(Utilities.doubleToInt(y_ * (!B("rbFWL25_0072") ? .30 : .35) / 10) * 10));
+			y100 = java.lang.Math.min(y100, (long)(Utilities.doubleToInt(System.Math.Ceiling(y_ * (!B("rbFWL25_0072") ? .30 : .35) / 10)) * 10));
 
 			// There is a floor of 200 whenever the reduced limit is positive.
 			if (y100 < 200) y100 = y_ > 0 ? 200 : 0;
@@ -79,7 +79,7 @@ public override void docalc() {
 				? 0
 				: (!B("rbFWL25_0074") ? 4000 : 5000);
 			if (flag) {
-				z100 = java.lang.Math.min(z100, (long)(Utilities.doubleToInt(z_ * (!B("rbFWL25_0074") ? .30 : .35) / 10) * 10));
+				z100 = java.lang.Math.min(z100, (long)(Utilities.doubleToInt(System.Math.Ceiling(z_ * (!B("rbFWL25_0074") ? .30 : .35) / 10)) * 10));
 				if (z100 < 200) z100 = z_ > 0 ? 200 : 0;
 			}
 		}

@@ -33,12 +33,13 @@ public override void docalc() {
 			z = 0;
 		}
 		else {
-			// For FS2, the spouse-coverage limits are 176000 when checked and 105000 otherwise.
+			// For FS2, the taxpayer limit is 105000 when 0012 is checked and 176000 otherwise; the
+			// spouse limit is 176000 when 0018 is checked and 105000 otherwise.
 			if (B("rbFWL32_0012")) {
-				y = 176000;
+				y = 105000;
 			}
 			else {
-				y = 105000;
+				y = 176000;
 			}
 
 			if (B("rbFWL32_0018")) {
@@ -64,10 +65,10 @@ public override void docalc() {
 			long y_ = nsetLong("mFWL32_0060", y - l5m63);
 			long z_ = nsetLong("mFWL32_0065", !flag ? 0 : z - l5m63bb);
 			y100 = !B("rbFWL32_0072") ? 5000 : 6000;
-			// Here the reduction uses 40%, or 45% with 0072 checked, truncated to a multiple of 10
-			// and capped at 5000 or 6000. For example, a gap of 5555 gives 2222, then 222, then
-			// 2220.
-			y100 = java.lang.Math.min(y100, (long)(Utilities.doubleToInt(y_ * (!B("rbFWL32_0072") ? .40 : .45) / 10) * 10));
+			// Here the reduction uses 40%, or 45% with 0072 checked, raised to the next multiple of
+			// 10 and capped at 5000 or 6000. For example, a gap of 5555 gives 2222, then 222.2,
+			// then 2230.
+			y100 = java.lang.Math.min(y100, (long)(Utilities.doubleToInt(System.Math.Ceiling(y_ * (!B("rbFWL32_0072") ? .40 : .45) / 10)) * 10));
 			if (y_ <= 0) y100 = 0;
 			else if (y100 < 200) y100 = 200;
 
@@ -75,7 +76,7 @@ public override void docalc() {
 				? 0
 				: (!B("rbFWL32_0074") ? 5000 : 6000);
 			if (flag) {
-				z100 = java.lang.Math.min(z100, (long)(Utilities.doubleToInt(z_ * (!B("rbFWL32_0074") ? .40 : .45) / 10) * 10));
+				z100 = java.lang.Math.min(z100, (long)(Utilities.doubleToInt(System.Math.Ceiling(z_ * (!B("rbFWL32_0074") ? .40 : .45) / 10)) * 10));
 				if (z_ <= 0) z100 = 0;
 				else if (z100 < 200) z100 = 200;
 			}
