@@ -205,10 +205,8 @@ namespace Dalraren
 					}
 					if (IsFieldFilled("rbF8275R"))
 					{
-						// In this branch the pages are taken from the d8275-r folder with a
-						// hyphen, while the other branches use d8275_r with an underscore.
-						this.addElement("d8275-r/f8275_r.html");
-						this.addElement("d8275-r/f8275rpg2.html");
+						this.addElement("d8275_r/f8275_r.html");
+						this.addElement("d8275_r/f8275rpg2.html");
 					}
 					else
 					{
