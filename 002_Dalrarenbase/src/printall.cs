@@ -1290,7 +1290,7 @@ namespace Dalraren.@base
 					/* put */
 					pdflist.put("P8275", "d8275/f8275y3_p1.pdf");
 					/* put */
-					pdflist.put("rbF8275R", "d8275-r/f8275ry3_p1.pdf");
+					pdflist.put("P8275R", "d8275-r/f8275ry3_p1.pdf");
 					/* put */
 					pdflist.put("P982", "d982/f982y3_p1.pdf");
 					/* put */
@@ -1409,7 +1409,7 @@ namespace Dalraren.@base
 					/* put */
 					pdflist.put("P8275", "d8275/f8275y2_p1.pdf");
 					/* put */
-					pdflist.put("rbF8275R", "d8275-r/f8275ry2_p1.pdf");
+					pdflist.put("P8275R", "d8275-r/f8275ry2_p1.pdf");
 					/* put */
 					pdflist.put("P8835", "d8835/f8835y2_p1.pdf");
 					/* put */
