@@ -462,8 +462,8 @@ namespace Dalraren.@base
             string pages = StringImpl.substring(this.m_pages, StringImpl.indexOf(this.m_pages, "/Count") + 6);
             this.m_pagecnt++;
             // 9999 stands in for "not found", so Min picks whichever comes first, a carriage
-            // return or a "/". This lets the old count end at either one.
-            this.m_pages = StringImpl.substring(this.m_pages, 0, StringImpl.indexOf(this.m_pages, "/Count")) + "/Count " + this.m_pagecnt + " " + StringImpl.substring(pages, System.Math.Min((int) ((StringImpl.indexOf(pages, 13) != -1) ? StringImpl.indexOf(pages, 13) : 0x270f), (int) ((StringImpl.indexOf(pages, 0x2f) != -1) ? StringImpl.indexOf(pages, 0x2f) : 0x270f)));
+            // return, a line feed or a "/". This lets the old count end at any of them.
+            this.m_pages = StringImpl.substring(this.m_pages, 0, StringImpl.indexOf(this.m_pages, "/Count")) + "/Count " + this.m_pagecnt + " " + StringImpl.substring(pages, System.Math.Min(System.Math.Min((int) ((StringImpl.indexOf(pages, 13) != -1) ? StringImpl.indexOf(pages, 13) : 0x270f), (int) ((StringImpl.indexOf(pages, 10) != -1) ? StringImpl.indexOf(pages, 10) : 0x270f)), (int) ((StringImpl.indexOf(pages, 0x2f) != -1) ? StringImpl.indexOf(pages, 0x2f) : 0x270f)));
             this.m_pages = StringImpl.substring(this.m_pages, 0, StringImpl.indexOf(this.m_pages, "]")) + this.m_lastobj + " 0 R " + StringImpl.substring(this.m_pages, StringImpl.indexOf(this.m_pages, "]"));
             string str = StringImpl.substring(in_pageinfo, StringImpl.indexOf(in_pageinfo, @"/Annots"));
             // Keeps the template text that follows the original /Annots entry. It starts from the
