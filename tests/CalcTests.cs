@@ -160,5 +160,76 @@ namespace Tests
             Assert.Equal(4030L, tr.getLong("mFMO40_0480"));
             Assert.Equal(92L, tr.getLong("mFMO40_0490"));
         }
+
+        [Fact]
+        public void ChildTaxCreditIsPhasedOutAndNeverNegative()
+        {
+            // Form 1040A: two children, 95000 income: 20000 over 75000 takes 1000 off the 2000 credit.
+            TaxReturnHashtable tr = Run(new Dalraren.Form1040A.ChildTaxCreditWorksheet(), NewReturn(
+                "mFWL51_0012", "2", "mF1040_0750", "95000", "mF1040_0920", "8000"));
+            Assert.Equal(1000L, tr.getLong("mFWL51_0200"));
+            Assert.Equal(1000L, tr.getLong("mF1040_0955"));
+
+            // Form 1040: other credits above the tax leave a child tax credit of 0, not a negative one.
+            tr = Run(new Dalraren.Form1040Worksheets.ChildTaxCreditWorksheet(), NewReturn(
+                "rbF1040_FS1", "X", "mFWL53_0012", "1", "mF1040_0770", "50000", "mF1040_0920", "500", "mF1040_0923", "800"));
+            Assert.Equal(0, tr.getLong("mF1040_0955"));
+        }
+
+        [Fact]
+        public void Form1040AAmtKeepsTheRegularTaxOnTheTaxLine()
+        {
+            // When the tentative minimum tax is larger, the tax line holds the regular tax plus the AMT.
+            TaxReturnHashtable tr = Run(new Dalraren.Form1040A.Form1040AAmtWorksheet(), NewReturn(
+                "rbF1040_FS1", "X", "mF1040_0770", "100000", "mF1040_0860", "5000"));
+            Assert.True(tr.getLong("mFWAL28A_0300") > 0);
+            Assert.Equal(5000L + tr.getLong("mFWAL28A_0300"), tr.getLong("mF1040_0860"));
+            Assert.Equal("AMT", tr.getField("chF1040_0854"));
+        }
+
+        [Fact]
+        public void RetirementSavingsCreditCountsTheSpouseColumnOnAJointReturn()
+        {
+            // Form 8880: on a joint return the spouse's contributions (column b) count toward the credit.
+            TaxReturnHashtable tr = Run(new Dalraren.RetirementSavingsCredit.RetirementSavingsForm(), NewReturn(
+                "rbF1040", "X", "rbF1040_FS2", "X", "mF8880_0010", "1000", "mF8880_0020", "1000",
+                "mF1040_0770", "30000", "mF1040_0920", "5000"));
+            Assert.Equal(2000L, tr.getLong("mF8880_0130"));
+            Assert.Equal(1000L, tr.getLong("mF1040_0950"));
+        }
+
+        [Fact]
+        public void FirstHomeBuyerCreditIsPhasedOutByTheFractionalRatio()
+        {
+            // Form 5405: income 5000 over the 75000 limit takes a quarter of an 8000 credit.
+            TaxReturnHashtable tr = Run(new Dalraren.Form5405.FirstHomeBuyerCreditCalc(), NewReturn(
+                "mF5405_0070", "8000", "mF1040_0770", "80000"));
+            Assert.Equal(2000L, tr.getLong("mF5405_0110"));
+            Assert.Equal(6000L, tr.getLong("mF5405_0120"));
+        }
+
+        [Fact]
+        public void StateReturnsCarryWithholdingRefundAndAmountOwed()
+        {
+            // Michigan Schedule W carries the tax withheld, not the wages, to the withholding line.
+            TaxReturnHashtable tr = Run(new Dalraren.Michigan.MichiganScheduleW(), NewReturn(
+                "rFW2_0050_0", "Acme", "einFW2_0040_0", "12-3456789", "mFW2_0120_0", "50000",
+                "stateFW2_0370_0", "MI", "mFW2_0400_0", "50000", "mFW2_0407_0", "2000"));
+            Assert.Equal(50000L, tr.getLong("mFMISW_1580"));
+            Assert.Equal(2000L, tr.getLong("mFMISW_1590"));
+            Assert.Equal(2000L, tr.getLong("mFMISW_2040"));
+
+            // An overpaid Maryland Form 500 refunds the overpayment as a positive amount.
+            tr = Run(new Dalraren.Maryland.Form500Maryland(), NewReturn("mF1120_0530", "10000", "mFMDC5_0800", "2000"));
+            Assert.Equal(825L, tr.getLong("mFMDC5_0780"));
+            Assert.Equal(1175L, tr.getLong("mFMDC5_0940"));
+            Assert.Equal(1175L, tr.getLong("mFMDC5_1060"));
+
+            // Maine 1040ME: with tax above payments and no penalty lines, the amount owed is line 38.
+            tr = Run(new Dalraren.fmey9.MaineForm1040Calc(), NewReturn("rbF1040_FS1", "X", "mF1040_0355", "1", "mF1040_0750", "50000"));
+            Assert.True(tr.getLong("mFME40_0550") > 0);
+            Assert.Equal(tr.getLong("mFME40_0550"), tr.getLong("mFME40_0650"));
+            Assert.Equal(tr.getLong("mFME40_0550"), tr.getLong("mFME40_0670"));
+        }
     }
 }

@@ -213,12 +213,33 @@ namespace Tests
 				{
 					Console.SetError(error);
 				}
+				// Delete on the same row asks for a return instead of failing.
+				Click(screen, "Delete");
+				Assert.Equal("You must select a tax return before pressing Delete.", ((DalraRenApplet) start).lastError);
 				Click(screen, "New");
 
 				Assert.IsType<dnameaddress>(FormAppStart.curform.Controls[0]);
 				FormAppStart.curform.Close();
 			}
 			Assert.Contains("IndexOutOfRangeException", said.ToString());
+		}
+
+		[Fact]
+		public void NewJerseyMunicipalityKeepsItsOwnCode()
+		{
+			// Garwood is stored as 2006 and stays chosen, not shown as Fanwood, whose code it shared.
+			NewFolder();
+			Form nj = Open("nj.dal", "d1040i/f1040i_nj.html");
+			ComboBox town = (ComboBox) Find(nj, "sFST_0090");
+			for (int i = 0; i < town.Items.Count; i++)
+			{
+				if (town.Items[i].ToString().EndsWith(" Garwood Borough"))
+					town.SelectedIndex = i;
+			}
+
+			Assert.Equal("2006", DalraRenApplet.TaxReturn.getField("sFST_0090"));
+			Assert.EndsWith(" Garwood Borough", town.Text);
+			nj.Close();
 		}
 
 		[Fact]
