@@ -301,11 +301,11 @@ namespace Dalraren.Form1040Worksheets {
             String _exp_stmt = getString("*FSCHA_0400");
             if (_exp_stmt.StartsWith("STM")) {
                 String _xs;
-                int _ins_2 = 1;
-                while (((_xs = getString(_exp_stmt + "d" + _ins_2++)) !=
+                int row = 1;
+                while (((_xs = getString(_exp_stmt + "d" + row++)) !=
                         null && !_xs.ToUpper().Equals(("".ToUpper())))) {
-                    setString(_exp_stmt + "d" + (_ins_2 - 1), "");
-                    setString(_exp_stmt + "a" + (_ins_2 - 1), "");
+                    setString(_exp_stmt + "d" + (row - 1), "");
+                    setString(_exp_stmt + "a" + (row - 1), "");
                 }
             }
         }
@@ -325,19 +325,19 @@ namespace Dalraren.Form1040Worksheets {
                 setString("*FSCHA_0400", _exp_stmt);
             }
             String _xs;
-            int _ins_2 = 1;
+            int row = 1;
             // Finds the first row whose description is empty or equals desc, ignoring case; a
             // repeated description overwrites its old amount rather than adding a row.
-            while (((_xs = getString(_exp_stmt + "d" + _ins_2++)) != null &&
+            while (((_xs = getString(_exp_stmt + "d" + row++)) != null &&
                     !_xs.ToUpper().Equals(("".ToUpper()))) &&
                     !_xs.ToUpper().Equals(desc.ToUpper())) {
             }
             ;
             // The post-increment in the loop test moves one past the row found, so this step steps
             // back to it.
-            _ins_2 -= 1;
-            setString(_exp_stmt + "d" + (_ins_2), desc);
-            setString(_exp_stmt + "a" + (_ins_2), "" + amount);
+            row -= 1;
+            setString(_exp_stmt + "d" + (row), desc);
+            setString(_exp_stmt + "a" + (row), "" + amount);
         }
 
         /**
@@ -346,16 +346,16 @@ namespace Dalraren.Form1040Worksheets {
          */
         public virtual long totalLineA21()
         {
-            int _in_x = 0;
+            int row = 0;
             int _in_total = 0;
             String _c = "";
             String _exp_stmt = getString("*FSCHA_0400");
             if (_exp_stmt.StartsWith("STM")) {
                 String _xs;
                 // Adds amounts from row 1 until the first blank amount.
-                while (!((_xs = getString(_exp_stmt + "a" + ++_in_x)).Trim()).ToUpper().Equals("".
+                while (!((_xs = getString(_exp_stmt + "a" + ++row)).Trim()).ToUpper().Equals("".
                         ToUpper())) {
-                    _in_total = (int)(_in_total + getLong(_exp_stmt + "a" + (_in_x)));
+                    _in_total = (int)(_in_total + getLong(_exp_stmt + "a" + (row)));
                 }
             }
             // When there is only one row, its description goes on the schedule line itself unless
@@ -388,11 +388,11 @@ namespace Dalraren.Form1040Worksheets {
             String _exp_stmt = getString("*FSCHA_0421");
             if (_exp_stmt.StartsWith("STM")) {
                 String _xs;
-                int _ins_2 = 1;
-                while (((_xs = getString(_exp_stmt + "d" + _ins_2++)) !=
+                int row = 1;
+                while (((_xs = getString(_exp_stmt + "d" + row++)) !=
                         null && !_xs.ToUpper().Equals(("".ToUpper())))) {
-                    setString(_exp_stmt + "d" + (_ins_2 - 1), "");
-                    setString(_exp_stmt + "a" + (_ins_2 - 1), "");
+                    setString(_exp_stmt + "d" + (row - 1), "");
+                    setString(_exp_stmt + "a" + (row - 1), "");
                 }
             }
         }
@@ -410,15 +410,15 @@ namespace Dalraren.Form1040Worksheets {
                 setString("*FSCHA_0421", _exp_stmt);
             }
             String _xs;
-            int _ins_2 = 1;
-            while (((_xs = getString(_exp_stmt + "d" + _ins_2++)) != null &&
+            int row = 1;
+            while (((_xs = getString(_exp_stmt + "d" + row++)) != null &&
                     !_xs.ToUpper().Equals(("".ToUpper()))) &&
                     !_xs.ToUpper().Equals(desc.ToUpper())) {
             }
             ;
-            _ins_2 -= 1;
-            setString(_exp_stmt + "d" + (_ins_2), desc);
-            setString(_exp_stmt + "a" + (_ins_2), "" + amount);
+            row -= 1;
+            setString(_exp_stmt + "d" + (row), desc);
+            setString(_exp_stmt + "a" + (row), "" + amount);
         }
 
         /**
@@ -429,11 +429,11 @@ namespace Dalraren.Form1040Worksheets {
             String _exp_stmt = getString("*FSCHA_0475");
             if (_exp_stmt.StartsWith("STM")) {
                 String _xs;
-                int _ins_2 = 1;
-                while (((_xs = getString(_exp_stmt + "d" + _ins_2++)) !=
+                int row = 1;
+                while (((_xs = getString(_exp_stmt + "d" + row++)) !=
                         null && !_xs.ToUpper().Equals(("".ToUpper())))) {
-                    setString(_exp_stmt + "d" + (_ins_2 - 1), "");
-                    setString(_exp_stmt + "a" + (_ins_2 - 1), "");
+                    setString(_exp_stmt + "d" + (row - 1), "");
+                    setString(_exp_stmt + "a" + (row - 1), "");
                 }
             }
         }
@@ -451,15 +451,15 @@ namespace Dalraren.Form1040Worksheets {
                 setString("*FSCHA_0475", _exp_stmt);
             }
             String _xs;
-            int _ins_2 = 1;
-            while (((_xs = getString(_exp_stmt + "d" + _ins_2++)) != null &&
+            int row = 1;
+            while (((_xs = getString(_exp_stmt + "d" + row++)) != null &&
                     !_xs.ToUpper().Equals(("".ToUpper()))) &&
                     !_xs.ToUpper().Equals(desc.ToUpper())) {
             }
             ;
-            _ins_2 -= 1;
-            setString(_exp_stmt + "d" + (_ins_2), desc);
-            setString(_exp_stmt + "a" + (_ins_2), "" + amount);
+            row -= 1;
+            setString(_exp_stmt + "d" + (row), desc);
+            setString(_exp_stmt + "a" + (row), "" + amount);
         }
 
         /// <summary>
