@@ -19,7 +19,7 @@ namespace Dalraren.Form1040Worksheets {
                     "Form 1040 Schedule A Line 5 Optional State Sales Tax Worksheet");
             // The income used for the table is line mF1040_0770 plus the listed additions, each
             // pair counting only when its first amount is positive.
-            long _ilr0010 = setLong("mFWL5_0010", getTaxtbl(
+            long tableAmount = setLong("mFWL5_0010", getTaxtbl(
                     getString("stateF1040_0087") + "  ",
                     getLong("mF1040_0770") + getLong("mF1040_0385") +
                     getLong("mF1040_1185")
@@ -31,12 +31,12 @@ namespace Dalraren.Form1040Worksheets {
                     ((getLong("mF1040_0553") > 0)
                             ? (getLong("mF1040_0553") - getLong("mF1040_0557")) : 0)
                     ));
-            float _fv;
+            float stateRate;
             if (B("rbFWL5_0050")) {
                 // Two spaces are appended so a short or empty state code still has two characters;
                 // unmatched codes get a rate of 0.
                 String _cc = getString("stateF1040_0087") + "  ";
-                _fv = setFloat("fFWL5_0100",
+                stateRate = setFloat("fFWL5_0100",
                         (_cc.StartsWith("AL")) ? 4f
                         : (_cc.StartsWith("AZ")) ? 5.6f
                         : (_cc.StartsWith("AR")) ? 6f
@@ -86,13 +86,13 @@ namespace Dalraren.Form1040Worksheets {
                         : 0f);
             } else {
                 setFloat("fFWL5_0100", 0);
-                _fv = 0;
+                stateRate = 0;
             }
-            String _cc_5;
-            if (((_cc_5 = getString("chFWL5_0045")) != null &&
-                    ((_cc_5.Trim()).Length > 0) &&
+            String localCode;
+            if (((localCode = getString("chFWL5_0045")) != null &&
+                    ((localCode.Trim()).Length > 0) &&
                     B("rbFWL5_0030"))) {
-                setLong("mFWL5_0040", getTaxtbl("l" + _cc_5, getLong("mF1040_0770") +
+                setLong("mFWL5_0040", getTaxtbl("l" + localCode, getLong("mF1040_0770") +
                         getLong("mF1040_0385") + getLong("mF1040_1185")
                         + ((getLong("mF1040_0475") > 0)
                                 ? (getLong("mF1040_0475") - getLong("mF1040_0480")) : 0)
@@ -104,56 +104,55 @@ namespace Dalraren.Form1040Worksheets {
             } else {
                 setLong("mFWL5_0040", 0);
             }
-            float _fl_0070 = getFloat("fFWL5_0070");
+            float localRate = getFloat("fFWL5_0070");
             // The local rate is divided by the state rate, and a state rate of 0 gives a ratio of
             // 0 rather than a division by zero.
-            float _fl_0110 = setFloat("fFWL5_0110",
-                    ((float)((_fv != 0) ? (_fl_0070 / _fv) : 0)));
+            float rateRatio = setFloat("fFWL5_0110",
+                    ((float)((stateRate != 0) ? (localRate / stateRate) : 0)));
             // Example: a table amount of 800 with a local rate of 2 and a state rate of 4 adds
             // 400.
-            long _lv_0140 = setLong("mFWL5_0140",
-                    (long)(_ilr0010 * _fl_0110));
-            long _ilr0150 = getLong("mFWL5_0150");
-            long _lv_0 = setLong("mFWL5_0160", _ilr0010 + getLong("mFWL5_0040") + _lv_0140 +
-                    _ilr0150);
+            long localTax = setLong("mFWL5_0140",
+                    (long)(tableAmount * rateRatio));
+            long otherAmount = getLong("mFWL5_0150");
+            long salesTaxDeduction = setLong("mFWL5_0160", tableAmount + getLong("mFWL5_0040") + localTax +
+                    otherAmount);
             // The result goes to line 5 of Schedule A, replacing any income tax amount entered
             // there, and the radio flags switch to the sales tax option.
-            setLong("mFSCHA_0090", _lv_0);
+            setLong("mFSCHA_0090", salesTaxDeduction);
             setBoolean("rbFSCHA_0083", false);
             setBoolean("rbFSCHA_0085", true);
 
-            addMsg("4. Deduction for general sales taxes", _lv_0);
+            addMsg("4. Deduction for general sales taxes", salesTaxDeduction);
         }
 
         public virtual long getTaxtbl(String in_st, long inc)
         {
-            long _str = 0;
             // Needs at least two characters, which is why callers pad the state code.
-            long _ss = (int)in_st[0];
-            long _ss2 = (int)in_st[1];
-            long[] _tbl_p = null;
-            int _ins = 0;
+            long firstChar = in_st[0];
+            long secondChar = in_st[1];
+            long[] tableRow = null;
+            int index = 0;
             // With no matching row, the amount is 0.
-            for (_ins = 0; _ins < taxtbl1.Length; _ins++) {
-                _tbl_p = taxtbl1[_ins];
-                if (((_tbl_p[0] == _ss) && ((_tbl_p[1] == _ss2) &&
-                        ((inc >= _tbl_p[2]) && (inc < _tbl_p[3]))))) {
+            for (index = 0; index < taxtbl1.Length; index++) {
+                tableRow = taxtbl1[index];
+                if (((tableRow[0] == firstChar) && ((tableRow[1] == secondChar) &&
+                        ((inc >= tableRow[2]) && (inc < tableRow[3]))))) {
                     break;
                 }
             }
-            if (_ins >= taxtbl1.Length) {
+            if (index >= taxtbl1.Length) {
                 return 0;
             }
             // A family size of 0 is counted as 1, and anything above 5 uses the column for 6 or
             // more.
-            int _in_def = ((int)(getLong("mF1040_0355")));
-            if (_in_def > 5) {
-                _in_def = 6;
+            int exemptions = ((int)(getLong("mF1040_0355")));
+            if (exemptions > 5) {
+                exemptions = 6;
             }
-            if (_in_def == 0) {
-                _in_def = 1;
+            if (exemptions == 0) {
+                exemptions = 1;
             }
-            return (_str = _tbl_p[_in_def + 3]);
+            return tableRow[exemptions + 3];
         }
 
         public cschawl5() {
