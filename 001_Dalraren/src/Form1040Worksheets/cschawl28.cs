@@ -12,47 +12,47 @@ namespace Dalraren.Form1040Worksheets {
         {
             addTitle(
                     "Form 1040 Schedule A Line 28 Itemized Deductions Worksheet");
-            long _ilr0080 = setLong("mFWL28_0010", getLongTotal("mFSCHA_",
+            long itemizedTotal = setLong("mFWL28_0010", getLongTotal("mFSCHA_",
                     "0080,0150,0290,0380,0390,0465,0495"));
             // Medical, investment interest and casualty losses are not subject to the limit, so
             // when they make up the whole of line 1 no reduction applies.
-            long _ilr0207 = setLong("mFWL28_0020",
+            long excludedTotal = setLong("mFWL28_0020",
                     getLongTotal("mFSCHA_", "0080,0207,0390"));
-            long _lv_0;
-            if (_ilr0207 < _ilr0080) {
+            long totalItemized;
+            if (excludedTotal < itemizedTotal) {
                 setBoolean("rbFWL28_0032", false);
                 setBoolean("rbFWL28_0034", true);
-                long _sv_0030 = nsetLong("mFWL28_0030", _ilr0080 - _ilr0207);
+                long difference = nsetLong("mFWL28_0030", itemizedTotal - excludedTotal);
                 // The reduction can never be more than 80% of the limited part.
-                long _ir0040 = setLong("mFWL28_0040", (long)(_sv_0030 * .8));
-                long _lm_1040_0790 = setLong("mFWL28_0050",
+                long eightyPercent = setLong("mFWL28_0040", (long)(difference * .8));
+                long agi = setLong("mFWL28_0050",
                         getLong("mF1040_0770"));
-                long _ir0060 = setLong("mFWL28_0060",
+                long threshold = setLong("mFWL28_0060",
                         ((!B("rbF1040_FS3"))
                         ? ExemptionsDeductionWorksheet.ExemptionAmountFs1
                         : 83400L));
-                if (_ir0060 < _lm_1040_0790) {
+                if (threshold < agi) {
                     setBoolean("rbFWL28_0072", false);
                     setBoolean("rbFWL28_0074", true);
-                    long _an = nsetLong("mFWL28_0070",
-                            _lm_1040_0790 - _ir0060);
+                    long excessAgi = nsetLong("mFWL28_0070",
+                            agi - threshold);
                     // Example: income 20,000 over the limit gives 600 here. With line 4 at 8,000,
                     // line 9 is 600, line 10 is 400 and line 11 is 200.
-                    long _ilr0080_1 = setLong("mFWL28_0080", (long)(_an * .03));
-                    long _sv_4 = setLong("mFWL28_0090",
-                            Math.Min(_ir0040, _ilr0080_1));
+                    long threePercent = setLong("mFWL28_0080", (long)(excessAgi * .03));
+                    long smallerAmount = setLong("mFWL28_0090",
+                            Math.Min(eightyPercent, threePercent));
                     // Dividing by 1.5 keeps two thirds of the reduction on line 10, so only one
                     // third of it is taken away on line 11.
-                    long _lv_2 = setLong("mFWL28_0094",
-                            (long)((_sv_4 / 1.5)));
-                    _lv_0 = setLong("mFWL28_0100",
-                            _ilr0080 -
-                            (long)(nsetLong("mFWL28_0098", _sv_4 - _lv_2)));
-                    setLong("mFSCHA_0520", _lv_0);
+                    long dividedAmount = setLong("mFWL28_0094",
+                            (long)((smallerAmount / 1.5)));
+                    totalItemized = setLong("mFWL28_0100",
+                            itemizedTotal -
+                            nsetLong("mFWL28_0098", smallerAmount - dividedAmount));
+                    setLong("mFSCHA_0520", totalItemized);
                     // The itemized amount on mF1040_0789 is raised to this total only when the
                     // total is larger.
-                    if (_lv_0 > getLong("mF1040_0789")) {
-                        setLong("mF1040_0789", _lv_0);
+                    if (totalItemized > getLong("mF1040_0789")) {
+                        setLong("mF1040_0789", totalItemized);
                     }
                     setBoolean("rbFSCHA_0510", true);
                     setBoolean("rbFSCHA_0500", false);
@@ -63,7 +63,7 @@ namespace Dalraren.Form1040Worksheets {
                     setLong("mFWL28_0080", 0);
                     setLong("mFWL28_0090", 0);
                     setLong("mFWL28_0094", 0);
-                    _lv_0 = setLong("mFWL28_0100",
+                    totalItemized = setLong("mFWL28_0100",
                             nsetLong("mFWL28_0098", 0));
                     setBoolean("rbFSCHA_0510", false);
                     setBoolean("rbFSCHA_0500", true);
@@ -79,7 +79,7 @@ namespace Dalraren.Form1040Worksheets {
                 setLong("mFWL28_0080", 0);
                 setLong("mFWL28_0090", 0);
                 setLong("mFWL28_0094", 0);
-                _lv_0 = setLong("mFWL28_0100", nsetLong("mFWL28_0098", 0));
+                totalItemized = setLong("mFWL28_0100", nsetLong("mFWL28_0098", 0));
                 setBoolean("rbFSCHA_0510", false);
                 setBoolean("rbFSCHA_0500", true);
             }
@@ -95,7 +95,7 @@ namespace Dalraren.Form1040Worksheets {
             addMsg("10.", getLong("mFWL28_0094"));
             addMsg("11.", getLong("mFWL28_0098"));
 
-            addMsg("12. Total Itemized Deductions", _lv_0);
+            addMsg("12. Total Itemized Deductions", totalItemized);
         }
 
         //              ===========    Constructor ============
