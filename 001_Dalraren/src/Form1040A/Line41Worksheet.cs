@@ -12,20 +12,18 @@ namespace Dalraren.Form1040A
     {
         public override void docalc()
         {
-            bool hasLiveIRSBeenSet = true;
-
             addTitle("Form 1040A Worksheet Line 41 Worksheet - Earned Income Credit");
 
-            int num;
-            bool flag = false;
-            bool flag2 = false;
-            num = getInt("mFWL64A_0025");
+            int qualifyingChildren;
+            bool computeCredit = false;
+            bool enterNo = false;
+            qualifyingChildren = getInt("mFWL64A_0025");
 
             //F1040 L41 IRS worksheet line 2 - Check if earned income exceed 13440 thresholds
-            if ((num >= 3 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 43279 : 48279)) ||
-               (num == 2 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 40295 : 45295)) ||
-               (num == 1 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ?	35463 : 40463)) ||
-               (num == 0 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ?	13440 : 18440)))
+            if ((qualifyingChildren >= 3 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 43279 : 48279)) ||
+               (qualifyingChildren == 2 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 40295 : 45295)) ||
+               (qualifyingChildren == 1 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ?	35463 : 40463)) ||
+               (qualifyingChildren == 0 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ?	13440 : 18440)))
             {
                 //L2 - Yes
                 setBoolean("rbFWL64_0112", true);
@@ -42,9 +40,9 @@ namespace Dalraren.Form1040A
                 if (B("rbFWL64_0124"))
                 {
                     //F1040 L41 IRS worksheet line 4
-                    flag2 = true;
+                    enterNo = true;
                     //L5 - No
-                    flag = false;
+                    computeCredit = false;
                 }
                 else if (B("rbF1040_FS3"))
                 {
@@ -52,7 +50,7 @@ namespace Dalraren.Form1040A
                     setBoolean("rbFWL64_0132", true);
                     setBoolean("rbFWL64_0134", false);
                     //L5 - No
-                    flag = false;
+                    computeCredit = false;
                 }
                 else
                 {
@@ -66,7 +64,7 @@ namespace Dalraren.Form1040A
                         setBoolean("rbFWL64_0142", true);
                         setBoolean("rbFWL64_0144", false);
                         //L6 - No
-                        flag = false;
+                        computeCredit = false;
                     }
                     else
                     {
@@ -141,7 +139,7 @@ namespace Dalraren.Form1040A
                         }
 
                         //Non Qualify child
-                        if (num > 0)
+                        if (qualifyingChildren > 0)
                         {
                             //L9 - Yes
                             setBoolean("rbFWL64_0252", true);
@@ -160,7 +158,7 @@ namespace Dalraren.Form1040A
                             (B("rbFWL64_0234")))
                         {
                             //L9 - No
-                            flag = false;
+                            computeCredit = false;
                         }
                         else
                         {
@@ -189,7 +187,7 @@ namespace Dalraren.Form1040A
                                     setBoolean("rbFWL64_0314", true);
                                 }
                             L1:
-                                if (num > 0 && !(B("rbFWL64_0322")) && !(B("rbFWL64_0324")))
+                                if (qualifyingChildren > 0 && !(B("rbFWL64_0322")) && !(B("rbFWL64_0324")))
                                 {
                                     setBoolean("rbFWL64_0322", true);
                                     setBoolean("rbFWL64_0324", false);
@@ -198,12 +196,12 @@ namespace Dalraren.Form1040A
                                 if (B("rbFWL64_0312"))
                                 {
                                     //F1040 L41 IRS Worksheet line 9b - No resulting in stop
-                                    flag2 = true;
-                                    flag = false;
+                                    enterNo = true;
+                                    computeCredit = false;
                                 }
                                 else
                                 {
-                                    flag = true;
+                                    computeCredit = true;
                                 }
                             }
                             else
@@ -264,8 +262,8 @@ namespace Dalraren.Form1040A
                                 if (B("rbFWL64_0404"))
                                 {
                                     //F1040 L41 IRS Worksheet line 10 - No resulting in stop
-                                    flag2 = true;
-                                    flag = false;
+                                    enterNo = true;
+                                    computeCredit = false;
                                     setBoolean("rbFWL64_0412", false);
                                     setBoolean("rbFWL64_0414", false);
                                     setBoolean("rbFWL64_0422", false);
@@ -279,8 +277,8 @@ namespace Dalraren.Form1040A
                                 else if (B("rbFWL64_0412"))
                                 {
                                     //F1040 L41 IRS Worksheet line 11 - No resulting in stop
-                                    flag2 = true;
-                                    flag = false;
+                                    enterNo = true;
+                                    computeCredit = false;
                                     setBoolean("rbFWL64_0422", false);
                                     setBoolean("rbFWL64_0424", false);
                                     setBoolean("rbFWL64_0432", false);
@@ -377,29 +375,29 @@ namespace Dalraren.Form1040A
                                     if (B("rbFWL64_0412"))
                                     {
                                         //F1040 L41 IRS Worksheet line 12 Q4 Yes resulting in stop
-                                        flag2 = true;
-                                        flag = false;
+                                        enterNo = true;
+                                        computeCredit = false;
                                     }
                                     else if (B("rbFWL64_0422"))
                                     {
                                         //F1040 L41 IRS Worksheet line 12 Q5 Yes resulting in stop
-                                        flag = false;
+                                        computeCredit = false;
                                     }
                                     else if (B("rbFWL64_0434"))
                                     {
                                         //F1040 L41 IRS Worksheet line 12 Q6 Yes resulting in stop
-                                        flag = false;
+                                        computeCredit = false;
                                     }
                                     else if (B("rbFWL64_0444"))
                                     {
                                         //F1040 L41 IRS Worksheet line 12 Q7 Yes resulting in stop
-                                        flag2 = true;
-                                        flag = false;
+                                        enterNo = true;
+                                        computeCredit = false;
                                     }
                                     else
                                     {
                                         //Q4,Q5 and Q6 are all NO resulting in the need to calculate the EIC amount
-                                        flag = true;
+                                        computeCredit = true;
                                     }
                                 }
                             }
@@ -425,11 +423,11 @@ namespace Dalraren.Form1040A
                 setBoolean("rbFWL64_0112", false);
                 setBoolean("rbFWL64_0114", true);
 
-                flag = false;
-                flag2 = false;
+                computeCredit = false;
+                enterNo = false;
             }
 
-            if (flag)
+            if (computeCredit)
             {
                 if ((B("P8814") && (getLong("mFSCHSE_0081") > 0)) ||
                     (B("rbF1040_FS2") && B("PSCHSE") &&
@@ -479,10 +477,10 @@ namespace Dalraren.Form1040A
                     setBoolean("rbFWL64_0532", false);
                     setBoolean("rbFWL64_0534", true);
 
-                    if ((num >= 3 && lEarnedIncome < (!B("rbF1040_FS2") ? 43279 : 48279)) ||
-                       (num == 2 && lEarnedIncome < (!B("rbF1040_FS2") ? 40295 : 45295)) ||
-                       (num == 1 && lEarnedIncome < (!B("rbF1040_FS2") ?	35463 : 40463)) ||
-                       (num == 0 && lEarnedIncome < (!B("rbF1040_FS2") ?	13440 : 18440)))
+                    if ((qualifyingChildren >= 3 && lEarnedIncome < (!B("rbF1040_FS2") ? 43279 : 48279)) ||
+                       (qualifyingChildren == 2 && lEarnedIncome < (!B("rbF1040_FS2") ? 40295 : 45295)) ||
+                       (qualifyingChildren == 1 && lEarnedIncome < (!B("rbF1040_FS2") ?	35463 : 40463)) ||
+                       (qualifyingChildren == 0 && lEarnedIncome < (!B("rbF1040_FS2") ?	13440 : 18440)))
                     {
                         //L15 No Worksheet B can be continued
                         setBoolean("rbFWL64_0542", true);
@@ -493,7 +491,7 @@ namespace Dalraren.Form1040A
                         //L16 No resulting in stop does not have EIC
                         setBoolean("rbFWL64_0542", false);
                         setBoolean("rbFWL64_0544", true);
-                        flag = false;
+                        computeCredit = false;
                     }
                 }
             }
@@ -529,11 +527,11 @@ namespace Dalraren.Form1040A
 
             setBoolean("rbFWL64", true);
 
-            if ((flag2 == hasLiveIRSBeenSet) && (!isOverride("chF1040_1183")))
+            if ((enterNo) && (!isOverride("chF1040_1183")))
             {
                 setString("chF1040_1183", "NO");
             }
-            else if (!(flag2) && (!isOverride("chF1040_1183")))
+            else if (!(enterNo) && (!isOverride("chF1040_1183")))
             {
                 setString("chF1040_1183", "");
             }

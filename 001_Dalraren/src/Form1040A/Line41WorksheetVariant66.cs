@@ -12,23 +12,21 @@ namespace Dalraren.Form1040A
     {
         public override void docalc()
         {
-            bool hasLiveIRSBeenSet = true;
-
             addTitle("Form 1040A Worksheet Line 41 Worksheet - Earned Income Credit");
 
-            long lNum;
-            bool flag = false;
-            bool flag2 = false;
+            long qualifyingChildren;
+            bool computeCredit = false;
+            bool enterNo = false;
 
 
-            lNum = getLong("mFWL66A_0025");
+            qualifyingChildren = getLong("mFWL66A_0025");
 
 
 
             //F1040 L41 IRS worksheet line 2 - Check if earned income exceed 13440 thresholds
-            if ((lNum >= 2 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 38646 : 41646)) ||
-                (lNum == 1 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 33995 : 36995)) ||
-                (lNum == 0 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 12880 : 15880)))
+            if ((qualifyingChildren >= 2 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 38646 : 41646)) ||
+                (qualifyingChildren == 1 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 33995 : 36995)) ||
+                (qualifyingChildren == 0 && getLong("mF1040_0770") < (!B("rbF1040_FS2") ? 12880 : 15880)))
             {
                 //L2 - Yes
                 setBoolean("rbFWL66_0112", true);
@@ -45,9 +43,9 @@ namespace Dalraren.Form1040A
                 if (B("rbFWL66_0124"))
                 {
                     //F1040 L41 IRS worksheet line 4
-                    flag2 = true;
+                    enterNo = true;
                     //L5 - No
-                    flag = false;
+                    computeCredit = false;
                 }
                 else if (B("rbF1040_FS3"))
                 {
@@ -55,7 +53,7 @@ namespace Dalraren.Form1040A
                     setBoolean("rbFWL66_0132", true);
                     setBoolean("rbFWL66_0134", false);
                     //L5 - No
-                    flag = false;
+                    computeCredit = false;
                 }
                 else
                 {
@@ -69,7 +67,7 @@ namespace Dalraren.Form1040A
                         setBoolean("rbFWL66_0142", true);
                         setBoolean("rbFWL66_0144", false);
                         //L6 - No
-                        flag = false;
+                        computeCredit = false;
                     }
                     else
                     {
@@ -110,7 +108,7 @@ namespace Dalraren.Form1040A
 
 
                         //Question 2
-                        if (lNum > 0)
+                        if (qualifyingChildren > 0)
                         {
                             //Q2 - Yes
                             setBoolean("rbFWL66_0252", true);
@@ -126,7 +124,7 @@ namespace Dalraren.Form1040A
                         if (B("rbFWL66_0222"))
                         {
                             //F1040 L41 IRS Worksheet line 9a - YES stop
-                            flag = false;
+                            computeCredit = false;
                         }
                         else
                         {
@@ -150,7 +148,7 @@ namespace Dalraren.Form1040A
                                 }
 
                             L1:
-                                if (lNum > 0 && !(B("rbFWL66_0322")) && !(B("rbFWL66_0324")))
+                                if (qualifyingChildren > 0 && !(B("rbFWL66_0322")) && !(B("rbFWL66_0324")))
                                 {
                                     setBoolean("rbFWL66_0322", true);
                                     setBoolean("rbFWL66_0324", false);
@@ -158,17 +156,17 @@ namespace Dalraren.Form1040A
 
                                 if (B("rbFWL66_0322"))
                                 {
-                                    flag = true;
+                                    computeCredit = true;
                                 }
                                 if (B("rbFWL66_0312"))
                                 {
                                     //F1040 L41 IRS Worksheet line 9b - No resulting in stop
-                                    flag2 = true;
-                                    flag = false;
+                                    enterNo = true;
+                                    computeCredit = false;
                                 }
                                 if (B("rbFWL66_0314"))
                                 {
-                                    flag = true;
+                                    computeCredit = true;
                                 }
                             }
                             else
@@ -226,8 +224,8 @@ namespace Dalraren.Form1040A
                                 if (B("rbFWL66_0404"))
                                 {
                                     //F1040 L41 IRS Worksheet line 10 - No resulting in stop
-                                    flag2 = true;
-                                    flag = false;
+                                    enterNo = true;
+                                    computeCredit = false;
                                     setBoolean("rbFWL66_0412", false);
                                     setBoolean("rbFWL66_0414", false);
                                     setBoolean("rbFWL66_0422", false);
@@ -241,8 +239,8 @@ namespace Dalraren.Form1040A
                                 else if (B("rbFWL66_0412"))
                                 {
                                     //F1040 L41 IRS Worksheet line 11 - No resulting in stop
-                                    flag2 = true;
-                                    flag = false;
+                                    enterNo = true;
+                                    computeCredit = false;
                                     setBoolean("rbFWL66_0422", false);
                                     setBoolean("rbFWL66_0424", false);
                                     setBoolean("rbFWL66_0432", false);
@@ -338,29 +336,29 @@ namespace Dalraren.Form1040A
                                     if (B("rbFWL66_0412"))
                                     {
                                         //F1040 L41 IRS Worksheet line 12 Q4 Yes resulting in stop
-                                        flag2 = true;
-                                        flag = false;
+                                        enterNo = true;
+                                        computeCredit = false;
                                     }
                                     else if (B("rbFWL66_0422"))
                                     {
                                         //F1040 L41 IRS Worksheet line 12 Q5 Yes resulting in stop
-                                        flag = false;
+                                        computeCredit = false;
                                     }
                                     else if (B("rbFWL66_0434"))
                                     {
                                         //F1040 L41 IRS Worksheet line 12 Q6 Yes resulting in stop
-                                        flag = false;
+                                        computeCredit = false;
                                     }
                                     else if (B("rbFWL66_0444"))
                                     {
                                         //F1040 L41 IRS Worksheet line 12 Q7 Yes resulting in stop
-                                        flag2 = true;
-                                        flag = false;
+                                        enterNo = true;
+                                        computeCredit = false;
                                     }
                                     else
                                     {
                                         //Q4,Q5 and Q6 are all NO resulting in the need to calculate the EIC amount
-                                        flag = true;
+                                        computeCredit = true;
                                     }
                                 }
                             }
@@ -386,10 +384,10 @@ namespace Dalraren.Form1040A
                 setBoolean("rbFWL66_0112", false);
                 setBoolean("rbFWL66_0114", true);
 
-                flag = false;
+                computeCredit = false;
             }
 
-            if (flag)
+            if (computeCredit)
             {
                 if ((B("P8814") && (getLong("mFSCHSE_0081") > 0)) ||
                     (B("rbF1040_FS2") && B("PSCHSE") &&
@@ -419,9 +417,9 @@ namespace Dalraren.Form1040A
                 lEarnedIncome = setLong("mFWL66_0524", lEarnedIncome);
 
 
-                if ((lNum >= 2 && lEarnedIncome < (!B("rbF1040_FS2") ? 38646 : 41646)) ||
-                    (lNum == 1 && lEarnedIncome < (!B("rbF1040_FS2") ? 33995 : 36995)) ||
-                    (lNum == 0 && lEarnedIncome < (!B("rbF1040_FS2") ? 12880 : 15880)))
+                if ((qualifyingChildren >= 2 && lEarnedIncome < (!B("rbF1040_FS2") ? 38646 : 41646)) ||
+                    (qualifyingChildren == 1 && lEarnedIncome < (!B("rbF1040_FS2") ? 33995 : 36995)) ||
+                    (qualifyingChildren == 0 && lEarnedIncome < (!B("rbF1040_FS2") ? 12880 : 15880)))
                 {
                     //L15 No just need to complete 6A1 and go to L41
                     setBoolean("rbFWL66_0542", true);
@@ -453,11 +451,11 @@ namespace Dalraren.Form1040A
 
             setBoolean("rbFWL66", true);
 
-            if ((flag2 == hasLiveIRSBeenSet) && (!isOverride("chF1040_1183")))
+            if ((enterNo) && (!isOverride("chF1040_1183")))
             {
                 setString("chF1040_1183", "NO");
             }
-            else if (!(flag2) && (!isOverride("chF1040_1183")))
+            else if (!(enterNo) && (!isOverride("chF1040_1183")))
             {
                 setString("chF1040_1183", "");
             }
