@@ -14,7 +14,7 @@ public override void docalc() {
 
 	setBoolean("rbFWL25", true);
 
-	bool flag = getBoolean("rbF1040_FS2");
+	bool marriedJoint = getBoolean("rbF1040_FS2");
 	long y;
 	long z;
 	long y100;
@@ -22,7 +22,7 @@ public override void docalc() {
 
 	// The income-limit lines run only when the 0012 box is checked, or when FS2 and the 0016 box
 	// are both checked. Otherwise the full contribution limit applies.
-	if (B("rbFWL25_0012") || (flag && B("rbFWL25_0016"))) {
+	if (B("rbFWL25_0012") || (marriedJoint && B("rbFWL25_0016"))) {
 		// && binds tighter than ||, so FS3 counts here only when FS3L is also checked.
 		if (B("rbF1040_FS1") || B("rbF1040_FS4") || B("rbF1040_FS3") && B("rbF1040_FS3L")) {
 			y = 62000;
@@ -58,14 +58,14 @@ public override void docalc() {
 		long l5 = setLong("mFWL25_0030", getLong("mF1040_0600"));
 		long l690a = setLong("mFWL25_0040", getLong("mF1040_0623"));
 		long l5m63 = setLong("mFWL25_0050", l5 - l690a);
-		long l5m63bb = setLong("mFWL25_0052", (!flag ? 0 : l5 - l690a));
+		long l5m63bb = setLong("mFWL25_0052", (!marriedJoint ? 0 : l5 - l690a));
 
-		if (l5m63 < y || (flag && l5m63bb < z)) {
+		if (l5m63 < y || (marriedJoint && l5m63bb < z)) {
 			setBoolean("rbFWL25_0062", false);
 			setBoolean("rbFWL25_0064", true);
 
 			long y_ = nsetLong("mFWL25_0060", y - l5m63);
-			long z_ = nsetLong("mFWL25_0065", !flag ? 0 : z - l5m63bb);
+			long z_ = nsetLong("mFWL25_0065", !marriedJoint ? 0 : z - l5m63bb);
 			y100 = !B("rbFWL25_0072") ? 4000 : 5000;
 			// The reduced limit is the gap times 30%, or 35% with 0072 checked, raised to the next
 			// multiple of 10. For example, a gap of 5555 gives 1666.5, then 167, then 1670,
@@ -75,10 +75,10 @@ public override void docalc() {
 			// There is a floor of 200 whenever the reduced limit is positive.
 			if (y100 < 200) y100 = y_ > 0 ? 200 : 0;
 
-			z100 = !flag
+			z100 = !marriedJoint
 				? 0
 				: (!B("rbFWL25_0074") ? 4000 : 5000);
-			if (flag) {
+			if (marriedJoint) {
 				z100 = java.lang.Math.min(z100, (long)(Utilities.doubleToInt(System.Math.Ceiling(z_ * (!B("rbFWL25_0074") ? .30 : .35) / 10)) * 10));
 				if (z100 < 200) z100 = z_ > 0 ? 200 : 0;
 			}
@@ -106,7 +106,7 @@ public override void docalc() {
 		long l6yyy = setLong("mFWL25_0062", 0);
 
 		y100 = setLong("mFWL25_0070", (!B("rbFWL25_0072") ? 4000 : 5000));
-		z100 = setLong("mFWL25_0072", (!flag ? 0 : (!B("rbFWL25_0074") ? 4000 : 5000)));
+		z100 = setLong("mFWL25_0072", (!marriedJoint ? 0 : (!B("rbFWL25_0074") ? 4000 : 5000)));
 	}
 
 	long la27 = setLong("mFWL25_0080", (getLong("mF1040_EI") - getLong("mF1040_0640") - getLong("mF1040_0650")));
@@ -126,11 +126,11 @@ public override void docalc() {
 	setLong("mF1040_0626", l9 + l11);
 
 	addMsg("9a. Traditional IRA Contributions made by taxpayer", (float)l7);
-	if (flag) {
+	if (marriedJoint) {
 		addMsg("9b. Traditional IRA Contributions made by spouse", (float)l7b);
 	}
 	addMsg("10a. Amount of contribution that is deductible", (float)l9);
-	if (flag) {
+	if (marriedJoint) {
 		addMsg("10b. Amount of contribution that is deductible", (float)l11);
 	}
 }

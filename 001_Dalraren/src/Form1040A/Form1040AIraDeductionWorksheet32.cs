@@ -13,13 +13,13 @@ public override void docalc() {
 
 	setBoolean("rbFWL32", true);
 
-	bool flag = getBoolean("rbF1040_FS2");
+	bool marriedJoint = getBoolean("rbF1040_FS2");
 	long y;
 	long z;
 	long y100;
 	long z100;
 
-	if (B("rbFWL32_0012") || (flag && B("rbFWL32_0016"))) {
+	if (B("rbFWL32_0012") || (marriedJoint && B("rbFWL32_0016"))) {
 		if (B("rbF1040_FS1") || B("rbF1040_FS4") || B("rbF1040_FS3") && B("rbF1040_FS3L")) {
 			y = 65000;
 			z = 0;
@@ -56,14 +56,14 @@ public override void docalc() {
 		long l5 = setLong("mFWL32_0030", getLong("mF1040_0600"));
 		long l690a = setLong("mFWL32_0040", getLong("mF1040_0623"));
 		long l5m63 = setLong("mFWL32_0050", l5 - l690a);
-		long l5m63bb = setLong("mFWL32_0052", (!flag ? 0 : l5 - l690a));
+		long l5m63bb = setLong("mFWL32_0052", (!marriedJoint ? 0 : l5 - l690a));
 
-		if (l5m63 < y || (flag && l5m63bb < z)) {
+		if (l5m63 < y || (marriedJoint && l5m63bb < z)) {
 			setBoolean("rbFWL32_0062", false);
 			setBoolean("rbFWL32_0064", true);
 
 			long y_ = nsetLong("mFWL32_0060", y - l5m63);
-			long z_ = nsetLong("mFWL32_0065", !flag ? 0 : z - l5m63bb);
+			long z_ = nsetLong("mFWL32_0065", !marriedJoint ? 0 : z - l5m63bb);
 			y100 = !B("rbFWL32_0072") ? 5000 : 6000;
 			// Here the reduction uses 40%, or 45% with 0072 checked, raised to the next multiple of
 			// 10 and capped at 5000 or 6000. For example, a gap of 5555 gives 2222, then 222.2,
@@ -72,10 +72,10 @@ public override void docalc() {
 			if (y_ <= 0) y100 = 0;
 			else if (y100 < 200) y100 = 200;
 
-			z100 = !flag
+			z100 = !marriedJoint
 				? 0
 				: (!B("rbFWL32_0074") ? 5000 : 6000);
-			if (flag) {
+			if (marriedJoint) {
 				z100 = java.lang.Math.min(z100, (long)(Utilities.doubleToInt(System.Math.Ceiling(z_ * (!B("rbFWL32_0074") ? .40 : .45) / 10)) * 10));
 				if (z_ <= 0) z100 = 0;
 				else if (z100 < 200) z100 = 200;
@@ -103,7 +103,7 @@ public override void docalc() {
 		long l6yyy = setLong("mFWL32_0062", 0);
 
 		y100 = setLong("mFWL32_0070", (!B("rbFWL32_0072") ? 5000 : 6000));
-		z100 = setLong("mFWL32_0072", (!flag ? 0 : (!B("rbFWL32_0074") ? 5000 : 6000)));
+		z100 = setLong("mFWL32_0072", (!marriedJoint ? 0 : (!B("rbFWL32_0074") ? 5000 : 6000)));
 	}
 
 	// The earned-income cap here is the sum of mF1040_0375, mF1040_1185T and mF1040_1185S, not the
@@ -123,11 +123,11 @@ public override void docalc() {
 
 
 	addMsg("9a. Traditional IRA Contributions made by taxpayer", (float)l7);
-	if (flag) {
+	if (marriedJoint) {
 		addMsg("9b. Traditional IRA Contributions made by spouse", (float)l7b);
 	}
 	addMsg("10a. Amount of contribution that is deductible", (float)l9);
-	if (flag) {
+	if (marriedJoint) {
 		addMsg("10b. Amount of contribution that is deductible", (float)l11);
 	}
 }}
