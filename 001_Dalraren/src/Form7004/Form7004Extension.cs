@@ -199,8 +199,7 @@ namespace Dalraren.Form7004
         /// </summary>
         override public Object MemberwiseClone()
         {
-            Object tempObject = this;
-            Clone(tempObject);
+            Clone(this);
             return base.MemberwiseClone();
         }
     }

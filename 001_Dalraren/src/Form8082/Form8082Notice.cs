@@ -34,8 +34,7 @@ namespace Dalraren.Form8082
 
         override public Object MemberwiseClone()
         {
-            Object tempObject = this;
-            Clone(tempObject);
+            Clone(this);
             return base.MemberwiseClone();
         }
     }

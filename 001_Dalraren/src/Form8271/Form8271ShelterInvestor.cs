@@ -14,11 +14,9 @@ namespace Dalraren.Form8271
 
         override public void docalc()
         {
-            bool tempBoolean;
             addTitle("Form 8271 - Investor Reporting of Tax Shelter");
             setBoolean("rbF8271", true);
-            tempBoolean = !String.Equals(getString("rF8271_0030_0"), "");
-            setBoolean("P8271", tempBoolean);
+            setBoolean("P8271", !String.Equals(getString("rF8271_0030_0"), ""));
             // The year end comes from whichever checked return type is tested last among 1065,
             // 1120S and 1041.
             String yearEnd = "";
@@ -45,8 +43,7 @@ namespace Dalraren.Form8271
         
         public override Object MemberwiseClone()
         {
-            Object thisObject = this;
-            Clone(thisObject);
+            Clone(this);
             return base.MemberwiseClone();
         }
     }

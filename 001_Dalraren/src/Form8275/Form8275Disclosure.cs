@@ -15,8 +15,7 @@ namespace Dalraren.Form8275
         }
         override public Object MemberwiseClone()
         {
-            Object tempObject = this;
-            Clone(tempObject);
+            Clone(this);
             return base.MemberwiseClone();
         }
 

@@ -92,8 +92,7 @@ namespace Dalraren.Form8283
         }
         override public Object MemberwiseClone()
         {
-            Object tempObject = this;
-            Clone(tempObject);
+            Clone(this);
             return base.MemberwiseClone();
         }
 

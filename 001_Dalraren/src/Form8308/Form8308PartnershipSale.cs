@@ -27,8 +27,7 @@ namespace Dalraren.Form8308
 
         override public Object MemberwiseClone()
         {
-            Object tempObject = this;
-            Clone(tempObject);
+            Clone(this);
             return base.MemberwiseClone();
         }
     }
