@@ -144,8 +144,7 @@ public class Va760Form: TaxCalculation
       long fvap20062 = getLong("mFVAP2_0062");
       long tot1 = tot0-fvap20062;
       long num15 = getLong("mFSCHA_0015");
-      long tot1mix = tot1;
-      long c7 = (long)(tot1mix*0.075+0.5);
+      long c7 = (long)(tot1*0.075+0.5);
       long expsh8 = num15-c7;
       if (expsh8 < 0)
       {
@@ -157,10 +156,9 @@ public class Va760Form: TaxCalculation
       long num390 = getLong("mFSCHA_0390");
       long num410 = getLong("mFSCHA_0410");
       long num415 = getLong("mFSCHA_0415");
-      long num420 = getLong("mFSCHA_0435");
-      long tot4 = num410+num415+num420;
-      long tot4mix = tot1;
-      long c13 = (long)(tot4mix*0.02+0.5);
+      long num435 = getLong("mFSCHA_0435");
+      long tot4 = num410+num415+num435;
+      long c13 = (long)(tot1*0.02+0.5);
       long exp14 = tot4-c13;
       if (exp14 < 0)
         exp14 = 0;
