@@ -119,20 +119,20 @@ namespace Dalraren.NewJersey
             long totalNJ1060c = 0;
             long totalNJ1060d = 0;
 
-            long mFNJNC_0080 = getLong("mFNJNC_0050");
-            long mFNJNC_0065 = getLong("mFNJNC_0055");
-            long mFNJNC_0070 = getLong("mFNJNC_0060");
+            long mFNJNC_0050 = getLong("mFNJNC_0050");
+            long mFNJNC_0055 = getLong("mFNJNC_0055");
+            long mFNJNC_0060 = getLong("mFNJNC_0060");
 
-            long mFNJNC_0075 = setLong("mFNJNC_0065", mFNJNC_0065 - mFNJNC_0070);
-            long mFNJNC_0080b = getLong("mFNJNC_0070");
+            long mFNJNC_0065 = setLong("mFNJNC_0065", mFNJNC_0055 - mFNJNC_0060);
+            long mFNJNC_0070 = getLong("mFNJNC_0070");
 
-            long mFNJNC_0080_calc = setLong("mFNJNC_0075", mFNJNC_0075 - mFNJNC_0080b);
+            long mFNJNC_0075 = setLong("mFNJNC_0075", mFNJNC_0065 - mFNJNC_0070);
 
-            long mFNJNC_0080_c = setLong("mFNJNC_0080", (float)mFNJNC_0080_calc / (float)mFNJNC_0075 * mFNJNC_0080);
+            long mFNJNC_0080 = setLong("mFNJNC_0080", (float)mFNJNC_0075 / (float)mFNJNC_0065 * mFNJNC_0050);
 
-            setBoolean("PNJNC", (mFNJNC_0080_c > 0));
+            setBoolean("PNJNC", (mFNJNC_0080 > 0));
 
-            m0570 = setLong("mFNJ40_0570", mFNJNC_0080_c);
+            m0570 = setLong("mFNJ40_0570", mFNJNC_0080);
 
             long m0515 = setLong("mFNJ40_0515", getLong("mF1040_0380"));
             long m0575 = getLong("mFNJ40_0575");
@@ -166,10 +166,10 @@ namespace Dalraren.NewJersey
                     
             }
 
-            long mFNJNA_0060 = getLong("mFNJNA_0055");
-            long mFNJNA_0065 = getLong("mFNJNA_0060");
+            long mFNJNA_0055 = getLong("mFNJNA_0055");
+            long mFNJNA_0060 = getLong("mFNJNA_0060");
 
-            long mFNJNA_0070 = setLong("mFNJNA_0065", totalNJBcalc + mFNJNA_0060 + mFNJNA_0065);
+            long mFNJNA_0065 = setLong("mFNJNA_0065", totalNJBcalc + mFNJNA_0055 + mFNJNA_0060);
 
             setBoolean("PNJNA", (longNJBcalc > 0));
             setBoolean("PNJN1A", (longNJBcalc > 0));
@@ -208,7 +208,7 @@ namespace Dalraren.NewJersey
             setLong("mFNJND_0105", getLong("mFNJND_0075") * getLong("mFNJND_0090") / 100d);
 
             long m0530 = setLong("mFNJ40_0530", getLong("mF1040_0450"));
-            long m0590 = setLong("mFNJ40_0590", mFNJNA_0070);
+            long m0590 = setLong("mFNJ40_0590", mFNJNA_0065);
 
             long m0535 = setLong("mFNJ40_0535", getLong("mF1040_0510"));
             long m0595 = setLong("mFNJ40_0595", mFNJNB_0070);
