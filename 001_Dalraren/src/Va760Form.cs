@@ -217,14 +217,14 @@ public class Va760Form: TaxCalculation
     if(getString("rbF1040_FS1").Equals("V"))
       FVA60_0370 = java.lang.Math.min(FVA60_0370,getLong("mF1040_EI"));
     FVA60_0370 = setLong("mFVA60_0370", FVA60_0370);
-    long FVA60_9355 = setLong("mFVA60_0375", setLong("mFVA60_9355", 930*getLong("mFVA60_0320F73L2")) +
+    long FVA60_0375 = setLong("mFVA60_0375", setLong("mFVA60_9355", 930*getLong("mFVA60_0320F73L2")) +
       setLong("mFVA60_9365", 800*getLong("mFVA60_9362")));
     if(B("rbFVA760ADJP3"))
       CallSub(new Va760Adjustment3());
     else
       setBoolean("PVA760ADJP3",false);
-    long FVA60_0375 = getLong("mFVA60_0385");
-    long FVA60_0395 = setLong("mFVA60_0395",FVA60_0370+FVA60_9355+FVA60_0375);
+    long FVA60_0385 = getLong("mFVA60_0385");
+    long FVA60_0395 = setLong("mFVA60_0395",FVA60_0370+FVA60_0375+FVA60_0385);
     long FVA60_0405;
     long FVA60_0425;
     if(getString("rbF1040_FS1").Equals("V")

@@ -19,8 +19,8 @@ namespace Dalraren.Form1040A
 			long mFWL51_0200, mFWL51_0020, mFWL51_0030, mFWL51_0060, mFWL51_0070;
 
 			// Takes a child count from a separate field and gives 1000 per child as line 1.
-			long mFWL51_0010 = getLong("mFWL51_0012");
-			long mFWL51_0010_c = (setLong("mFWL51_0010", mFWL51_0010 * 1000));
+			long mFWL51_0012 = getLong("mFWL51_0012");
+			long mFWL51_0010 = (setLong("mFWL51_0010", mFWL51_0012 * 1000));
 
             mFWL51_0120 = setLong("mFWL51_0120", getLong("mF1040_0750"));
 
@@ -49,11 +49,11 @@ namespace Dalraren.Form1040A
 
             // When the reduction uses up the whole line 1 amount, every later line is set to zero
             // and no credit is given.
-            if(mFWL51_0010_c > mFWL51_0170)
+            if(mFWL51_0010 > mFWL51_0170)
             {
                 setBoolean("rbFWL51_0190",  true);
                 setBoolean("rbFWL51_0180",  false);
-				mFWL51_0200 = setLong("mFWL51_0200", mFWL51_0010_c - mFWL51_0170);	// Line 6
+				mFWL51_0200 = setLong("mFWL51_0200", mFWL51_0010 - mFWL51_0170);	// Line 6
 
 				mFWL51_0020 = setLong("mFWL51_0020", getLong("mF1040_0920"));		// Line 7
 				// Line 8 adds the 1040A credit lines and the amounts from the other forms; each of
@@ -113,9 +113,9 @@ namespace Dalraren.Form1040A
 			// Fill Form 1040a Line 33 - Child tax credit
 			setLong("mF1040_0955", mFWL51_0070);
             // The flag marks that the worksheet applies whenever any child amount exists.
-            setBoolean("rbFWL51", mFWL51_0010_c > 0);
+            setBoolean("rbFWL51", mFWL51_0010 > 0);
 
-            addMsg("1.", mFWL51_0010_c);
+            addMsg("1.", mFWL51_0010);
             addMsg("2.", mFWL51_0120);
             addMsg("3.", mFWL51_0130);
             addMsg("4.", mFWL51_0140);

@@ -24,14 +24,14 @@ namespace Dalraren
 				long profitsline9 = nsetLong("mF1041_1091", System.Math.Min(getLong("mF1041_0310"), getLong("mF1041_1180")));
 				long profitsline8 = nsetLong("mF1041_1092", getLong("mF1041_0323"));
 				long profitsline7 = nsetLong("mF1041_1093", getLong("mF1041_0320"));
-				long l330 = getLong("mF1041_0530");
+				long l530 = getLong("mF1041_0530");
 				// When the shares on 1091 and 1093 together exceed mF1041_0530, both are scaled
 				// down by the same factor so that their sum fits. For example, with 0530 = 600,
 				// 1091 = 500 and 1093 = 300, ff = 0.75, and the lines become 375 and 225. Line
 				// 1092 is left unscaled.
-				if ((profitsline9 + profitsline7) > l330)
+				if ((profitsline9 + profitsline7) > l530)
 				{
-					double ff = (double) l330 / (double) (profitsline9 + profitsline7);
+					double ff = (double) l530 / (double) (profitsline9 + profitsline7);
 					profitsline9 = nsetLong("mF1041_1091", profitsline9 * ff);
 					profitsline7 = nsetLong("mF1041_1093", profitsline7 * ff);
 				}
