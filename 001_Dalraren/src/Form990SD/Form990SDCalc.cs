@@ -8,43 +8,43 @@ override public void docalc(){
 	if(B("rbF990SD_VI")) setLong("mF990D_0365",getLongTotal("mF990D_","0280,0300,0320,0340,0360"));
 	else setLong("mF990D_0365",0);
 	if(B("rbF990SD_VII")) {
-		long temp=getLong("mF990D_1010")+getLong("mF990D_1030");
+		long total=getLong("mF990D_1010")+getLong("mF990D_1030");
 		for(int i=0;!isNull("rF990D7_0005_"+i);i++) {
-			temp+=getLong("mF990D7_0010_"+i);
+			total+=getLong("mF990D7_0010_"+i);
 		}
-		setLong("mF990D_0370",temp);
+		setLong("mF990D_0370",total);
 	} else setLong("mF990D_0370",0);
 	if(B("rbF990SD_VIII")) {
-		long temp=0;
+		long total=0;
 		for(int i=0;!isNull("rF990D8_0010_"+i);i++) {
-			temp+=getLong("mF990D8_0015_"+i);
+			total+=getLong("mF990D8_0015_"+i);
 		}
-		setLong("mF990D_0375",temp);
+		setLong("mF990D_0375",total);
 	} else setLong("mF990D_0375",0);
 	if(B("rbF990SD_IX")) {
-		long temp=0;
+		long total=0;
 		for(int i=0;!isNull("rF990D9_0010_"+i);i++) {
-			temp+=getLong("mF990D9_0015_"+i);
+			total+=getLong("mF990D9_0015_"+i);
 		}
-		setLong("mF990D_0380",temp);
+		setLong("mF990D_0380",total);
 	} else setLong("mF990D_0380",0);
 	if(B("rbF990SD_X")) {
-		long temp=0;
+		long total=0;
 		for(int i=0;!isNull("rF990DX_0010_"+i);i++) {
-			temp+=getLong("mF990DX_0015_"+i);
+			total+=getLong("mF990DX_0015_"+i);
 		}
-		setLong("mF990D_0385",temp);
+		setLong("mF990D_0385",total);
 	} else setLong("mF990D_0385",0);
 	if(B("rbF990SD_XI")) {
 		long MD0388=setLong("mF990D_0388",getLong("mF0990_2185"));
 		long MD0390=setLong("mF990D_0390",getLong("mF0990_2880"));
 		long MD0395=setLong("mF990D_0395",MD0388-MD0390);
-		long temp = getLong("mF990D_0400");
-		temp+= getLong("mF990D_0405");
-		temp+= getLong("mF990D_0410");
-		temp+= getLong("mF990D_0415");
-		temp+= getLong("mF990D_0420");
-		long MD0425=setLong("mF990D_0425",temp);
+		long total = getLong("mF990D_0400");
+		total+= getLong("mF990D_0405");
+		total+= getLong("mF990D_0410");
+		total+= getLong("mF990D_0415");
+		total+= getLong("mF990D_0420");
+		long MD0425=setLong("mF990D_0425",total);
 		long MD0430=setLong("mF990D_0430",MD0395+MD0425);
 	} else {
 		setLong("mF990D_0388",0);
