@@ -130,23 +130,23 @@ namespace Dalraren.@base
         /// </summary>
         public virtual int endpos(string in_string)
         {
-            int length = ((int) in_string.Length) - 1;
-            int num2 = in_string.IndexOf('\r');
-            int num3 = in_string.IndexOf('/');
-            int num4 = in_string.IndexOf('>');
-            if ((num2 != -1) && (num2 < length))
+            int end = in_string.Length - 1;
+            int crIndex = in_string.IndexOf('\r');
+            int slashIndex = in_string.IndexOf('/');
+            int gtIndex = in_string.IndexOf('>');
+            if ((crIndex != -1) && (crIndex < end))
             {
-                length = num2;
+                end = crIndex;
             }
-            if ((num3 > 1) && (num3 < length))
+            if ((slashIndex > 1) && (slashIndex < end))
             {
-                length = num3;
+                end = slashIndex;
             }
-            if ((num4 != -1) && (num4 < length))
+            if ((gtIndex != -1) && (gtIndex < end))
             {
-                length = num4;
+                end = gtIndex;
             }
-            return length;
+            return end;
         }
 
         /// <summary>
