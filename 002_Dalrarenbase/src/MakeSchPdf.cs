@@ -83,7 +83,7 @@ namespace Dalraren.@base
             if (this.m_font == 0)
             {
                 this.m_font = this.m_lastobj;
-                string in_pdf = new StringBuffer().append("\n").append(this.m_lastobj).append(" 0 obj\n<< \n/Type /Font \n/Name /Cour \n/BaseFont /Courier \n").append("/Subtype /Type1 \n/Encoding ").append((int) (this.m_lastobj + 1)).append(" 0 R \n>> \nendobj\n").ToString();
+                string in_pdf = new StringBuffer().append("\n").append(this.m_lastobj).append(" 0 obj\n<< \n/Type /Font \n/Name /Cour \n/BaseFont /Courier \n").append("/Subtype /Type1 \n/Encoding ").append(this.m_lastobj + 1).append(" 0 R \n>> \nendobj\n").ToString();
                 this.Merge(in_pdf, this.m_lastobj);
                 this.m_lastobj++;
                 string in_pdf2 = new StringBuffer().append(this.m_lastobj).append(" 0 obj\n<< \n/Type /Encoding \n").append("/Differences [ 24 /breve /caron /circumflex /dotaccent /hungarumlaut /ogonek /ring \n").append("/tilde 39 /quotesingle 96 /grave 128 /bullet /dagger /daggerdbl \n").append("/ellipsis /emdash /endash /florin /fraction /guilsinglleft /guilsinglright \n").append("/minus /perthousand /quotedblbase /quotedblleft /quotedblright /quoteleft \n").append("/quoteright /quotesinglbase /trademark /fi /fl /Lslash /OE /Scaron \n").append("/Ydieresis /Zcaron /dotlessi /lslash /oe /scaron /zcaron 160 /Euro \n").append("164 /currency 166 /brokenbar 168 /dieresis /copyright /ordfeminine \n").append("172 /logicalnot /.notdef /registered /macron /degree /plusminus \n").append("/twosuperior /threesuperior /acute /mu 183 /periodcentered /cedilla \n").append("/onesuperior /ordmasculine 188 /onequarter /onehalf /threequarters \n").append("192 /Agrave /Aacute /Acircumflex /Atilde /Adieresis /Aring /AE /Ccedilla \n").append("/Egrave /Eacute /Ecircumflex /Edieresis /Igrave /Iacute /Icircumflex \n").append("/Idieresis /Eth /Ntilde /Ograve /Oacute /Ocircumflex /Otilde /Odieresis \n").append("/multiply /Oslash /Ugrave /Uacute /Ucircumflex /Udieresis /Yacute \n").append("/Thorn /germandbls /agrave /aacute /acircumflex /atilde /adieresis \n").append("/aring /ae /ccedilla /egrave /eacute /ecircumflex /edieresis /igrave \n").append("/iacute /icircumflex /idieresis /eth /ntilde /ograve /oacute /ocircumflex \n").append("/otilde /odieresis /divide /oslash /ugrave /uacute /ucircumflex \n").append("/udieresis /yacute /thorn /ydieresis ] \n>> \nendobj\n").ToString();
@@ -102,20 +102,20 @@ namespace Dalraren.@base
             string str3 = this.m_pages.Substring(this.m_pages.IndexOf("/Count", StringComparison.Ordinal) + 6);
             string str4 = str3.Substring(0, this.endpos(str3));
             this.m_pagecnt++;
-            this.m_pages = new StringBuffer().append(this.m_pages.Substring(0, this.m_pages.IndexOf("/Count", StringComparison.Ordinal))).append("/Count ").append((int) this.m_pagecnt).append(" ").append(str3.Substring(this.endpos(str3))).ToString();
+            this.m_pages = new StringBuffer().append(this.m_pages.Substring(0, this.m_pages.IndexOf("/Count", StringComparison.Ordinal))).append("/Count ").append(this.m_pagecnt).append(" ").append(str3.Substring(this.endpos(str3))).ToString();
             // Inserts the new page's reference before the first ']' in m_pages. This relies on
             // that bracket closing the Kids array.
-            this.m_pages = new StringBuffer().append(this.m_pages.Substring(0, this.m_pages.IndexOf(']'))).append((int) this.m_lastobj).append(" 0 R ").append(this.m_pages.Substring(this.m_pages.IndexOf(']'))).ToString();
+            this.m_pages = new StringBuffer().append(this.m_pages.Substring(0, this.m_pages.IndexOf(']'))).append(this.m_lastobj).append(" 0 R ").append(this.m_pages.Substring(this.m_pages.IndexOf(']'))).ToString();
             // /Contents is m_lastobj + 1, the header stream written next. /Annots is the number
             // reserved above.
-            string in_pdf4 = new StringBuffer().append(this.m_lastobj).append(" 0 obj\n<< \n/Type /Page \n/Parent ").append((int) this.m_pageobj).append(" 0 R \n").append("/MediaBox [0 0 ").append((int) in_width).append(" ").append((int) in_height).append("]\n/Contents ").append((int) (this.m_lastobj + 1)).append(" 0 R ").append("\n/Resources << /ProcSet [ /PDF /Text ] /Font << /F1 ").append((int) this.m_hfont).append(" 0 R >> >>\n").append("/Annots ").append((int) this.m_annotsobj).append(" 0 R\n").append(">>\nendobj\n").ToString();
+            string in_pdf4 = new StringBuffer().append(this.m_lastobj).append(" 0 obj\n<< \n/Type /Page \n/Parent ").append(this.m_pageobj).append(" 0 R \n").append("/MediaBox [0 0 ").append(in_width).append(" ").append(in_height).append("]\n/Contents ").append(this.m_lastobj + 1).append(" 0 R ").append("\n/Resources << /ProcSet [ /PDF /Text ] /Font << /F1 ").append(this.m_hfont).append(" 0 R >> >>\n").append("/Annots ").append(this.m_annotsobj).append(" 0 R\n").append(">>\nendobj\n").ToString();
             this.Merge(in_pdf4, this.m_lastobj);
             this.m_lastobj++;
             // The header is placed at (60, 730) in Helvetica 12, above the first text line at 715.
             // Its text goes into the string without escaping.
             string str5 = new StringBuffer().append("BT\n/F1 12 Tf\n60 730 Td\n(").append(this.m_header).append(") Tj\nET\n").ToString();
             // /Length is the character count of str5.
-            string in_pdf5 = new StringBuffer().append(this.m_lastobj).append(" 0 obj\n<< /Length ").append((int) str5.Length).append(" >> \n").append("stream\n").append(str5).append("endstream\nendobj\n").ToString();
+            string in_pdf5 = new StringBuffer().append(this.m_lastobj).append(" 0 obj\n<< /Length ").append(str5.Length).append(" >> \n").append("stream\n").append(str5).append("endstream\nendobj\n").ToString();
             this.Merge(in_pdf5, this.m_lastobj);
             this.m_lastobj++;
             // Starts the new page's annotation array. Annot adds references to it until the next
@@ -181,7 +181,7 @@ namespace Dalraren.@base
             str = this.replace(str, "(", @"\050");
             str = this.replace(str, ")", @"\051");
             str = this.replace(str, "&", @"\046");
-            string in_pdf = new StringBuffer().append(this.m_lastobj).append(" 0 obj\n<<\n/Type /Annot\n/Subtype /FreeText\n/Rect [ ").append(in_llx).append(" ").append(in_lly).append(" ").append(in_urx).append(" ").append(in_ury).append(" ]\n/C [ ]\n/DA ([0 0 0] r /Cour 7 Tf)\n").append("/BS << /W 0 >>\n/F 68\n/T (Dormezo.com)\n/Contents (").append(str).append(")\n/Open false\n/AP << /N ").append((int) (this.m_lastobj + 1)).append(" 0 R >> \n>>\nendobj\n").ToString();
+            string in_pdf = new StringBuffer().append(this.m_lastobj).append(" 0 obj\n<<\n/Type /Annot\n/Subtype /FreeText\n/Rect [ ").append(in_llx).append(" ").append(in_lly).append(" ").append(in_urx).append(" ").append(in_ury).append(" ]\n/C [ ]\n/DA ([0 0 0] r /Cour 7 Tf)\n").append("/BS << /W 0 >>\n/F 68\n/T (Dormezo.com)\n/Contents (").append(str).append(")\n/Open false\n/AP << /N ").append(this.m_lastobj + 1).append(" 0 R >> \n>>\nendobj\n").ToString();
             // If no page has been opened yet, an annotation array number is reserved here. No page
             // dictionary refers to it until a later NewPage closes it.
             if (this.m_annots == null)
@@ -190,7 +190,7 @@ namespace Dalraren.@base
                 this.m_lastobj++;
                 this.m_annots = new StringBuffer().append(this.m_annotsobj).append(" 0 obj\n[ ").ToString();
             }
-            this.m_annots = new StringBuffer().append(this.m_annots).append((int) this.m_lastobj).append(" 0 R ").ToString();
+            this.m_annots = new StringBuffer().append(this.m_annots).append(this.m_lastobj).append(" 0 R ").ToString();
             this.Merge(in_pdf, this.m_lastobj);
             this.m_lastobj++;
             // The clip rectangle is as wide as the box (550 - 60 = 490 for Println) and 12.739
@@ -198,7 +198,7 @@ namespace Dalraren.@base
             string str2 = new StringBuffer().append("q 0 0 ").append(in_urx - in_llx).append(" 12.739 re W n 0 0 0 RG BT /Cour 7 Tf 0 0 0 rg  1 0 0 1 0 14.6788 Tm 0 -10.5199 Td (").append(str).append(") Tj\nET\n").ToString();
             // The BBox is the box size, 490 by 11 for Println. The form takes its Courier from
             // m_font, so the font object must already have been assigned.
-            string str3 = new StringBuffer().append((int) this.m_lastobj).append(" 0 obj\n<< /Length ").append((int) str2.Length).append(" /Type /XObject /Subtype /Form /FormType 1 ").append("/BBox [ -0.00015 -0.00015 ").append(in_urx - in_llx).append(" ").append(in_ury - in_lly).append(" ] \n/Matrix [ 1 0 0 1 0.00015 0.00015 ] /Resources << /ProcSet [ /PDF /Text ] /Font << /Cour ").append((int) this.m_font).append(" 0 R >> >> >> \n").append("stream\n").append(str2).append("endstream\nendobj\n").ToString();
+            string str3 = new StringBuffer().append(this.m_lastobj).append(" 0 obj\n<< /Length ").append(str2.Length).append(" /Type /XObject /Subtype /Form /FormType 1 ").append("/BBox [ -0.00015 -0.00015 ").append(in_urx - in_llx).append(" ").append(in_ury - in_lly).append(" ] \n/Matrix [ 1 0 0 1 0.00015 0.00015 ] /Resources << /ProcSet [ /PDF /Text ] /Font << /Cour ").append(this.m_font).append(" 0 R >> >> >> \n").append("stream\n").append(str2).append("endstream\nendobj\n").ToString();
             this.Merge(str3, this.m_lastobj);
             this.m_lastobj++;
         }
@@ -210,8 +210,8 @@ namespace Dalraren.@base
         /// </summary>
         public virtual string ifix(int in_value, int length)
         {
-            string str = new StringBuffer().append("000000000000").append((int) in_value).ToString();
-            return str.Substring(((int) str.Length) - length);
+            string str = new StringBuffer().append("000000000000").append(in_value).ToString();
+            return str.Substring(str.Length - length);
         }
 
         /// <summary>
@@ -219,8 +219,8 @@ namespace Dalraren.@base
         /// </summary>
         public virtual string ifixb(int in_value, int length)
         {
-            string str = new StringBuffer().append("              ").append((int) in_value).ToString();
-            return str.Substring(((int) str.Length) - length);
+            string str = new StringBuffer().append("              ").append(in_value).ToString();
+            return str.Substring(str.Length - length);
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace Dalraren.@base
             {
                 this.m_xref = "xref\n";
                 this.m_font = this.m_lastobj;
-                string in_pdf = new StringBuffer().append("\n").append(this.m_lastobj).append(" 0 obj\n<< \n/Type /Font \n/Name /Cour \n/BaseFont /Courier \n").append("/Subtype /Type1 \n/Encoding ").append((int) (this.m_lastobj + 1)).append(" 0 R \n>> \nendobj\n").ToString();
+                string in_pdf = new StringBuffer().append("\n").append(this.m_lastobj).append(" 0 obj\n<< \n/Type /Font \n/Name /Cour \n/BaseFont /Courier \n").append("/Subtype /Type1 \n/Encoding ").append(this.m_lastobj + 1).append(" 0 R \n>> \nendobj\n").ToString();
                 this.Merge(in_pdf, this.m_lastobj);
                 this.m_lastobj++;
                 string in_pdf2 = new StringBuffer().append(this.m_lastobj).append(" 0 obj\n<< \n/Type /Encoding \n").append("/Differences [ 24 /breve /caron /circumflex /dotaccent /hungarumlaut /ogonek /ring \n").append("/tilde 39 /quotesingle 96 /grave 128 /bullet /dagger /daggerdbl \n").append("/ellipsis /emdash /endash /florin /fraction /guilsinglleft /guilsinglright \n").append("/minus /perthousand /quotedblbase /quotedblleft /quotedblright /quoteleft \n").append("/quoteright /quotesinglbase /trademark /fi /fl /Lslash /OE /Scaron \n").append("/Ydieresis /Zcaron /dotlessi /lslash /oe /scaron /zcaron 160 /Euro \n").append("164 /currency 166 /brokenbar 168 /dieresis /copyright /ordfeminine \n").append("172 /logicalnot /.notdef /registered /macron /degree /plusminus \n").append("/twosuperior /threesuperior /acute /mu 183 /periodcentered /cedilla \n").append("/onesuperior /ordmasculine 188 /onequarter /onehalf /threequarters \n").append("192 /Agrave /Aacute /Acircumflex /Atilde /Adieresis /Aring /AE /Ccedilla \n").append("/Egrave /Eacute /Ecircumflex /Edieresis /Igrave /Iacute /Icircumflex \n").append("/Idieresis /Eth /Ntilde /Ograve /Oacute /Ocircumflex /Otilde /Odieresis \n").append("/multiply /Oslash /Ugrave /Uacute /Ucircumflex /Udieresis /Yacute \n").append("/Thorn /germandbls /agrave /aacute /acircumflex /atilde /adieresis \n").append("/aring /ae /ccedilla /egrave /eacute /ecircumflex /edieresis /igrave \n").append("/iacute /icircumflex /idieresis /eth /ntilde /ograve /oacute /ocircumflex \n").append("/otilde /odieresis /divide /oslash /ugrave /uacute /ucircumflex \n").append("/udieresis /yacute /thorn /ydieresis ] \n>> \nendobj\n").ToString();
@@ -251,12 +251,12 @@ namespace Dalraren.@base
             this.m_lastobj++;
             string str2 = this.m_pages.Substring(this.m_pages.IndexOf("/Count", StringComparison.Ordinal) + 6);
             this.m_pagecnt++;
-            this.m_pages = new StringBuffer().append(this.m_pages.Substring(0, this.m_pages.IndexOf("/Count", StringComparison.Ordinal))).append("/Count ").append((int) this.m_pagecnt).append(" ").append(str2.Substring(this.endpos(str2))).ToString();
-            this.m_pages = new StringBuffer().append(this.m_pages.Substring(0, this.m_pages.IndexOf(']'))).append((int) this.m_lastobj).append(" 0 R ").append(this.m_pages.Substring(this.m_pages.IndexOf(']'))).ToString();
+            this.m_pages = new StringBuffer().append(this.m_pages.Substring(0, this.m_pages.IndexOf("/Count", StringComparison.Ordinal))).append("/Count ").append(this.m_pagecnt).append(" ").append(str2.Substring(this.endpos(str2))).ToString();
+            this.m_pages = new StringBuffer().append(this.m_pages.Substring(0, this.m_pages.IndexOf(']'))).append(this.m_lastobj).append(" 0 R ").append(this.m_pages.Substring(this.m_pages.IndexOf(']'))).ToString();
             // in_pageinfo must contain "/Annots" and a space before it, or Substring throws.
             string str3 = in_pageinfo.Substring(in_pageinfo.IndexOf("/Annots", StringComparison.Ordinal));
             str3 = str3.Substring(this.endpos(str3));
-            string in_pdf3 = new StringBuffer().append(this.m_lastobj).append(in_pageinfo.Substring(in_pageinfo.IndexOf(' '), in_pageinfo.IndexOf("/Annots", StringComparison.Ordinal) - in_pageinfo.IndexOf(' '))).append("/Annots ").append((int) this.m_annotsobj).append(" 0 R\n").append(str3).ToString();
+            string in_pdf3 = new StringBuffer().append(this.m_lastobj).append(in_pageinfo.Substring(in_pageinfo.IndexOf(' '), in_pageinfo.IndexOf("/Annots", StringComparison.Ordinal) - in_pageinfo.IndexOf(' '))).append("/Annots ").append(this.m_annotsobj).append(" 0 R\n").append(str3).ToString();
             this.Merge(in_pdf3, this.m_lastobj);
             this.m_lastobj++;
             this.m_annots = new StringBuffer().append(this.m_annotsobj).append(" 0 obj\n[ ").ToString();
