@@ -217,40 +217,40 @@ namespace Dalraren.@base
                     // text and is not "NO STATEMENT REQUIRED". The comparison ignores case.
                     if (!(StringImpl.equalsIgnoreCase(in_tr.getField(m_form + "_L" + startlinenum + "_" + i), "NO STATEMENT REQUIRED") || StringImpl.equalsIgnoreCase(in_tr.getField(m_form + "_L" + startlinenum + "_" + i), "")))
                     {
-                        string str2 = "K-1 Statement Continued (STM 99)";
+                        string title = "K-1 Statement Continued (STM 99)";
                         // The tax year is compared as a string. This matches numeric order only
                         // while both values have four digits. From 2004 on, Form 1065 returns read
                         // the partner name and number from different field numbers than earlier
                         // years.
                         if (in_tr.getBoolean("rbF1065") && (StringImpl.compareTo(DalraRenApplet.getTaxYear(in_tr), "2004") >= 0))
                         {
-                            str2 = StringImpl.trim(in_tr.getField("rF1065K_0210_"  + i)) + "   " + in_tr.getField("ssnF1065K_0200_"  + i);
+                            title = StringImpl.trim(in_tr.getField("rF1065K_0210_"  + i)) + "   " + in_tr.getField("ssnF1065K_0200_"  + i);
                         }
                         else
                         {
-                            str2 = StringImpl.trim(in_tr.getField("rF1065K_0040_"  + i)) + "   " + in_tr.getField("ssnF1065K_0030_"  + i);
+                            title = StringImpl.trim(in_tr.getField("rF1065K_0040_"  + i)) + "   " + in_tr.getField("ssnF1065K_0030_"  + i);
                         }
                         // The title is only stored here. Println draws it above the first
                         // statement line, so it appears after the header on the new page.
-                        this.PrintTitle(str2);
+                        this.PrintTitle(title);
                         this.NewPage();
                         // 715 starts the text just below the header, which NewPage draws at y 730.
                         this.m_cury = 0x2cb;
                         this.SetHeader(in_tr.getField("rCONAME") + "       " + in_tr.getField("einCOID"));
-                        int num4 = 0;
+                        int lastFilledLine = 0;
                         // Blank lines between filled ones are still printed, which keeps the
                         // spacing. Reading stops once ten lines in a row past the last filled one
                         // are blank, or at line 999. For example, if lines 5 and 7 are filled,
                         // lines 5 through 18 are printed.
                         for (int k = startlinenum; k < 1000; k += 1)
                         {
-                            string str3;
-                            if (!StringImpl.equalsIgnoreCase(str3 = this.TaxReturn.getField(m_form + "_L" + k + "_" + i), ""))
+                            string line;
+                            if (!StringImpl.equalsIgnoreCase(line = this.TaxReturn.getField(m_form + "_L" + k + "_" + i), ""))
                             {
-                                num4 = k;
+                                lastFilledLine = k;
                             }
-                            this.Println(str3);
-                            if (((num4 + 10) < k))
+                            this.Println(line);
+                            if (((lastFilledLine + 10) < k))
                             {
                                 break;
                             }
@@ -304,29 +304,29 @@ namespace Dalraren.@base
                 // pages, so the statement follows that partner's K-1 in the output.
                 if (!(StringImpl.equalsIgnoreCase(in_tr.getField(m_form + "_L" + startlinenum + "_" + i), "NO STATEMENT REQUIRED") || StringImpl.equalsIgnoreCase(in_tr.getField(m_form + "_L" + startlinenum + "_" + i), "")))
                 {
-                    string text1 = "K-1 Statement Continued (STM 99)";
+                    string title = "K-1 Statement Continued (STM 99)";
                     if (in_tr.getBoolean("rbF1065") && (StringImpl.compareTo(DalraRenApplet.getTaxYear(in_tr), "2004") >= 0))
                     {
-                        text1 = StringImpl.trim(in_tr.getField("rF1065K_0210_" + i)) + "   " + in_tr.getField("ssnF1065K_0200_" + i);
+                        title = StringImpl.trim(in_tr.getField("rF1065K_0210_" + i)) + "   " + in_tr.getField("ssnF1065K_0200_" + i);
                     }
                     else
                     {
-                        text1 = StringImpl.trim(in_tr.getField("rF1065K_0040_" + i)) + "   " + in_tr.getField("ssnF1065K_0030_" + i);
+                        title = StringImpl.trim(in_tr.getField("rF1065K_0040_" + i)) + "   " + in_tr.getField("ssnF1065K_0030_" + i);
                     }
-                    this.PrintTitle(text1);
+                    this.PrintTitle(title);
                     this.NewPage();
                     this.m_cury = 0x2cb;
                     this.SetHeader(in_tr.getField("rCONAME") + "       " + in_tr.getField("einCOID"));
-                    int num4 = 0;
+                    int lastFilledLine = 0;
                     for (int k = startlinenum; k < 1000; k += 1)
                     {
-                        string str3;
-                        if (!StringImpl.equalsIgnoreCase(str3 = this.TaxReturn.getField(m_form + "_L" + k + "_" + i), ""))
+                        string line;
+                        if (!StringImpl.equalsIgnoreCase(line = this.TaxReturn.getField(m_form + "_L" + k + "_" + i), ""))
                         {
-                            num4 = k;
+                            lastFilledLine = k;
                         }
-                        this.Println(str3);
-                        if (((num4 + 10) < k))
+                        this.Println(line);
+                        if (((lastFilledLine + 10) < k))
                         {
                             break;
                         }
