@@ -139,15 +139,14 @@ namespace Dalraren.@base
 		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
 		public virtual void  load(java.io.InputStream inStream)
 		{
-			Properties _this = this;
 			// ISO-8859-1 maps each input byte to exactly one char, so no byte sequence is
 			// rejected.
-			java.io.BufferedReader in_Renamed = new java.io.BufferedReader(new java.io.InputStreamReader(inStream, "8859_1"));
+			java.io.BufferedReader reader = new java.io.BufferedReader(new java.io.InputStreamReader(inStream, "8859_1"));
 			
 			{
 				while (true)
 				{
-					String line = in_Renamed.readLine();
+					String line = reader.readLine();
 					if (line == null)
 						break;
 					
@@ -166,9 +165,9 @@ namespace Dalraren.@base
 							// Joining repeats while the line still ends in an odd number of
 							// backslashes. At end of file an empty next line is used, which drops
 							// one backslash and ends the loop.
-							while (_this.continueLine(line))
+							while (continueLine(line))
 							{
-								String nextLine = in_Renamed.readLine();
+								String nextLine = reader.readLine();
 								if (nextLine == null)
 									nextLine = "";
 								// Drops exactly one backslash, so "a=b\" followed by "   c" gives
@@ -239,10 +238,10 @@ namespace Dalraren.@base
 							String value = (separatorIndex < len)?StringImpl.substring(line, valueIndex, len):"";
 							
 							//Convert then store key and value
-							key = _this.loadConvert(key);
-							value = _this.loadConvert(value);
+							key = loadConvert(key);
+							value = loadConvert(value);
 							// A repeated key overwrites the earlier value, so the last line wins.
-							_this.put(key, value);				
+							put(key, value);				
 						}
 					}
 				}
@@ -329,7 +328,6 @@ namespace Dalraren.@base
 		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
 		public virtual void  store(java.io.OutputStream out_Renamed, String header)
 		{
-			Properties _this = this;
 			// Only this table's own keys are written, never those of defaults. The order follows
 			// Hashtable enumeration, not insertion.
 			java.io.BufferedWriter awriter = new java.io.BufferedWriter(new java.io.OutputStreamWriter(out_Renamed, "8859_1"));
@@ -344,8 +342,8 @@ namespace Dalraren.@base
 			{
 				String key = com.ms.vjsharp.lang.__n214b0f1c28eed475ce67c68b.genCastToString(et.nextElement());
 				String val = com.ms.vjsharp.lang.__n214b0f1c28eed475ce67c68b.genCastToString(get(key));
-				key = _this.saveConvert(key, true);
-				val = _this.saveConvert(val, false);
+				key = saveConvert(key, true);
+				val = saveConvert(val, false);
 				Properties.writeln(awriter, key + "=" + val);
 			}
 			// The writer is flushed but not closed; the caller still owns out_Renamed.
@@ -424,10 +422,9 @@ namespace Dalraren.@base
 		/// </since>
 		public virtual java.util.Enumeration propertyNames()
 		{
-			Properties _this = this;
 			java.util.Hashtable h = new java.util.Hashtable();
 			// Each key appears once, with this list's value winning over its defaults.
-			_this.enumerate(h);
+			enumerate(h);
 			java.util.Enumeration tempEnumeration;
 			tempEnumeration = h.keys();
 			return tempEnumeration;
@@ -443,10 +440,9 @@ namespace Dalraren.@base
 		/// </since>
 		public virtual void  list(java.io.PrintStream out_Renamed)
 		{
-			Properties _this = this;
 			out_Renamed.println("-- listing properties --");
 			java.util.Hashtable h = new java.util.Hashtable();
-			_this.enumerate(h);
+			enumerate(h);
 			java.util.Enumeration keys = h.keys();
 			while (keys.hasMoreElements())
 			{
@@ -471,10 +467,9 @@ namespace Dalraren.@base
 		/// </param>
 		public virtual void  list(java.io.PrintWriter out_Renamed)
 		{
-			Properties _this = this;
 			out_Renamed.println("-- listing properties --");
 			java.util.Hashtable h = new java.util.Hashtable();
-			_this.enumerate(h);
+			enumerate(h);
 			java.util.Enumeration keys = h.keys();
 			while (keys.hasMoreElements())
 			{
