@@ -814,15 +814,13 @@ namespace Dalraren.@base
                 // the prefix is not a number.
                 if (field.getName().StartsWith("amount"))
                 {
-                    int num = 1;
-                    num = int.Parse(field.getName().Substring(6));
-                    setField(m_stmt + "a" + num, field.getText());
+                    int amountIndex = int.Parse(field.getName().Substring(6));
+                    setField(m_stmt + "a" + amountIndex, field.getText());
                 }
                 else if (field.getName().StartsWith("desc"))
                 {
-                    int num2 = 1;
-                    num2 = int.Parse(field.getName().Substring(4));
-                    setField(m_stmt + "d" + num2, field.getText());
+                    int descIndex = int.Parse(field.getName().Substring(4));
+                    setField(m_stmt + "d" + descIndex, field.getText());
                 }
                 else if ((field.getName().Equals("mSTART") || field.getName().Equals("mEND")))
                 {
