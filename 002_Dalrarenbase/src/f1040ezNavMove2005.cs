@@ -100,17 +100,14 @@ namespace Dalraren.@base
 			}
 			// The preparer page needs both preparer mode and e-services; preparer mode alone adds
 			// nothing here.
-			bool flag3 = this.IsFieldSet("rbFPREP");
-			if (flag3)
+			if (this.IsFieldSet("rbFPREP"))
 			{
-				bool flag4 = this.IsFieldSet("rbFESERVICES");
-				if (flag4)
+				if (this.IsFieldSet("rbFESERVICES"))
 				{
 					this.addElement("d1040prep/f1040_prep.html");
 				}
 			}
-			bool flag5 = this.IsFieldSet("rbF1040_0784");
-			if (flag5)
+			if (this.IsFieldSet("rbF1040_0784"))
 			{
 				this.addElement("d1040ez/f1040ez_wl5.html");
 			}
@@ -118,23 +115,19 @@ namespace Dalraren.@base
 			{
 				this.addElement("d1040ez/f1040ez_wl8.html");
 			}
-			bool flag7 = this.IsFieldSet("rbFW2");
-			if (flag7)
+			if (this.IsFieldSet("rbFW2"))
 			{
 				this.addElement("dw-2/fw_2.html");
 			}
-			bool flag8 = this.IsFieldSet("rbFW2GU");
-			if (flag8)
+			if (this.IsFieldSet("rbFW2GU"))
 			{
 				this.addElement("dw-2gu/fw_2gu.html");
 			}
-			bool flag9 = this.IsFieldSet("rbF1310");
-			if (flag9)
+			if (this.IsFieldSet("rbF1310"))
 			{
 				this.addElement("d1310/f1310.html");
 			}
-			bool flag10 = this.IsFieldSet("rbF8862");
-			if (flag10)
+			if (this.IsFieldSet("rbF8862"))
 			{
 				this.addElement("d8862/f8862.html");
 			}
@@ -144,281 +137,226 @@ namespace Dalraren.@base
 			}
 			// State pages are left out entirely in offline mode, including the state deposit or
 			// payment page.
-			bool flag12 = !DalraRenApplet.offlineflag;
-			if (flag12)
+			if (!DalraRenApplet.offlineflag)
 			{
 				this.addElement("dstates/fstates.html");
-				bool flag13 = this.IsFieldSet("rbFAL");
-				if (flag13)
+				if (this.IsFieldSet("rbFAL"))
 				{
 					this.addElement("dal/fal.html");
 				}
-				bool flag14 = this.IsFieldSet("rbFAK");
-				if (flag14)
+				if (this.IsFieldSet("rbFAK"))
 				{
 					this.addElement("dak/fak.html");
 				}
-				bool flag15 = this.IsFieldSet("rbFAR");
-				if (flag15)
+				if (this.IsFieldSet("rbFAR"))
 				{
 					this.addElement("dar/far.html");
 				}
-				bool flag16 = this.IsFieldSet("rbFAZ");
-				if (flag16)
+				if (this.IsFieldSet("rbFAZ"))
 				{
 					this.addElement("daz/faz.html");
 				}
-				bool flag17 = this.IsFieldSet("rbFCA");
-				if (flag17)
+				if (this.IsFieldSet("rbFCA"))
 				{
 					this.addElement("dca/fca.html");
 				}
-				bool flag18 = this.IsFieldSet("rbFCO");
-				if (flag18)
+				if (this.IsFieldSet("rbFCO"))
 				{
 					this.addElement("dco/fco.html");
 				}
-				bool flag19 = this.IsFieldSet("rbFCT");
-				if (flag19)
+				if (this.IsFieldSet("rbFCT"))
 				{
 					this.addElement("dct/fct.html");
 				}
-				bool flag20 = this.IsFieldSet("rbFDE");
-				if (flag20)
+				if (this.IsFieldSet("rbFDE"))
 				{
 					this.addElement("dde/fde.html");
 				}
-				bool flag21 = this.IsFieldSet("rbFDC");
-				if (flag21)
+				if (this.IsFieldSet("rbFDC"))
 				{
 					this.addElement("ddc/fdc.html");
 				}
-				bool flag22 = this.IsFieldSet("rbFFL");
-				if (flag22)
+				if (this.IsFieldSet("rbFFL"))
 				{
 					this.addElement("dfl/ffl.html");
 				}
-				bool flag23 = this.IsFieldSet("rbFGA");
-				if (flag23)
+				if (this.IsFieldSet("rbFGA"))
 				{
 					this.addElement("dga/fga.html");
 				}
-				bool flag24 = this.IsFieldSet("rbFHI");
-				if (flag24)
+				if (this.IsFieldSet("rbFHI"))
 				{
 					this.addElement("dhi/fhi.html");
 				}
-				bool flag25 = this.IsFieldSet("rbFID");
-				if (flag25)
+				if (this.IsFieldSet("rbFID"))
 				{
 					this.addElement("did/fid.html");
 				}
-				bool flag26 = this.IsFieldSet("rbFIL");
-				if (flag26)
+				if (this.IsFieldSet("rbFIL"))
 				{
 					this.addElement("dil/fil.html");
 				}
-				bool flag27 = this.IsFieldSet("rbFIN");
-				if (flag27)
+				if (this.IsFieldSet("rbFIN"))
 				{
 					this.addElement("din/fin.html");
 				}
-				bool flag28 = this.IsFieldSet("rbFIA");
-				if (flag28)
+				if (this.IsFieldSet("rbFIA"))
 				{
 					this.addElement("dia/fia.html");
 				}
-				bool flag29 = this.IsFieldSet("rbFKS");
-				if (flag29)
+				if (this.IsFieldSet("rbFKS"))
 				{
 					this.addElement("dks/fks.html");
 				}
-				bool flag30 = this.IsFieldSet("rbFKY");
-				if (flag30)
+				if (this.IsFieldSet("rbFKY"))
 				{
 					this.addElement("dky/fky.html");
 				}
-				bool flag31 = this.IsFieldSet("rbFLA");
-				if (flag31)
+				if (this.IsFieldSet("rbFLA"))
 				{
 					this.addElement("dla/fla.html");
 				}
-				bool flag32 = this.IsFieldSet("rbFME");
-				if (flag32)
+				if (this.IsFieldSet("rbFME"))
 				{
 					this.addElement("dme/fme.html");
 				}
-				bool flag33 = this.IsFieldSet("rbFMH");
-				if (flag33)
+				if (this.IsFieldSet("rbFMH"))
 				{
 					this.addElement("dmh/fmh.html");
 				}
-				bool flag34 = this.IsFieldSet("rbFMD");
-				if (flag34)
+				if (this.IsFieldSet("rbFMD"))
 				{
 					this.addElement("dmd/fmd.html");
 				}
-				bool flag35 = this.IsFieldSet("rbFMA");
-				if (flag35)
+				if (this.IsFieldSet("rbFMA"))
 				{
 					this.addElement("dma/fma.html");
 				}
-				bool flag36 = this.IsFieldSet("rbFMI");
-				if (flag36)
+				if (this.IsFieldSet("rbFMI"))
 				{
 					this.addElement("dmi/fmi.html");
 				}
-				bool flag37 = this.IsFieldSet("rbFMN");
-				if (flag37)
+				if (this.IsFieldSet("rbFMN"))
 				{
 					this.addElement("dmn/fmn.html");
 				}
-				bool flag38 = this.IsFieldSet("rbFMS");
-				if (flag38)
+				if (this.IsFieldSet("rbFMS"))
 				{
 					this.addElement("dms/fms.html");
 				}
-				bool flag39 = this.IsFieldSet("rbFMO");
-				if (flag39)
+				if (this.IsFieldSet("rbFMO"))
 				{
 					this.addElement("dmo/fmo.html");
 				}
-				bool flag40 = this.IsFieldSet("rbFMT");
-				if (flag40)
+				if (this.IsFieldSet("rbFMT"))
 				{
 					this.addElement("dmt/fmt.html");
 				}
-				bool flag41 = this.IsFieldSet("rbFNE");
-				if (flag41)
+				if (this.IsFieldSet("rbFNE"))
 				{
 					this.addElement("dne/fne.html");
 				}
-				bool flag42 = this.IsFieldSet("rbFNV");
-				if (flag42)
+				if (this.IsFieldSet("rbFNV"))
 				{
 					this.addElement("dnv/fnv.html");
 				}
-				bool flag43 = this.IsFieldSet("rbFNH");
-				if (flag43)
+				if (this.IsFieldSet("rbFNH"))
 				{
 					this.addElement("dnh/fnh.html");
 				}
-				bool flag44 = this.IsFieldSet("rbFNJ");
-				if (flag44)
+				if (this.IsFieldSet("rbFNJ"))
 				{
 					this.addElement("dnj/fnj.html");
 				}
-				bool flag45 = this.IsFieldSet("rbFNM");
-				if (flag45)
+				if (this.IsFieldSet("rbFNM"))
 				{
 					this.addElement("dnm/fnm.html");
 				}
-				bool flag46 = this.IsFieldSet("rbFNY");
-				if (flag46)
+				if (this.IsFieldSet("rbFNY"))
 				{
 					this.addElement("dny/fny.html");
 				}
-				bool flag47 = this.IsFieldSet("rbFNC");
-				if (flag47)
+				if (this.IsFieldSet("rbFNC"))
 				{
 					this.addElement("dnc/fnc.html");
 				}
-				bool flag48 = this.IsFieldSet("rbFND");
-				if (flag48)
+				if (this.IsFieldSet("rbFND"))
 				{
 					this.addElement("dnd/fnd.html");
 				}
-				bool flag49 = this.IsFieldSet("rbFOH");
-				if (flag49)
+				if (this.IsFieldSet("rbFOH"))
 				{
 					this.addElement("doh/foh.html");
 				}
-				bool flag50 = this.IsFieldSet("rbFOK");
-				if (flag50)
+				if (this.IsFieldSet("rbFOK"))
 				{
 					this.addElement("dok/fok.html");
 				}
-				bool flag51 = this.IsFieldSet("rbFOR");
-				if (flag51)
+				if (this.IsFieldSet("rbFOR"))
 				{
 					this.addElement("dor/for.html");
 				}
-				bool flag52 = this.IsFieldSet("rbFPA");
-				if (flag52)
+				if (this.IsFieldSet("rbFPA"))
 				{
 					this.addElement("dpa/fpa.html");
 				}
-				bool flag53 = this.IsFieldSet("rbFRI");
-				if (flag53)
+				if (this.IsFieldSet("rbFRI"))
 				{
 					this.addElement("dri/fri.html");
 				}
-				bool flag54 = this.IsFieldSet("rbFSC");
-				if (flag54)
+				if (this.IsFieldSet("rbFSC"))
 				{
 					this.addElement("dsc/fsc.html");
 				}
-				bool flag55 = this.IsFieldSet("rbFSD");
-				if (flag55)
+				if (this.IsFieldSet("rbFSD"))
 				{
 					this.addElement("dsd/fsd.html");
 				}
-				bool flag56 = this.IsFieldSet("rbFTN");
-				if (flag56)
+				if (this.IsFieldSet("rbFTN"))
 				{
 					this.addElement("dtn/ftn.html");
 				}
-				bool flag57 = this.IsFieldSet("rbFTX");
-				if (flag57)
+				if (this.IsFieldSet("rbFTX"))
 				{
 					this.addElement("dtx/ftx.html");
 				}
-				bool flag58 = this.IsFieldSet("rbFUT");
-				if (flag58)
+				if (this.IsFieldSet("rbFUT"))
 				{
 					this.addElement("dut/fut.html");
 				}
-				bool flag59 = this.IsFieldSet("rbFVT");
-				if (flag59)
+				if (this.IsFieldSet("rbFVT"))
 				{
 					this.addElement("dvt/fvt.html");
 				}
-				bool flag60 = this.IsFieldSet("rbFVA");
-				if (flag60)
+				if (this.IsFieldSet("rbFVA"))
 				{
 					this.addElement("dva/fva.html");
 				}
-				bool flag61 = this.IsFieldSet("rbFWA");
-				if (flag61)
+				if (this.IsFieldSet("rbFWA"))
 				{
 					this.addElement("dwa/fwa.html");
 				}
-				bool flag62 = this.IsFieldSet("rbFWV");
-				if (flag62)
+				if (this.IsFieldSet("rbFWV"))
 				{
 					this.addElement("dwv/fwv.html");
 				}
-				bool flag63 = this.IsFieldSet("rbFWI");
-				if (flag63)
+				if (this.IsFieldSet("rbFWI"))
 				{
 					this.addElement("dwi/fwi.html");
 				}
-				bool flag64 = this.IsFieldSet("rbFWY");
-				if (flag64)
+				if (this.IsFieldSet("rbFWY"))
 				{
 					this.addElement("dwy/fwy.html");
 				}
 				// A state deposit choice takes precedence; the state payment page is added only
 				// when no deposit is chosen.
-				bool flag65 = this.IsFieldSet("rbFSTATE_DDEP");
-				if (flag65)
+				if (this.IsFieldSet("rbFSTATE_DDEP"))
 				{
 					this.addElement("dstates/fstatedep.html");
 				}
 				else
 				{
-					bool flag66 = this.IsFieldSet("rbFSTATE_DPAY");
-					if (flag66)
+					if (this.IsFieldSet("rbFSTATE_DPAY"))
 					{
 						this.addElement("dstates/fstatepay.html");
 					}
@@ -433,25 +371,21 @@ namespace Dalraren.@base
 			// one page, O or B.
 			if (this.IsFieldSet("rbFESERVICES") || this.IsFieldSet("rbFPREP") || this.IsFieldSet("rbF1040_ADV"))
 			{
-				bool flag70 = this.IsFieldSet("rbFESERVICES");
-				if (flag70)
+				if (this.IsFieldSet("rbFESERVICES"))
 				{
-					bool flag71 = this.IsFieldSet("rbFAUTHP");
-					if (flag71)
+					if (this.IsFieldSet("rbFAUTHP"))
 					{
 						this.addElement("d8453ol/f8453ol_authp.html");
 					}
 					else
 					{
-						bool flag72 = this.IsFieldSet("rbFAUTHS");
-						if (flag72)
+						if (this.IsFieldSet("rbFAUTHS"))
 						{
 							this.addElement("d8453ol/f8453ol_auths.html");
 						}
 						else
 						{
-							bool flag73 = this.IsFieldSet("rbFAUTH");
-							if (flag73)
+							if (this.IsFieldSet("rbFAUTH"))
 							{
 								this.addElement("d8453ol/f8453ol_auth.html");
 							}
@@ -460,8 +394,7 @@ namespace Dalraren.@base
 				}
 				else
 				{
-					bool flag74 = this.IsFieldSet("rbFAUTHO");
-					if (flag74)
+					if (this.IsFieldSet("rbFAUTHO"))
 					{
 						this.addElement("d8453ol/f8453ol_autho.html");
 					}
@@ -481,8 +414,7 @@ namespace Dalraren.@base
 				if (this.IsFieldSet("rbFBANK") && this.IsFieldSet("rbFESERVICES"))
 				{
 					this.addElement("deserv/fbank.html");
-					bool flag78 = this.IsFieldSet("rbFTILA");
-					if (flag78)
+					if (this.IsFieldSet("rbFTILA"))
 					{
 						this.addElement("deserv/ftila.html");
 					}
@@ -503,8 +435,7 @@ namespace Dalraren.@base
 		public virtual bool IsFieldSet(string booleanfieldname)
 		{
 			bool result = false;
-			bool flag = string.CompareOrdinal(this.getField(booleanfieldname), "") != 0;
-			if (flag)
+			if (string.CompareOrdinal(this.getField(booleanfieldname), "") != 0)
 			{
 				result = true;
 			}

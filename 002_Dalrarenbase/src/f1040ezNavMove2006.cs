@@ -97,17 +97,14 @@ namespace Dalraren.@base
 				this.addElement("d1040ez/f1040ez_p3.html");
 			}
 			// The preparer page requires preparer mode and e-services together.
-			bool flag3 = this.IsFieldSet("rbFPREP");
-			if (flag3)
+			if (this.IsFieldSet("rbFPREP"))
 			{
-				bool flag4 = this.IsFieldSet("rbFESERVICES");
-				if (flag4)
+				if (this.IsFieldSet("rbFESERVICES"))
 				{
 					this.addElement("d1040prep/f1040_prep.html");
 				}
 			}
-			bool flag5 = this.IsFieldSet("rbF1040_0784");
-			if (flag5)
+			if (this.IsFieldSet("rbF1040_0784"))
 			{
 				this.addElement("d1040ez/f1040ez_wl5.html");
 			}
@@ -115,40 +112,33 @@ namespace Dalraren.@base
 			{
 				this.addElement("d1040ez/f1040ez_wl8.html");
 			}
-			bool flag7 = this.IsFieldSet("rbFW2");
-			if (flag7)
+			if (this.IsFieldSet("rbFW2"))
 			{
 				this.addElement("dw-2/fw_2.html");
 			}
-			bool flag8 = this.IsFieldSet("rbFW2GU");
-			if (flag8)
+			if (this.IsFieldSet("rbFW2GU"))
 			{
 				this.addElement("dw-2gu/fw_2gu.html");
 			}
-			bool flag9 = this.IsFieldSet("rbF1310");
-			if (flag9)
+			if (this.IsFieldSet("rbF1310"))
 			{
 				this.addElement("d1310/f1310.html");
 			}
 			// This year adds three optional supporting forms; each stands alone, placed after form
 			// 1310 and before form 8862.
-			bool flag10 = this.IsFieldSet("rbF8379");
-			if (flag10)
+			if (this.IsFieldSet("rbF8379"))
 			{
 				this.addElement("d8379/f8379.html");
 			}
-			bool flag11 = this.IsFieldSet("rbF8833");
-			if (flag11)
+			if (this.IsFieldSet("rbF8833"))
 			{
 				this.addElement("d8833/f8833.html");
 			}
-			bool flag12 = this.IsFieldSet("rbF8913");
-			if (flag12)
+			if (this.IsFieldSet("rbF8913"))
 			{
 				this.addElement("d8913/f8913.html");
 			}
-			bool flag13 = this.IsFieldSet("rbF8862");
-			if (flag13)
+			if (this.IsFieldSet("rbF8862"))
 			{
 				this.addElement("d8862/f8862.html");
 			}
@@ -158,280 +148,225 @@ namespace Dalraren.@base
 			}
 			// When offline, no state pages are offered, including the state deposit or payment
 			// choice.
-			bool flag15 = !DalraRenApplet.offlineflag;
-			if (flag15)
+			if (!DalraRenApplet.offlineflag)
 			{
 				this.addElement("dstates/fstates.html");
-				bool flag16 = this.IsFieldSet("rbFAL");
-				if (flag16)
+				if (this.IsFieldSet("rbFAL"))
 				{
 					this.addElement("dal/fal.html");
 				}
-				bool flag17 = this.IsFieldSet("rbFAK");
-				if (flag17)
+				if (this.IsFieldSet("rbFAK"))
 				{
 					this.addElement("dak/fak.html");
 				}
-				bool flag18 = this.IsFieldSet("rbFAR");
-				if (flag18)
+				if (this.IsFieldSet("rbFAR"))
 				{
 					this.addElement("dar/far.html");
 				}
-				bool flag19 = this.IsFieldSet("rbFAZ");
-				if (flag19)
+				if (this.IsFieldSet("rbFAZ"))
 				{
 					this.addElement("daz/faz.html");
 				}
-				bool flag20 = this.IsFieldSet("rbFCA");
-				if (flag20)
+				if (this.IsFieldSet("rbFCA"))
 				{
 					this.addElement("dca/fca.html");
 				}
-				bool flag21 = this.IsFieldSet("rbFCO");
-				if (flag21)
+				if (this.IsFieldSet("rbFCO"))
 				{
 					this.addElement("dco/fco.html");
 				}
-				bool flag22 = this.IsFieldSet("rbFCT");
-				if (flag22)
+				if (this.IsFieldSet("rbFCT"))
 				{
 					this.addElement("dct/fct.html");
 				}
-				bool flag23 = this.IsFieldSet("rbFDE");
-				if (flag23)
+				if (this.IsFieldSet("rbFDE"))
 				{
 					this.addElement("dde/fde.html");
 				}
-				bool flag24 = this.IsFieldSet("rbFDC");
-				if (flag24)
+				if (this.IsFieldSet("rbFDC"))
 				{
 					this.addElement("ddc/fdc.html");
 				}
-				bool flag25 = this.IsFieldSet("rbFFL");
-				if (flag25)
+				if (this.IsFieldSet("rbFFL"))
 				{
 					this.addElement("dfl/ffl.html");
 				}
-				bool flag26 = this.IsFieldSet("rbFGA");
-				if (flag26)
+				if (this.IsFieldSet("rbFGA"))
 				{
 					this.addElement("dga/fga.html");
 				}
-				bool flag27 = this.IsFieldSet("rbFHI");
-				if (flag27)
+				if (this.IsFieldSet("rbFHI"))
 				{
 					this.addElement("dhi/fhi.html");
 				}
-				bool flag28 = this.IsFieldSet("rbFID");
-				if (flag28)
+				if (this.IsFieldSet("rbFID"))
 				{
 					this.addElement("did/fid.html");
 				}
-				bool flag29 = this.IsFieldSet("rbFIL");
-				if (flag29)
+				if (this.IsFieldSet("rbFIL"))
 				{
 					this.addElement("dil/fil.html");
 				}
-				bool flag30 = this.IsFieldSet("rbFIN");
-				if (flag30)
+				if (this.IsFieldSet("rbFIN"))
 				{
 					this.addElement("din/fin.html");
 				}
-				bool flag31 = this.IsFieldSet("rbFIA");
-				if (flag31)
+				if (this.IsFieldSet("rbFIA"))
 				{
 					this.addElement("dia/fia.html");
 				}
-				bool flag32 = this.IsFieldSet("rbFKS");
-				if (flag32)
+				if (this.IsFieldSet("rbFKS"))
 				{
 					this.addElement("dks/fks.html");
 				}
-				bool flag33 = this.IsFieldSet("rbFKY");
-				if (flag33)
+				if (this.IsFieldSet("rbFKY"))
 				{
 					this.addElement("dky/fky.html");
 				}
-				bool flag34 = this.IsFieldSet("rbFLA");
-				if (flag34)
+				if (this.IsFieldSet("rbFLA"))
 				{
 					this.addElement("dla/fla.html");
 				}
-				bool flag35 = this.IsFieldSet("rbFME");
-				if (flag35)
+				if (this.IsFieldSet("rbFME"))
 				{
 					this.addElement("dme/fme.html");
 				}
-				bool flag36 = this.IsFieldSet("rbFMH");
-				if (flag36)
+				if (this.IsFieldSet("rbFMH"))
 				{
 					this.addElement("dmh/fmh.html");
 				}
-				bool flag37 = this.IsFieldSet("rbFMD");
-				if (flag37)
+				if (this.IsFieldSet("rbFMD"))
 				{
 					this.addElement("dmd/fmd.html");
 				}
-				bool flag38 = this.IsFieldSet("rbFMA");
-				if (flag38)
+				if (this.IsFieldSet("rbFMA"))
 				{
 					this.addElement("dma/fma.html");
 				}
-				bool flag39 = this.IsFieldSet("rbFMI");
-				if (flag39)
+				if (this.IsFieldSet("rbFMI"))
 				{
 					this.addElement("dmi/fmi.html");
 				}
-				bool flag40 = this.IsFieldSet("rbFMN");
-				if (flag40)
+				if (this.IsFieldSet("rbFMN"))
 				{
 					this.addElement("dmn/fmn.html");
 				}
-				bool flag41 = this.IsFieldSet("rbFMS");
-				if (flag41)
+				if (this.IsFieldSet("rbFMS"))
 				{
 					this.addElement("dms/fms.html");
 				}
-				bool flag42 = this.IsFieldSet("rbFMO");
-				if (flag42)
+				if (this.IsFieldSet("rbFMO"))
 				{
 					this.addElement("dmo/fmo.html");
 				}
-				bool flag43 = this.IsFieldSet("rbFMT");
-				if (flag43)
+				if (this.IsFieldSet("rbFMT"))
 				{
 					this.addElement("dmt/fmt.html");
 				}
-				bool flag44 = this.IsFieldSet("rbFNE");
-				if (flag44)
+				if (this.IsFieldSet("rbFNE"))
 				{
 					this.addElement("dne/fne.html");
 				}
-				bool flag45 = this.IsFieldSet("rbFNV");
-				if (flag45)
+				if (this.IsFieldSet("rbFNV"))
 				{
 					this.addElement("dnv/fnv.html");
 				}
-				bool flag46 = this.IsFieldSet("rbFNH");
-				if (flag46)
+				if (this.IsFieldSet("rbFNH"))
 				{
 					this.addElement("dnh/fnh.html");
 				}
-				bool flag47 = this.IsFieldSet("rbFNJ");
-				if (flag47)
+				if (this.IsFieldSet("rbFNJ"))
 				{
 					this.addElement("dnj/fnj.html");
 				}
-				bool flag48 = this.IsFieldSet("rbFNM");
-				if (flag48)
+				if (this.IsFieldSet("rbFNM"))
 				{
 					this.addElement("dnm/fnm.html");
 				}
-				bool flag49 = this.IsFieldSet("rbFNY");
-				if (flag49)
+				if (this.IsFieldSet("rbFNY"))
 				{
 					this.addElement("dny/fny.html");
 				}
-				bool flag50 = this.IsFieldSet("rbFNC");
-				if (flag50)
+				if (this.IsFieldSet("rbFNC"))
 				{
 					this.addElement("dnc/fnc.html");
 				}
-				bool flag51 = this.IsFieldSet("rbFND");
-				if (flag51)
+				if (this.IsFieldSet("rbFND"))
 				{
 					this.addElement("dnd/fnd.html");
 				}
-				bool flag52 = this.IsFieldSet("rbFOH");
-				if (flag52)
+				if (this.IsFieldSet("rbFOH"))
 				{
 					this.addElement("doh/foh.html");
 				}
-				bool flag53 = this.IsFieldSet("rbFOK");
-				if (flag53)
+				if (this.IsFieldSet("rbFOK"))
 				{
 					this.addElement("dok/fok.html");
 				}
-				bool flag54 = this.IsFieldSet("rbFOR");
-				if (flag54)
+				if (this.IsFieldSet("rbFOR"))
 				{
 					this.addElement("dor/for.html");
 				}
-				bool flag55 = this.IsFieldSet("rbFPA");
-				if (flag55)
+				if (this.IsFieldSet("rbFPA"))
 				{
 					this.addElement("dpa/fpa.html");
 				}
-				bool flag56 = this.IsFieldSet("rbFRI");
-				if (flag56)
+				if (this.IsFieldSet("rbFRI"))
 				{
 					this.addElement("dri/fri.html");
 				}
-				bool flag57 = this.IsFieldSet("rbFSC");
-				if (flag57)
+				if (this.IsFieldSet("rbFSC"))
 				{
 					this.addElement("dsc/fsc.html");
 				}
-				bool flag58 = this.IsFieldSet("rbFSD");
-				if (flag58)
+				if (this.IsFieldSet("rbFSD"))
 				{
 					this.addElement("dsd/fsd.html");
 				}
-				bool flag59 = this.IsFieldSet("rbFTN");
-				if (flag59)
+				if (this.IsFieldSet("rbFTN"))
 				{
 					this.addElement("dtn/ftn.html");
 				}
-				bool flag60 = this.IsFieldSet("rbFTX");
-				if (flag60)
+				if (this.IsFieldSet("rbFTX"))
 				{
 					this.addElement("dtx/ftx.html");
 				}
-				bool flag61 = this.IsFieldSet("rbFUT");
-				if (flag61)
+				if (this.IsFieldSet("rbFUT"))
 				{
 					this.addElement("dut/fut.html");
 				}
-				bool flag62 = this.IsFieldSet("rbFVT");
-				if (flag62)
+				if (this.IsFieldSet("rbFVT"))
 				{
 					this.addElement("dvt/fvt.html");
 				}
-				bool flag63 = this.IsFieldSet("rbFVA");
-				if (flag63)
+				if (this.IsFieldSet("rbFVA"))
 				{
 					this.addElement("dva/fva.html");
 				}
-				bool flag64 = this.IsFieldSet("rbFWA");
-				if (flag64)
+				if (this.IsFieldSet("rbFWA"))
 				{
 					this.addElement("dwa/fwa.html");
 				}
-				bool flag65 = this.IsFieldSet("rbFWV");
-				if (flag65)
+				if (this.IsFieldSet("rbFWV"))
 				{
 					this.addElement("dwv/fwv.html");
 				}
-				bool flag66 = this.IsFieldSet("rbFWI");
-				if (flag66)
+				if (this.IsFieldSet("rbFWI"))
 				{
 					this.addElement("dwi/fwi.html");
 				}
-				bool flag67 = this.IsFieldSet("rbFWY");
-				if (flag67)
+				if (this.IsFieldSet("rbFWY"))
 				{
 					this.addElement("dwy/fwy.html");
 				}
 				// Deposit wins over payment; at most one of the two state pages is added.
-				bool flag68 = this.IsFieldSet("rbFSTATE_DDEP");
-				if (flag68)
+				if (this.IsFieldSet("rbFSTATE_DDEP"))
 				{
 					this.addElement("dstates/fstatedep.html");
 				}
 				else
 				{
-					bool flag69 = this.IsFieldSet("rbFSTATE_DPAY");
-					if (flag69)
+					if (this.IsFieldSet("rbFSTATE_DPAY"))
 					{
 						this.addElement("dstates/fstatepay.html");
 					}
@@ -445,25 +380,21 @@ namespace Dalraren.@base
 			// then plain. Otherwise the O page or else the B page is always added.
 			if (this.IsFieldSet("rbFESERVICES") || this.IsFieldSet("rbFPREP") || this.IsFieldSet("rbF1040_ADV"))
 			{
-				bool flag73 = this.IsFieldSet("rbFESERVICES");
-				if (flag73)
+				if (this.IsFieldSet("rbFESERVICES"))
 				{
-					bool flag74 = this.IsFieldSet("rbFAUTHP");
-					if (flag74)
+					if (this.IsFieldSet("rbFAUTHP"))
 					{
 						this.addElement("d8453ol/f8453ol_authp.html");
 					}
 					else
 					{
-						bool flag75 = this.IsFieldSet("rbFAUTHS");
-						if (flag75)
+						if (this.IsFieldSet("rbFAUTHS"))
 						{
 							this.addElement("d8453ol/f8453ol_auths.html");
 						}
 						else
 						{
-							bool flag76 = this.IsFieldSet("rbFAUTH");
-							if (flag76)
+							if (this.IsFieldSet("rbFAUTH"))
 							{
 								this.addElement("d8453ol/f8453ol_auth.html");
 							}
@@ -472,8 +403,7 @@ namespace Dalraren.@base
 				}
 				else
 				{
-					bool flag77 = this.IsFieldSet("rbFAUTHO");
-					if (flag77)
+					if (this.IsFieldSet("rbFAUTHO"))
 					{
 						this.addElement("d8453ol/f8453ol_autho.html");
 					}
@@ -491,12 +421,10 @@ namespace Dalraren.@base
 				// empty or unmatched provider adds no bank page even when the bank option is set.
 				if (this.IsFieldSet("rbFBANK") && this.IsFieldSet("rbFESERVICES"))
 				{
-					bool flag81 = string.Equals(this.getField("chF1040_1465A"), "Refundsnow.com", StringComparison.OrdinalIgnoreCase);
-					if (flag81)
+					if (string.Equals(this.getField("chF1040_1465A"), "Refundsnow.com", StringComparison.OrdinalIgnoreCase))
 					{
 						this.addElement("deserv/fbank.html");
-						bool flag82 = this.IsFieldSet("rbFTILA");
-						if (flag82)
+						if (this.IsFieldSet("rbFTILA"))
 						{
 							this.addElement("deserv/ftila.html");
 						}
@@ -505,17 +433,14 @@ namespace Dalraren.@base
 					{
 						// The second provider has its own bank page and two independent disclosure
 						// pages; either, both or neither may follow.
-						bool flag83 = string.Equals(this.getField("chF1040_1465A"), "Refund-Advantage.com", StringComparison.OrdinalIgnoreCase);
-						if (flag83)
+						if (string.Equals(this.getField("chF1040_1465A"), "Refund-Advantage.com", StringComparison.OrdinalIgnoreCase))
 						{
 							this.addElement("deserv/fbankra.html");
-							bool flag84 = this.IsFieldSet("rbFTILA");
-							if (flag84)
+							if (this.IsFieldSet("rbFTILA"))
 							{
 								this.addElement("deserv/ftilara.html");
 							}
-							bool flag85 = this.IsFieldSet("rbFTILAQIK");
-							if (flag85)
+							if (this.IsFieldSet("rbFTILAQIK"))
 							{
 								this.addElement("deserv/ftilaraqik.html");
 							}
@@ -538,8 +463,7 @@ namespace Dalraren.@base
 		public virtual bool IsFieldSet(string booleanfieldname)
 		{
 			bool result = false;
-			bool flag = string.CompareOrdinal(this.getField(booleanfieldname), "") != 0;
-			if (flag)
+			if (string.CompareOrdinal(this.getField(booleanfieldname), "") != 0)
 			{
 				result = true;
 			}

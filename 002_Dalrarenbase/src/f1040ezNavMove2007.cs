@@ -95,17 +95,14 @@ namespace Dalraren.@base
 				this.addElement("d1040ez/f1040ez_p3.html");
 			}
 			// The preparer page requires preparer mode and e-services together.
-			bool flag3 = this.IsFieldSet("rbFPREP");
-			if (flag3)
+			if (this.IsFieldSet("rbFPREP"))
 			{
-				bool flag4 = this.IsFieldSet("rbFESERVICES");
-				if (flag4)
+				if (this.IsFieldSet("rbFESERVICES"))
 				{
 					this.addElement("d1040prep/f1040_prep.html");
 				}
 			}
-			bool flag5 = this.IsFieldSet("rbF1040_0784");
-			if (flag5)
+			if (this.IsFieldSet("rbF1040_0784"))
 			{
 				this.addElement("d1040ez/f1040ez_wl5.html");
 			}
@@ -113,35 +110,29 @@ namespace Dalraren.@base
 			{
 				this.addElement("d1040ez/f1040ez_wl8.html");
 			}
-			bool flag7 = this.IsFieldSet("rbFW2");
-			if (flag7)
+			if (this.IsFieldSet("rbFW2"))
 			{
 				this.addElement("dw-2/fw_2.html");
 			}
-			bool flag8 = this.IsFieldSet("rbFW2GU");
-			if (flag8)
+			if (this.IsFieldSet("rbFW2GU"))
 			{
 				this.addElement("dw-2gu/fw_2gu.html");
 			}
-			bool flag9 = this.IsFieldSet("rbF1310");
-			if (flag9)
+			if (this.IsFieldSet("rbF1310"))
 			{
 				this.addElement("d1310/f1310.html");
 			}
 			// Supporting forms are added in a fixed order between the worksheet pages and the
 			// signature form.
-			bool flag10 = this.IsFieldSet("rbF8379");
-			if (flag10)
+			if (this.IsFieldSet("rbF8379"))
 			{
 				this.addElement("d8379/f8379.html");
 			}
-			bool flag11 = this.IsFieldSet("rbF8833");
-			if (flag11)
+			if (this.IsFieldSet("rbF8833"))
 			{
 				this.addElement("d8833/f8833.html");
 			}
-			bool flag12 = this.IsFieldSet("rbF8862");
-			if (flag12)
+			if (this.IsFieldSet("rbF8862"))
 			{
 				this.addElement("d8862/f8862.html");
 			}
@@ -150,281 +141,226 @@ namespace Dalraren.@base
 				this.addElement("d8453ol/f8453ol.html");
 			}
 			// Offline mode skips every state page.
-			bool flag14 = !DalraRenApplet.offlineflag;
-			if (flag14)
+			if (!DalraRenApplet.offlineflag)
 			{
 				this.addElement("dstates/fstates.html");
-				bool flag15 = this.IsFieldSet("rbFAL");
-				if (flag15)
+				if (this.IsFieldSet("rbFAL"))
 				{
 					this.addElement("dal/fal.html");
 				}
-				bool flag16 = this.IsFieldSet("rbFAK");
-				if (flag16)
+				if (this.IsFieldSet("rbFAK"))
 				{
 					this.addElement("dak/fak.html");
 				}
-				bool flag17 = this.IsFieldSet("rbFAR");
-				if (flag17)
+				if (this.IsFieldSet("rbFAR"))
 				{
 					this.addElement("dar/far.html");
 				}
-				bool flag18 = this.IsFieldSet("rbFAZ");
-				if (flag18)
+				if (this.IsFieldSet("rbFAZ"))
 				{
 					this.addElement("daz/faz.html");
 				}
-				bool flag19 = this.IsFieldSet("rbFCA");
-				if (flag19)
+				if (this.IsFieldSet("rbFCA"))
 				{
 					this.addElement("dca/fca.html");
 				}
-				bool flag20 = this.IsFieldSet("rbFCO");
-				if (flag20)
+				if (this.IsFieldSet("rbFCO"))
 				{
 					this.addElement("dco/fco.html");
 				}
-				bool flag21 = this.IsFieldSet("rbFCT");
-				if (flag21)
+				if (this.IsFieldSet("rbFCT"))
 				{
 					this.addElement("dct/fct.html");
 				}
-				bool flag22 = this.IsFieldSet("rbFDE");
-				if (flag22)
+				if (this.IsFieldSet("rbFDE"))
 				{
 					this.addElement("dde/fde.html");
 				}
-				bool flag23 = this.IsFieldSet("rbFDC");
-				if (flag23)
+				if (this.IsFieldSet("rbFDC"))
 				{
 					this.addElement("ddc/fdc.html");
 				}
-				bool flag24 = this.IsFieldSet("rbFFL");
-				if (flag24)
+				if (this.IsFieldSet("rbFFL"))
 				{
 					this.addElement("dfl/ffl.html");
 				}
-				bool flag25 = this.IsFieldSet("rbFGA");
-				if (flag25)
+				if (this.IsFieldSet("rbFGA"))
 				{
 					this.addElement("dga/fga.html");
 				}
-				bool flag26 = this.IsFieldSet("rbFHI");
-				if (flag26)
+				if (this.IsFieldSet("rbFHI"))
 				{
 					this.addElement("dhi/fhi.html");
 				}
-				bool flag27 = this.IsFieldSet("rbFID");
-				if (flag27)
+				if (this.IsFieldSet("rbFID"))
 				{
 					this.addElement("did/fid.html");
 				}
-				bool flag28 = this.IsFieldSet("rbFIL");
-				if (flag28)
+				if (this.IsFieldSet("rbFIL"))
 				{
 					this.addElement("dil/fil.html");
 				}
-				bool flag29 = this.IsFieldSet("rbFIN");
-				if (flag29)
+				if (this.IsFieldSet("rbFIN"))
 				{
 					this.addElement("din/fin.html");
 				}
-				bool flag30 = this.IsFieldSet("rbFIA");
-				if (flag30)
+				if (this.IsFieldSet("rbFIA"))
 				{
 					this.addElement("dia/fia.html");
 				}
-				bool flag31 = this.IsFieldSet("rbFKS");
-				if (flag31)
+				if (this.IsFieldSet("rbFKS"))
 				{
 					this.addElement("dks/fks.html");
 				}
-				bool flag32 = this.IsFieldSet("rbFKY");
-				if (flag32)
+				if (this.IsFieldSet("rbFKY"))
 				{
 					this.addElement("dky/fky.html");
 				}
-				bool flag33 = this.IsFieldSet("rbFLA");
-				if (flag33)
+				if (this.IsFieldSet("rbFLA"))
 				{
 					this.addElement("dla/fla.html");
 				}
-				bool flag34 = this.IsFieldSet("rbFME");
-				if (flag34)
+				if (this.IsFieldSet("rbFME"))
 				{
 					this.addElement("dme/fme.html");
 				}
-				bool flag35 = this.IsFieldSet("rbFMH");
-				if (flag35)
+				if (this.IsFieldSet("rbFMH"))
 				{
 					this.addElement("dmh/fmh.html");
 				}
-				bool flag36 = this.IsFieldSet("rbFMD");
-				if (flag36)
+				if (this.IsFieldSet("rbFMD"))
 				{
 					this.addElement("dmd/fmd.html");
 				}
-				bool flag37 = this.IsFieldSet("rbFMA");
-				if (flag37)
+				if (this.IsFieldSet("rbFMA"))
 				{
 					this.addElement("dma/fma.html");
 				}
-				bool flag38 = this.IsFieldSet("rbFMI");
-				if (flag38)
+				if (this.IsFieldSet("rbFMI"))
 				{
 					this.addElement("dmi/fmi.html");
 				}
-				bool flag39 = this.IsFieldSet("rbFMN");
-				if (flag39)
+				if (this.IsFieldSet("rbFMN"))
 				{
 					this.addElement("dmn/fmn.html");
 				}
-				bool flag40 = this.IsFieldSet("rbFMS");
-				if (flag40)
+				if (this.IsFieldSet("rbFMS"))
 				{
 					this.addElement("dms/fms.html");
 				}
-				bool flag41 = this.IsFieldSet("rbFMO");
-				if (flag41)
+				if (this.IsFieldSet("rbFMO"))
 				{
 					this.addElement("dmo/fmo.html");
 				}
-				bool flag42 = this.IsFieldSet("rbFMT");
-				if (flag42)
+				if (this.IsFieldSet("rbFMT"))
 				{
 					this.addElement("dmt/fmt.html");
 				}
-				bool flag43 = this.IsFieldSet("rbFNE");
-				if (flag43)
+				if (this.IsFieldSet("rbFNE"))
 				{
 					this.addElement("dne/fne.html");
 				}
-				bool flag44 = this.IsFieldSet("rbFNV");
-				if (flag44)
+				if (this.IsFieldSet("rbFNV"))
 				{
 					this.addElement("dnv/fnv.html");
 				}
-				bool flag45 = this.IsFieldSet("rbFNH");
-				if (flag45)
+				if (this.IsFieldSet("rbFNH"))
 				{
 					this.addElement("dnh/fnh.html");
 				}
-				bool flag46 = this.IsFieldSet("rbFNJ");
-				if (flag46)
+				if (this.IsFieldSet("rbFNJ"))
 				{
 					this.addElement("dnj/fnj.html");
 				}
-				bool flag47 = this.IsFieldSet("rbFNM");
-				if (flag47)
+				if (this.IsFieldSet("rbFNM"))
 				{
 					this.addElement("dnm/fnm.html");
 				}
-				bool flag48 = this.IsFieldSet("rbFNY");
-				if (flag48)
+				if (this.IsFieldSet("rbFNY"))
 				{
 					this.addElement("dny/fny.html");
 				}
-				bool flag49 = this.IsFieldSet("rbFNC");
-				if (flag49)
+				if (this.IsFieldSet("rbFNC"))
 				{
 					this.addElement("dnc/fnc.html");
 				}
-				bool flag50 = this.IsFieldSet("rbFND");
-				if (flag50)
+				if (this.IsFieldSet("rbFND"))
 				{
 					this.addElement("dnd/fnd.html");
 				}
-				bool flag51 = this.IsFieldSet("rbFOH");
-				if (flag51)
+				if (this.IsFieldSet("rbFOH"))
 				{
 					this.addElement("doh/foh.html");
 				}
-				bool flag52 = this.IsFieldSet("rbFOK");
-				if (flag52)
+				if (this.IsFieldSet("rbFOK"))
 				{
 					this.addElement("dok/fok.html");
 				}
-				bool flag53 = this.IsFieldSet("rbFOR");
-				if (flag53)
+				if (this.IsFieldSet("rbFOR"))
 				{
 					// The Oregon page path differs from the other state pages' naming pattern.
 					this.addElement("dor/for1.html");
 				}
-				bool flag54 = this.IsFieldSet("rbFPA");
-				if (flag54)
+				if (this.IsFieldSet("rbFPA"))
 				{
 					this.addElement("dpa/fpa.html");
 				}
-				bool flag55 = this.IsFieldSet("rbFRI");
-				if (flag55)
+				if (this.IsFieldSet("rbFRI"))
 				{
 					this.addElement("dri/fri.html");
 				}
-				bool flag56 = this.IsFieldSet("rbFSC");
-				if (flag56)
+				if (this.IsFieldSet("rbFSC"))
 				{
 					this.addElement("dsc/fsc.html");
 				}
-				bool flag57 = this.IsFieldSet("rbFSD");
-				if (flag57)
+				if (this.IsFieldSet("rbFSD"))
 				{
 					this.addElement("dsd/fsd.html");
 				}
-				bool flag58 = this.IsFieldSet("rbFTN");
-				if (flag58)
+				if (this.IsFieldSet("rbFTN"))
 				{
 					this.addElement("dtn/ftn.html");
 				}
-				bool flag59 = this.IsFieldSet("rbFTX");
-				if (flag59)
+				if (this.IsFieldSet("rbFTX"))
 				{
 					this.addElement("dtx/ftx.html");
 				}
-				bool flag60 = this.IsFieldSet("rbFUT");
-				if (flag60)
+				if (this.IsFieldSet("rbFUT"))
 				{
 					this.addElement("dut/fut.html");
 				}
-				bool flag61 = this.IsFieldSet("rbFVT");
-				if (flag61)
+				if (this.IsFieldSet("rbFVT"))
 				{
 					this.addElement("dvt/fvt.html");
 				}
-				bool flag62 = this.IsFieldSet("rbFVA");
-				if (flag62)
+				if (this.IsFieldSet("rbFVA"))
 				{
 					this.addElement("dva/fva.html");
 				}
-				bool flag63 = this.IsFieldSet("rbFWA");
-				if (flag63)
+				if (this.IsFieldSet("rbFWA"))
 				{
 					this.addElement("dwa/fwa.html");
 				}
-				bool flag64 = this.IsFieldSet("rbFWV");
-				if (flag64)
+				if (this.IsFieldSet("rbFWV"))
 				{
 					this.addElement("dwv/fwv.html");
 				}
-				bool flag65 = this.IsFieldSet("rbFWI");
-				if (flag65)
+				if (this.IsFieldSet("rbFWI"))
 				{
 					this.addElement("dwi/fwi.html");
 				}
-				bool flag66 = this.IsFieldSet("rbFWY");
-				if (flag66)
+				if (this.IsFieldSet("rbFWY"))
 				{
 					this.addElement("dwy/fwy.html");
 				}
 				// The state deposit page takes precedence over the state payment page.
-				bool flag67 = this.IsFieldSet("rbFSTATE_DDEP");
-				if (flag67)
+				if (this.IsFieldSet("rbFSTATE_DDEP"))
 				{
 					this.addElement("dstates/fstatedep.html");
 				}
 				else
 				{
-					bool flag68 = this.IsFieldSet("rbFSTATE_DPAY");
-					if (flag68)
+					if (this.IsFieldSet("rbFSTATE_DPAY"))
 					{
 						this.addElement("dstates/fstatepay.html");
 					}
@@ -439,25 +375,21 @@ namespace Dalraren.@base
 			// with no P, S or plain choice.
 			if (this.IsFieldSet("rbFESERVICES") || this.IsFieldSet("rbFPREP") || this.IsFieldSet("rbF1040_ADV"))
 			{
-				bool flag72 = this.IsFieldSet("rbFESERVICES");
-				if (flag72)
+				if (this.IsFieldSet("rbFESERVICES"))
 				{
-					bool flag73 = this.IsFieldSet("rbFAUTHP");
-					if (flag73)
+					if (this.IsFieldSet("rbFAUTHP"))
 					{
 						this.addElement("d8453ol/f8453ol_authp.html");
 					}
 					else
 					{
-						bool flag74 = this.IsFieldSet("rbFAUTHS");
-						if (flag74)
+						if (this.IsFieldSet("rbFAUTHS"))
 						{
 							this.addElement("d8453ol/f8453ol_auths.html");
 						}
 						else
 						{
-							bool flag75 = this.IsFieldSet("rbFAUTH");
-							if (flag75)
+							if (this.IsFieldSet("rbFAUTH"))
 							{
 								this.addElement("d8453ol/f8453ol_auth.html");
 							}
@@ -466,8 +398,7 @@ namespace Dalraren.@base
 				}
 				else
 				{
-					bool flag76 = this.IsFieldSet("rbFAUTHO");
-					if (flag76)
+					if (this.IsFieldSet("rbFAUTHO"))
 					{
 						this.addElement("d8453ol/f8453ol_autho.html");
 					}
@@ -481,12 +412,10 @@ namespace Dalraren.@base
 			{
 				// The second-filer page follows the O page only when the second filing option is
 				// set; the B page has no such follow-up.
-				bool flag77 = this.IsFieldSet("rbFAUTHO");
-				if (flag77)
+				if (this.IsFieldSet("rbFAUTHO"))
 				{
 					this.addElement("d8453ol/f1040i_autho.html");
-					bool flag78 = this.IsFieldSet("rbF1040_FS2");
-					if (flag78)
+					if (this.IsFieldSet("rbF1040_FS2"))
 					{
 						this.addElement("d8453ol/f1040i_authos.html");
 					}
@@ -505,14 +434,12 @@ namespace Dalraren.@base
 				if (this.IsFieldSet("rbFBANK") && this.IsFieldSet("rbFESERVICES") && string.Equals(this.getField("chF1040_1465A"), "Refund-Advantage.com", StringComparison.OrdinalIgnoreCase))
 				{
 					this.addElement("deserv/fbankra.html");
-					bool flag83 = this.IsFieldSet("rbFTILA");
-					if (flag83)
+					if (this.IsFieldSet("rbFTILA"))
 					{
 						this.addElement("deserv/ftilara.html");
 					}
 					// The two disclosure pages are independent, so both may be added.
-					bool flag84 = this.IsFieldSet("rbFTILAQIK");
-					if (flag84)
+					if (this.IsFieldSet("rbFTILAQIK"))
 					{
 						this.addElement("deserv/ftilaraqik.html");
 					}
@@ -532,8 +459,7 @@ namespace Dalraren.@base
 		public virtual bool IsFieldSet(string booleanfieldname)
 		{
 			bool result = false;
-			bool flag = string.CompareOrdinal(this.getField(booleanfieldname), "") != 0;
-			if (flag)
+			if (string.CompareOrdinal(this.getField(booleanfieldname), "") != 0)
 			{
 				result = true;
 			}
