@@ -89,8 +89,7 @@ namespace Dalraren.@base
 			this.addElement("default.html");
 			this.addElement("dnameaddress.html");
 			this.addElement("d1040a/f1040a.html");
-			bool flag = this.IsFieldSet("rbF1040_ADV");
-			if (flag)
+			if (this.IsFieldSet("rbF1040_ADV"))
 			{
 				this.addElement("d1040a/f1040a_info.html");
 			}
@@ -100,27 +99,23 @@ namespace Dalraren.@base
 			}
 			// The prep page needs both rbFPREP and rbFESERVICES set. rbFPREP alone adds nothing
 			// here, even though it did in the earlier year's sequence.
-			bool flag2 = this.IsFieldSet("rbFPREP") && this.IsFieldSet("rbFESERVICES");
-			if (flag2)
+			if (this.IsFieldSet("rbFPREP") && this.IsFieldSet("rbFESERVICES"))
 			{
 				this.addElement("d1040prep/f1040_prep.html");
 			}
 			this.addElement("d1040a/f1040a_dep.html");
 			this.addElement("d1040a/f1040a_exemp.html");
-			bool flag3 = this.IsFieldSet("rbF2120");
-			if (flag3)
+			if (this.IsFieldSet("rbF2120"))
 			{
 				this.addElement("d2120/f2120.html");
 			}
-			bool flag4 = this.IsFieldSet("rbFEIC");
-			if (flag4)
+			if (this.IsFieldSet("rbFEIC"))
 			{
 				this.addElement("d1040a_schedule_eic/f1040a_schedule_eic.html");
 			}
 			// This is the same rbF1040_ADV test as the info page. The answer is read again at each
 			// step rather than stored once.
-			bool flag5 = this.IsFieldSet("rbF1040_ADV");
-			if (flag5)
+			if (this.IsFieldSet("rbF1040_ADV"))
 			{
 				this.addElement("d1040a/f1040a_income.html");
 			}
@@ -128,58 +123,48 @@ namespace Dalraren.@base
 			{
 				this.addElement("d1040a/f1040as_income.html");
 			}
-			bool flag6 = this.IsFieldSet("rbFWL16");
-			if (flag6)
+			if (this.IsFieldSet("rbFWL16"))
 			{
 				this.addElement("d1040a/f1040a_wl12.html");
 			}
-			bool flag7 = this.IsFieldSet("rbFWL20");
-			if (flag7)
+			if (this.IsFieldSet("rbFWL20"))
 			{
 				this.addElement("d1040a/f1040a_wl14.html");
 			}
-			bool flag8 = this.IsFieldSet("rbFW2");
-			if (flag8)
+			if (this.IsFieldSet("rbFW2"))
 			{
 				this.addElement("dw-2/fw_2.html");
 			}
-			bool flag9 = this.IsFieldSet("rbFW2GU");
-			if (flag9)
+			if (this.IsFieldSet("rbFW2GU"))
 			{
 				this.addElement("dw-2gu/fw_2gu.html");
 			}
 			// These interest and dividend pages come after the W-2 pages and before schedule 1.
 			// They do not depend on rbF1040_ADV.
-			bool flag10 = this.IsFieldSet("rbF1040_1099INT");
-			if (flag10)
+			if (this.IsFieldSet("rbF1040_1099INT"))
 			{
 				this.addElement("d1099-int/f1099_inti.html");
 			}
-			bool flag11 = this.IsFieldSet("rbF1040_1099DIV");
-			if (flag11)
+			if (this.IsFieldSet("rbF1040_1099DIV"))
 			{
 				this.addElement("d1099-div/f1099_divi.html");
 			}
-			bool flag12 = this.IsFieldSet("rbFSCH1");
-			if (flag12)
+			if (this.IsFieldSet("rbFSCH1"))
 			{
 				// All three schedule 1 pages are added together or not at all.
 				this.addElement("d1040a_schedule_1/f1040a_schedule_1.html");
 				this.addElement("d1040a_schedule_1/f1040a_schedule_1d.html");
 				this.addElement("d1040a_schedule_1/f1040a_schedule_1t.html");
 			}
-			bool flag13 = this.IsFieldSet("rbF8815");
-			if (flag13)
+			if (this.IsFieldSet("rbF8815"))
 			{
 				this.addElement("d8815/f8815.html");
 			}
-			bool flag14 = this.IsFieldSet("rbF1099RI");
-			if (flag14)
+			if (this.IsFieldSet("rbF1099RI"))
 			{
 				this.addElement("d1040a/f1099ri.html");
 			}
-			bool flag15 = this.IsFieldSet("rbF1040_ADV");
-			if (flag15)
+			if (this.IsFieldSet("rbF1040_ADV"))
 			{
 				this.addElement("d1040a/f1040a_adjust.html");
 			}
@@ -187,33 +172,27 @@ namespace Dalraren.@base
 			{
 				this.addElement("d1040a/f1040as_adjust.html");
 			}
-			bool flag16 = this.IsFieldSet("rbFWL25");
-			if (flag16)
+			if (this.IsFieldSet("rbFWL25"))
 			{
 				this.addElement("d1040a/f1040a_wl17.html");
 			}
-			bool flag17 = this.IsFieldSet("rbF8606");
-			if (flag17)
+			if (this.IsFieldSet("rbF8606"))
 			{
 				this.addElement("d8606/f8606.html");
 			}
-			bool flag18 = this.IsFieldSet("rbF8606S");
-			if (flag18)
+			if (this.IsFieldSet("rbF8606S"))
 			{
 				this.addElement("d8606/f8606s.html");
 			}
-			bool flag19 = this.IsFieldSet("rbFWL26");
-			if (flag19)
+			if (this.IsFieldSet("rbFWL26"))
 			{
 				this.addElement("d1040a/f1040a_wl18.html");
 			}
-			bool flag20 = this.IsFieldSet("rbFWL27");
-			if (flag20)
+			if (this.IsFieldSet("rbFWL27"))
 			{
 				this.addElement("d1040a/f1040a_wl19.html");
 			}
-			bool flag21 = this.IsFieldSet("rbF1040_ADV");
-			if (flag21)
+			if (this.IsFieldSet("rbF1040_ADV"))
 			{
 				this.addElement("d1040a/f1040a_tax.html");
 			}
@@ -221,45 +200,37 @@ namespace Dalraren.@base
 			{
 				this.addElement("d1040a/f1040as_tax.html");
 			}
-			bool flag22 = this.IsFieldSet("rbFWL39");
-			if (flag22)
+			if (this.IsFieldSet("rbFWL39"))
 			{
 				this.addElement("d1040a/f1040a_wl24.html");
 			}
-			bool flag23 = this.IsFieldSet("rbFWL41");
-			if (flag23)
+			if (this.IsFieldSet("rbFWL41"))
 			{
 				this.addElement("d1040a/f1040a_wl26.html");
 			}
-			bool flag24 = this.IsFieldSet("rbFWL65");
-			if (flag24)
+			if (this.IsFieldSet("rbFWL65"))
 			{
 				this.addElement("d1040a/f1040a_wl41.html");
 			}
-			bool flag25 = this.IsFieldSet("rbFWL65A");
-			if (flag25)
+			if (this.IsFieldSet("rbFWL65A"))
 			{
 				this.addElement("d1040a/f1040a_wl41a.html");
 			}
-			bool flag26 = this.IsFieldSet("rbFWAL28D");
-			if (flag26)
+			if (this.IsFieldSet("rbFWAL28D"))
 			{
 				this.addElement("d1040a/f1040a_wl28d.html");
 			}
-			bool flag27 = this.IsFieldSet("rbFWAL28A");
-			if (flag27)
+			if (this.IsFieldSet("rbFWAL28A"))
 			{
 				this.addElement("d1040a/f1040a_wl28a.html");
 			}
 			this.addElement("d1040a/f1040a_credits.html");
-			bool flag28 = this.IsFieldSet("rbFSCH2");
-			if (flag28)
+			if (this.IsFieldSet("rbFSCH2"))
 			{
 				this.addElement("d1040a_schedule_2/f1040a_schedule_2.html");
 				// Schedule 2ii is always added when schedule 2 is. The rbFSCH2_0101 answer only
 				// decides whether 2iii is inserted before it.
-				bool flag29 = this.IsFieldSet("rbFSCH2_0101");
-				if (flag29)
+				if (this.IsFieldSet("rbFSCH2_0101"))
 				{
 					this.addElement("d1040a_schedule_2/f1040a_schedule_2iii.html");
 					this.addElement("d1040a_schedule_2/f1040a_schedule_2ii.html");
@@ -269,65 +240,54 @@ namespace Dalraren.@base
 					this.addElement("d1040a_schedule_2/f1040a_schedule_2ii.html");
 				}
 			}
-			bool flag30 = this.IsFieldSet("rbFSCH3");
-			if (flag30)
+			if (this.IsFieldSet("rbFSCH3"))
 			{
 				this.addElement("d1040a_schedule_3/f1040a_schedule_3.html");
 				// Page 3ii is optional, but 3iii always follows schedule 3. With rbFSCH3_0092 set
 				// the order is 3, 3ii, 3iii; without it, 3 then 3iii.
-				bool flag31 = this.IsFieldSet("rbFSCH3_0092");
-				if (flag31)
+				if (this.IsFieldSet("rbFSCH3_0092"))
 				{
 					this.addElement("d1040a_schedule_3/f1040a_schedule_3ii.html");
 				}
 				this.addElement("d1040a_schedule_3/f1040a_schedule_3iii.html");
 			}
-			bool flag32 = this.IsFieldSet("rbF8863");
-			if (flag32)
+			if (this.IsFieldSet("rbF8863"))
 			{
 				this.addElement("d8863/f8863.html");
 				// Each part page is checked on its own, so any combination of the three may follow
 				// the main 8863 page, including none.
-				bool flag33 = this.IsFieldSet("rbF8863_I");
-				if (flag33)
+				if (this.IsFieldSet("rbF8863_I"))
 				{
 					this.addElement("d8863/f8863p1.html");
 				}
-				bool flag34 = this.IsFieldSet("rbF8863_II");
-				if (flag34)
+				if (this.IsFieldSet("rbF8863_II"))
 				{
 					this.addElement("d8863/f8863p2.html");
 				}
-				bool flag35 = this.IsFieldSet("rbF8863_III");
-				if (flag35)
+				if (this.IsFieldSet("rbF8863_III"))
 				{
 					this.addElement("d8863/f8863p3.html");
 				}
 			}
-			bool flag36 = this.IsFieldSet("rbF8880");
-			if (flag36)
+			if (this.IsFieldSet("rbF8880"))
 			{
 				this.addElement("d8880/f8880.html");
 			}
-			bool flag37 = this.IsFieldSet("rbFWL51");
-			if (flag37)
+			if (this.IsFieldSet("rbFWL51"))
 			{
 				this.addElement("d1040a/f1040a_wl33.html");
 			}
-			bool flag38 = this.IsFieldSet("rbF8839");
-			if (flag38)
+			if (this.IsFieldSet("rbF8839"))
 			{
 				this.addElement("d8839/f8839.html");
 				this.addElement("d8839/f8839p2.html");
 				this.addElement("d8839/f8839p3.html");
 			}
-			bool flag39 = this.IsFieldSet("rbF8812");
-			if (flag39)
+			if (this.IsFieldSet("rbF8812"))
 			{
 				this.addElement("d8812/f8812.html");
 			}
-			bool flag40 = this.IsFieldSet("rbF1040_ADV");
-			if (flag40)
+			if (this.IsFieldSet("rbF1040_ADV"))
 			{
 				this.addElement("d1040a/f1040a_payments.html");
 			}
@@ -338,8 +298,7 @@ namespace Dalraren.@base
 			// Unlike the other paired pages, this one also uses the full f1040a version when
 			// rbFESERVICES is set, even if rbF1040_ADV is empty. The simplified page appears only
 			// when both answers are empty.
-			bool flag41 = this.IsFieldSet("rbF1040_ADV") || this.IsFieldSet("rbFESERVICES");
-			if (flag41)
+			if (this.IsFieldSet("rbF1040_ADV") || this.IsFieldSet("rbFESERVICES"))
 			{
 				this.addElement("d1040a/f1040a_info2.html");
 			}
@@ -347,301 +306,243 @@ namespace Dalraren.@base
 			{
 				this.addElement("d1040a/f1040as_info2.html");
 			}
-			bool flag42 = this.IsFieldSet("rbF1310");
-			if (flag42)
+			if (this.IsFieldSet("rbF1310"))
 			{
 				this.addElement("d1310/f1310.html");
 			}
-			bool flag43 = this.IsFieldSet("rbF8862");
-			if (flag43)
+			if (this.IsFieldSet("rbF8862"))
 			{
 				this.addElement("d8862/f8862.html");
 			}
-			bool flag44 = this.IsFieldSet("rbF8379");
-			if (flag44)
+			if (this.IsFieldSet("rbF8379"))
 			{
 				this.addElement("d8379/f8379.html");
 			}
 			// The whole state section, including the fstates selector page, is skipped when
 			// DalraRenApplet.offlineflag is true. No state or state banking pages appear in that
 			// case.
-			bool flag45 = !DalraRenApplet.offlineflag;
-			if (flag45)
+			if (!DalraRenApplet.offlineflag)
 			{
 				this.addElement("dstates/fstates.html");
 				// Each state is tested on its own, so several state pages can be added, in the
 				// fixed order below, not in the order they were chosen.
-				bool flag46 = this.IsFieldSet("rbFAL");
-				if (flag46)
+				if (this.IsFieldSet("rbFAL"))
 				{
 					this.addElement("dal/fal.html");
 				}
-				bool flag47 = this.IsFieldSet("rbFAK");
-				if (flag47)
+				if (this.IsFieldSet("rbFAK"))
 				{
 					this.addElement("dak/fak.html");
 				}
-				bool flag48 = this.IsFieldSet("rbFAR");
-				if (flag48)
+				if (this.IsFieldSet("rbFAR"))
 				{
 					this.addElement("dar/far.html");
 				}
-				bool flag49 = this.IsFieldSet("rbFAZ");
-				if (flag49)
+				if (this.IsFieldSet("rbFAZ"))
 				{
 					this.addElement("daz/faz.html");
 				}
-				bool flag50 = this.IsFieldSet("rbFCA");
-				if (flag50)
+				if (this.IsFieldSet("rbFCA"))
 				{
 					this.addElement("dca/fca.html");
 				}
-				bool flag51 = this.IsFieldSet("rbFCO");
-				if (flag51)
+				if (this.IsFieldSet("rbFCO"))
 				{
 					this.addElement("dco/fco.html");
 				}
-				bool flag52 = this.IsFieldSet("rbFCT");
-				if (flag52)
+				if (this.IsFieldSet("rbFCT"))
 				{
 					this.addElement("dct/fct.html");
 				}
-				bool flag53 = this.IsFieldSet("rbFDE");
-				if (flag53)
+				if (this.IsFieldSet("rbFDE"))
 				{
 					this.addElement("dde/fde.html");
 				}
-				bool flag54 = this.IsFieldSet("rbFDC");
-				if (flag54)
+				if (this.IsFieldSet("rbFDC"))
 				{
 					this.addElement("ddc/fdc.html");
 				}
-				bool flag55 = this.IsFieldSet("rbFFL");
-				if (flag55)
+				if (this.IsFieldSet("rbFFL"))
 				{
 					this.addElement("dfl/ffl.html");
 				}
-				bool flag56 = this.IsFieldSet("rbFGA");
-				if (flag56)
+				if (this.IsFieldSet("rbFGA"))
 				{
 					this.addElement("dga/fga.html");
 				}
-				bool flag57 = this.IsFieldSet("rbFHI");
-				if (flag57)
+				if (this.IsFieldSet("rbFHI"))
 				{
 					this.addElement("dhi/fhi.html");
 				}
-				bool flag58 = this.IsFieldSet("rbFID");
-				if (flag58)
+				if (this.IsFieldSet("rbFID"))
 				{
 					this.addElement("did/fid.html");
 				}
-				bool flag59 = this.IsFieldSet("rbFIL");
-				if (flag59)
+				if (this.IsFieldSet("rbFIL"))
 				{
 					this.addElement("dil/fil.html");
 				}
-				bool flag60 = this.IsFieldSet("rbFIN");
-				if (flag60)
+				if (this.IsFieldSet("rbFIN"))
 				{
 					this.addElement("din/fin.html");
 				}
-				bool flag61 = this.IsFieldSet("rbFIA");
-				if (flag61)
+				if (this.IsFieldSet("rbFIA"))
 				{
 					this.addElement("dia/fia.html");
 				}
-				bool flag62 = this.IsFieldSet("rbFKS");
-				if (flag62)
+				if (this.IsFieldSet("rbFKS"))
 				{
 					this.addElement("dks/fks.html");
 				}
-				bool flag63 = this.IsFieldSet("rbFKY");
-				if (flag63)
+				if (this.IsFieldSet("rbFKY"))
 				{
 					this.addElement("dky/fky.html");
 				}
-				bool flag64 = this.IsFieldSet("rbFLA");
-				if (flag64)
+				if (this.IsFieldSet("rbFLA"))
 				{
 					this.addElement("dla/fla.html");
 				}
-				bool flag65 = this.IsFieldSet("rbFME");
-				if (flag65)
+				if (this.IsFieldSet("rbFME"))
 				{
 					this.addElement("dme/fme.html");
 				}
-				bool flag66 = this.IsFieldSet("rbFMH");
-				if (flag66)
+				if (this.IsFieldSet("rbFMH"))
 				{
 					this.addElement("dmh/fmh.html");
 				}
-				bool flag67 = this.IsFieldSet("rbFMD");
-				if (flag67)
+				if (this.IsFieldSet("rbFMD"))
 				{
 					this.addElement("dmd/fmd.html");
 				}
-				bool flag68 = this.IsFieldSet("rbFMA");
-				if (flag68)
+				if (this.IsFieldSet("rbFMA"))
 				{
 					this.addElement("dma/fma.html");
 				}
-				bool flag69 = this.IsFieldSet("rbFMI");
-				if (flag69)
+				if (this.IsFieldSet("rbFMI"))
 				{
 					this.addElement("dmi/fmi.html");
 				}
-				bool flag70 = this.IsFieldSet("rbFMN");
-				if (flag70)
+				if (this.IsFieldSet("rbFMN"))
 				{
 					this.addElement("dmn/fmn.html");
 				}
-				bool flag71 = this.IsFieldSet("rbFMS");
-				if (flag71)
+				if (this.IsFieldSet("rbFMS"))
 				{
 					this.addElement("dms/fms.html");
 				}
-				bool flag72 = this.IsFieldSet("rbFMO");
-				if (flag72)
+				if (this.IsFieldSet("rbFMO"))
 				{
 					this.addElement("dmo/fmo.html");
 				}
-				bool flag73 = this.IsFieldSet("rbFMT");
-				if (flag73)
+				if (this.IsFieldSet("rbFMT"))
 				{
 					this.addElement("dmt/fmt.html");
 				}
-				bool flag74 = this.IsFieldSet("rbFNE");
-				if (flag74)
+				if (this.IsFieldSet("rbFNE"))
 				{
 					this.addElement("dne/fne.html");
 				}
-				bool flag75 = this.IsFieldSet("rbFNV");
-				if (flag75)
+				if (this.IsFieldSet("rbFNV"))
 				{
 					this.addElement("dnv/fnv.html");
 				}
-				bool flag76 = this.IsFieldSet("rbFNH");
-				if (flag76)
+				if (this.IsFieldSet("rbFNH"))
 				{
 					this.addElement("dnh/fnh.html");
 				}
-				bool flag77 = this.IsFieldSet("rbFNJ");
-				if (flag77)
+				if (this.IsFieldSet("rbFNJ"))
 				{
 					this.addElement("dnj/fnj.html");
 				}
-				bool flag78 = this.IsFieldSet("rbFNM");
-				if (flag78)
+				if (this.IsFieldSet("rbFNM"))
 				{
 					this.addElement("dnm/fnm.html");
 				}
-				bool flag79 = this.IsFieldSet("rbFNY");
-				if (flag79)
+				if (this.IsFieldSet("rbFNY"))
 				{
 					this.addElement("dny/fny.html");
 				}
-				bool flag80 = this.IsFieldSet("rbFNC");
-				if (flag80)
+				if (this.IsFieldSet("rbFNC"))
 				{
 					this.addElement("dnc/fnc.html");
 				}
-				bool flag81 = this.IsFieldSet("rbFND");
-				if (flag81)
+				if (this.IsFieldSet("rbFND"))
 				{
 					this.addElement("dnd/fnd.html");
 				}
-				bool flag82 = this.IsFieldSet("rbFOH");
-				if (flag82)
+				if (this.IsFieldSet("rbFOH"))
 				{
 					this.addElement("doh/foh.html");
 				}
-				bool flag83 = this.IsFieldSet("rbFOK");
-				if (flag83)
+				if (this.IsFieldSet("rbFOK"))
 				{
 					this.addElement("dok/fok.html");
 				}
-				bool flag84 = this.IsFieldSet("rbFOR");
-				if (flag84)
+				if (this.IsFieldSet("rbFOR"))
 				{
 					this.addElement("dor/for.html");
 				}
-				bool flag85 = this.IsFieldSet("rbFPA");
-				if (flag85)
+				if (this.IsFieldSet("rbFPA"))
 				{
 					this.addElement("dpa/fpa.html");
 				}
-				bool flag86 = this.IsFieldSet("rbFRI");
-				if (flag86)
+				if (this.IsFieldSet("rbFRI"))
 				{
 					this.addElement("dri/fri.html");
 				}
-				bool flag87 = this.IsFieldSet("rbFSC");
-				if (flag87)
+				if (this.IsFieldSet("rbFSC"))
 				{
 					this.addElement("dsc/fsc.html");
 				}
-				bool flag88 = this.IsFieldSet("rbFSD");
-				if (flag88)
+				if (this.IsFieldSet("rbFSD"))
 				{
 					this.addElement("dsd/fsd.html");
 				}
-				bool flag89 = this.IsFieldSet("rbFTN");
-				if (flag89)
+				if (this.IsFieldSet("rbFTN"))
 				{
 					this.addElement("dtn/ftn.html");
 				}
-				bool flag90 = this.IsFieldSet("rbFTX");
-				if (flag90)
+				if (this.IsFieldSet("rbFTX"))
 				{
 					this.addElement("dtx/ftx.html");
 				}
-				bool flag91 = this.IsFieldSet("rbFUT");
-				if (flag91)
+				if (this.IsFieldSet("rbFUT"))
 				{
 					this.addElement("dut/fut.html");
 				}
-				bool flag92 = this.IsFieldSet("rbFVT");
-				if (flag92)
+				if (this.IsFieldSet("rbFVT"))
 				{
 					this.addElement("dvt/fvt.html");
 				}
-				bool flag93 = this.IsFieldSet("rbFVA");
-				if (flag93)
+				if (this.IsFieldSet("rbFVA"))
 				{
 					this.addElement("dva/fva.html");
 				}
-				bool flag94 = this.IsFieldSet("rbFWA");
-				if (flag94)
+				if (this.IsFieldSet("rbFWA"))
 				{
 					this.addElement("dwa/fwa.html");
 				}
-				bool flag95 = this.IsFieldSet("rbFWV");
-				if (flag95)
+				if (this.IsFieldSet("rbFWV"))
 				{
 					this.addElement("dwv/fwv.html");
 				}
-				bool flag96 = this.IsFieldSet("rbFWI");
-				if (flag96)
+				if (this.IsFieldSet("rbFWI"))
 				{
 					this.addElement("dwi/fwi.html");
 				}
-				bool flag97 = this.IsFieldSet("rbFWY");
-				if (flag97)
+				if (this.IsFieldSet("rbFWY"))
 				{
 					this.addElement("dwy/fwy.html");
 				}
 				// The state deposit page takes precedence. The state pay page is added only when
 				// rbFSTATE_DDEP is empty, so at most one of the two appears.
-				bool flag98 = this.IsFieldSet("rbFSTATE_DDEP");
-				if (flag98)
+				if (this.IsFieldSet("rbFSTATE_DDEP"))
 				{
 					this.addElement("dstates/fstatedep.html");
 				}
 				else
 				{
-					bool flag99 = this.IsFieldSet("rbFSTATE_DPAY");
-					if (flag99)
+					if (this.IsFieldSet("rbFSTATE_DPAY"))
 					{
 						this.addElement("dstates/fstatepay.html");
 					}
@@ -649,33 +550,28 @@ namespace Dalraren.@base
 			}
 			// This uses the same two-answer condition as the prep page above. The billing page and
 			// the prep page therefore appear together or not at all.
-			bool flag100 = this.IsFieldSet("rbFPREP") && this.IsFieldSet("rbFESERVICES");
-			if (flag100)
+			if (this.IsFieldSet("rbFPREP") && this.IsFieldSet("rbFESERVICES"))
 			{
 				this.addElement("deserv/fbill.html");
 			}
 			this.addElement("d8453ol/f8453ol.html");
 			// With rbFESERVICES set, at most one authorization page is added, checked in the order
 			// authp, auths, auth. If none of those answers is set, no authorization page appears.
-			bool flag101 = this.IsFieldSet("rbFESERVICES");
-			if (flag101)
+			if (this.IsFieldSet("rbFESERVICES"))
 			{
-				bool flag102 = this.IsFieldSet("rbFAUTHP");
-				if (flag102)
+				if (this.IsFieldSet("rbFAUTHP"))
 				{
 					this.addElement("d8453ol/f8453ol_authp.html");
 				}
 				else
 				{
-					bool flag103 = this.IsFieldSet("rbFAUTHS");
-					if (flag103)
+					if (this.IsFieldSet("rbFAUTHS"))
 					{
 						this.addElement("d8453ol/f8453ol_auths.html");
 					}
 					else
 					{
-						bool flag104 = this.IsFieldSet("rbFAUTH");
-						if (flag104)
+						if (this.IsFieldSet("rbFAUTH"))
 						{
 							this.addElement("d8453ol/f8453ol_auth.html");
 						}
@@ -686,8 +582,7 @@ namespace Dalraren.@base
 			{
 				// Without rbFESERVICES, exactly one authorization page is always added. authb is
 				// the fallback when rbFAUTHO is empty.
-				bool flag105 = this.IsFieldSet("rbFAUTHO");
-				if (flag105)
+				if (this.IsFieldSet("rbFAUTHO"))
 				{
 					this.addElement("d8453ol/f8453ol_autho.html");
 				}
@@ -698,18 +593,15 @@ namespace Dalraren.@base
 			}
 			// Both conditions must hold. A positive mF1040_1270 with rbF8453_0010 empty adds no
 			// refund pages.
-			bool flag106 = this.getLong("mF1040_1270") > 0L && this.IsFieldSet("rbF8453_0010");
-			if (flag106)
+			if (this.getLong("mF1040_1270") > 0L && this.IsFieldSet("rbF8453_0010"))
 			{
 				this.addElement("d1040refund/f1040_refund.html");
 				// The bank page can only follow the refund page, and also needs rbFBANK and
 				// rbFESERVICES. ftila in turn can only follow the bank page.
-				bool flag107 = this.IsFieldSet("rbFBANK") && this.IsFieldSet("rbFESERVICES");
-				if (flag107)
+				if (this.IsFieldSet("rbFBANK") && this.IsFieldSet("rbFESERVICES"))
 				{
 					this.addElement("deserv/fbank.html");
-					bool flag108 = this.IsFieldSet("rbFTILA");
-					if (flag108)
+					if (this.IsFieldSet("rbFTILA"))
 					{
 						this.addElement("deserv/ftila.html");
 					}
@@ -717,8 +609,7 @@ namespace Dalraren.@base
 			}
 			// The same two-part test as the refund page, using mF1040_1290 and rbF8453_0030. The
 			// two tests are independent, so both pages can appear.
-			bool flag109 = this.getLong("mF1040_1290") > 0L && this.IsFieldSet("rbF8453_0030");
-			if (flag109)
+			if (this.getLong("mF1040_1290") > 0L && this.IsFieldSet("rbF8453_0030"))
 			{
 				this.addElement("d1040pay/f1040_pay.html");
 			}
@@ -733,9 +624,7 @@ namespace Dalraren.@base
 		public virtual bool IsFieldSet(string booleanfieldname)
 		{
 			bool result = false;
-			bool flag = StringImpl.compareTo(this.getField(booleanfieldname), "") != 0;
-			bool flag2 = flag;
-			if (flag2)
+			if (StringImpl.compareTo(this.getField(booleanfieldname), "") != 0)
 			{
 				result = true;
 			}
