@@ -428,7 +428,7 @@ namespace Dalraren.@base {
 		{
 			for (int i=0; i < m_form.Controls.Count; i++)
 			{
-				System.Object obj = (System.Windows.Forms.Control) m_form.Controls[i];
+				System.Object obj = m_form.Controls[i];
 				if (obj is System.Windows.Forms.TextBox)
 				{
 					System.Windows.Forms.TextBox c = (System.Windows.Forms.TextBox) obj;
@@ -858,14 +858,14 @@ namespace Dalraren.@base {
 			{
 				for (int i=0; i < m_form.Controls.Count; i++)
 				{
-					System.Object obj = (System.Windows.Forms.Control) m_form.Controls[i];
+					System.Object obj = m_form.Controls[i];
 					if (obj is System.Windows.Forms.TextBox)
 					{
 						System.Windows.Forms.TextBox c = (System.Windows.Forms.TextBox) obj;
 						// Only text boxes whose name starts with "r" count as required; a box
 						// holding only spaces is treated as unanswered because the text is trimmed
 						// first.
-						if (c.Name.StartsWith("r") && ((System.Object) c.Text.Trim()).Equals((System.Object) ""))
+						if (c.Name.StartsWith("r") && c.Text.Trim().Equals(""))
 						{
 							addError("You must answer this question.", c.Name);
 						}
@@ -880,7 +880,7 @@ namespace Dalraren.@base {
 		/// </summary>
 		public virtual void  setField(System.Windows.Forms.Control in_ctl)
 		{
-			if (!((System.Object) ReturnStore == null))
+			if (!(ReturnStore == null))
 				ReturnStore.setField(in_ctl);
 		}
 		
@@ -902,7 +902,7 @@ namespace Dalraren.@base {
 		/// </summary>
 		public override void  flush()
 		{
-			if (!((System.Object) ReturnStore == null))
+			if (!(ReturnStore == null))
 			{
 				ReturnStore.m_ini = Settings2;
 				ReturnStore.flush();
@@ -1053,7 +1053,7 @@ namespace Dalraren.@base {
 		/// </summary>
 		public override void  stop()
 		{
-			if (!((System.Object) ReturnStore == null))
+			if (!(ReturnStore == null))
 			{
 				ReturnStore.setFields(m_form);
 				flush();
@@ -1066,7 +1066,7 @@ namespace Dalraren.@base {
 		/// </summary>
 		public override void  recalc()
 		{
-			if (blockrecalc || (System.Object) ReturnStore == null)
+			if (blockrecalc || ReturnStore == null)
 			{
 				return;
 			}
