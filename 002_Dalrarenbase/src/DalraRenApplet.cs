@@ -1616,22 +1616,22 @@ namespace Dalraren.@base
 		public virtual java.awt.TextField setTextField(java.awt.TextField tf1, int xsize, int ysize, int i)
 		{
 			java.awt.TextField textField = new java.awt.TextField("", tf1.getColumns());
-			((java.awt.Component)textField).setBounds(((java.awt.Component)tf1).getBounds().x, ((java.awt.Component)tf1).getBounds().y, xsize, ysize);
-			((java.awt.TextComponent)textField).setEditable(((java.awt.TextComponent)tf1).isEditable());
-			((java.awt.Component)textField).setEnabled(((java.awt.Component)tf1).isEnabled());
-			((java.awt.Container)this).remove((java.awt.Component)tf1);
-			((java.awt.Container)this).add((java.awt.Component)textField, i);
-			((java.awt.Component)textField).setName(((java.awt.Component)tf1).getName());
+			textField.setBounds(tf1.getBounds().x, tf1.getBounds().y, xsize, ysize);
+			textField.setEditable(tf1.isEditable());
+			textField.setEnabled(tf1.isEnabled());
+			this.remove(tf1);
+			this.add(textField, i);
+			textField.setName(tf1.getName());
 			return textField;
 		}
 
 		public virtual java.awt.Button setButtonLabel(java.awt.Button b1, string s, int i)
 		{
 			java.awt.Button button = new java.awt.Button(s);
-			((java.awt.Container)this).remove((java.awt.Component)b1);
-			((java.awt.Container)this).add((java.awt.Component)button, i);
-			((java.awt.Component)button).setBounds(((java.awt.Component)b1).getBounds());
-			((java.awt.Component)button).setName(((java.awt.Component)b1).getName());
+			this.remove(b1);
+			this.add(button, i);
+			button.setBounds(b1.getBounds());
+			button.setName(b1.getName());
 			return button;
 		}
 
