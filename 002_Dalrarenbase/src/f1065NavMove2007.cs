@@ -590,14 +590,14 @@ public virtual void setTr(Properties p1)
 /// </summary>
 public virtual bool HasFieldValue(string booleanfieldname)
 {
-    bool r6285 ;
-    r6285 = false;
+    bool hasValue ;
+    hasValue = false;
     // A field counts as selected whenever its value differs from the empty string, so any
     // non-empty text, including "false" or "0", makes it selected.
     if (com.ms.vjsharp.lang.StringImpl.compareTo(getField(booleanfieldname), "") != 0)
-        r6285 = true;
+        hasValue = true;
 
-    return r6285;
+    return hasValue;
 }
 
 /// <summary>
@@ -615,9 +615,9 @@ public virtual void setBoolean(string booleanfieldname, bool booleanvalue)
 /// </summary>
 public virtual string[] iformnames()
 {
-    string[] r9964 ;
-    r9964 = formnames;
-    return r9964;
+    string[] names ;
+    names = formnames;
+    return names;
 }
 #endregion
 
