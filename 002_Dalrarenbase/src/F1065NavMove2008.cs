@@ -913,8 +913,7 @@ namespace Dalraren.@base
 			{
 				flag = true;
 			}
-			bool flag1 = flag;
-			return flag1;
+			return flag;
 		}
 		
 		public virtual void  setBoolean(string booleanfieldname, bool booleanvalue)
