@@ -44,8 +44,7 @@ namespace Dalraren.@base
 		public virtual Object setProperty(String key, String value)
 		{
 			// java.util.Hashtable rejects null keys and values, so neither argument may be null.
-			Object tempObject = this.put(key, value);
-			return tempObject;
+			return this.put(key, value);
 		}
 		
 		/// <summary> Reads a property list (key and element pairs) from the input stream.
@@ -378,8 +377,7 @@ namespace Dalraren.@base
 			// empty string counts as found.
 			Object oval = base.get(key);
 			String sval = (oval != null && com.ms.vjsharp.lang.__n214b0f1c28eed475ce67c68b.isInstanceOfString(oval))?com.ms.vjsharp.lang.__n214b0f1c28eed475ce67c68b.genCastToString(oval):null;
-			String tempString = ((sval == null) && (defaults != null))?defaults.getProperty(key):sval;
-			return tempString;
+			return ((sval == null) && (defaults != null))?defaults.getProperty(key):sval;
 		}
 		
 		/// <summary> Searches for the property with the specified key in this property list.
@@ -402,8 +400,7 @@ namespace Dalraren.@base
 		{
 			String val = getProperty(key);
 			// defaultValue is used only when no list in the chain holds a String for the key.
-			String tempString = (val == null)?defaultValue:val;
-			return tempString;
+			return (val == null)?defaultValue:val;
 		}
 		
 		/// <summary> Returns an enumeration of all the keys in this property list,
@@ -425,9 +422,7 @@ namespace Dalraren.@base
 			java.util.Hashtable h = new java.util.Hashtable();
 			// Each key appears once, with this list's value winning over its defaults.
 			enumerate(h);
-			java.util.Enumeration tempEnumeration;
-			tempEnumeration = h.keys();
-			return tempEnumeration;
+			return h.keys();
 		}
 		
 		/// <summary> Prints this property list out to the specified output stream.
