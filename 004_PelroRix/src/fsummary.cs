@@ -53,8 +53,8 @@ namespace PelroRix
 			    treeView1.Nodes.Add(node);
 			}
 			// A double-click on the tree and the Goto button run the same handler.
-			treeView1.DoubleClick += new System.EventHandler(aClickEvent);
-			Goto.Click += new System.EventHandler(aClickEvent);
+			treeView1.DoubleClick += new System.EventHandler(GotoErrorField);
+			Goto.Click += new System.EventHandler(GotoErrorField);
 		}
 		public virtual void startDisplay()
 		{
@@ -91,7 +91,7 @@ namespace PelroRix
 		/// Goto on an error line opens the screen that holds its field: the first page of the
 		/// interview's page list whose screen has a control of that name.
 		/// </summary>
-		private void aClickEvent(object sender, EventArgs e)
+		private void GotoErrorField(object sender, EventArgs e)
 		{
 			if (treeView1.SelectedNode==null)
 				return;
