@@ -31,7 +31,7 @@ public class Program
 			RegisterApplicationRestart("",3);
 		}
 		// FormAppStart receives the complete class list before the first form runs.
-		FormAppStart mStart=new FormAppStart(classes);
+		new FormAppStart(classes);
 		System.Windows.Forms.Application.Run(new fstart());
 	}
 
