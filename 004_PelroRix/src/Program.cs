@@ -24,8 +24,8 @@ public class Program
 		classes.addElement(java.lang.Class.FromType(typeof(fsummary)));
 		// On Windows, version major 6 and above is Vista or later. RegisterApplicationRestart only
 		// exists in kernel32 from Vista on, so older systems, and other systems, must skip the call.
-		int os=System.Environment.OSVersion.Version.Major;
-		if (os>5 && System.Environment.OSVersion.Platform==PlatformID.Win32NT)
+		int osMajor=System.Environment.OSVersion.Version.Major;
+		if (osMajor>5 && System.Environment.OSVersion.Platform==PlatformID.Win32NT)
 		{
 			// added 2015 to allow the restart manager to restart if we crash
 			RegisterApplicationRestart("",3);
