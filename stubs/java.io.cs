@@ -180,7 +180,7 @@ namespace java.io
         internal static Encoding Get(string name)
         {
             string n = name.Replace("-", "_").ToUpperInvariant();
-            if (n == "8859_1" || n == "ISO8859_1" || n == "ISO_8859_1") return Encoding.GetEncoding(28591);
+            if (n == "8859_1" || n == "ISO8859_1" || n == "ISO_8859_1") return com.ms.vjsharp.lang.StringImpl.Latin1;
             if (n == "UTF8" || n == "UTF_8") return new UTF8Encoding(false);
             try { return n.StartsWith("CP") ? Encoding.GetEncoding(int.Parse(n.Substring(2))) : Encoding.GetEncoding(name); }
             catch (Exception) { throw new IOException(name); }
