@@ -16,7 +16,7 @@ namespace Dalraren.fgay9
                 setString("stateF1040_0087S", "GA");
             }
             
-            int num1 = 1;
+            int formIndex = 1;
             if (!B("") && !B(""))
             {
                 setBoolean("rbFGA00_0305F2CE", true);
@@ -52,62 +52,62 @@ namespace Dalraren.fgay9
             
             if (B("PGA500"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fga500_1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fga500_2y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fga500_3y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fga500_1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fga500_2y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fga500_3y9.pdf");
+                formIndex++;
             }
             if (B("PGASCH1"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fga500_4y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fga500_4y9.pdf");
+                formIndex++;
             }
             if (B("PGASCH2"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fga500_5y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fga500_5y9.pdf");
+                formIndex++;
             }
             if (B("PGASCH3"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fga500_6y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fga500_7y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fga500_6y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fga500_7y9.pdf");
+                formIndex++;
             }
             if (B("PGAND"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fgaindcr_1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fgaindcr_2y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fgaindcr_3y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fgaindcr_4y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fgaindcr_1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fgaindcr_2y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fgaindcr_3y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fgaindcr_4y9.pdf");
+                formIndex++;
             }
             if (B("PGA500EZ"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fga500ez_1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dga/fga500ez_2y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fga500ez_1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dga/fga500ez_2y9.pdf");
+                formIndex++;
             }
-            setBoolean("rbFSTATE_" + num1, false);
+            setBoolean("rbFSTATE_" + formIndex, false);
         }
 
         public TalnofenStateForms()

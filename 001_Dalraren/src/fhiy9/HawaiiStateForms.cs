@@ -16,7 +16,7 @@ namespace Dalraren.fhiy9
                 setString("stateF1040_0087S", "");
             }
 
-            int num1 = 1;
+            int formIndex = 1;
             
             if (B("rbFHIN11"))
             {
@@ -42,98 +42,98 @@ namespace Dalraren.fhiy9
             
             if (B("PHIN11"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin11-1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin11-2y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin11-1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin11-2y9.pdf");
+                formIndex++;
             }
             if (B("PHIN15"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin15-1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin15-2y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin15-3y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin15-4y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin15-1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin15-2y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin15-3y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin15-4y9.pdf");
+                formIndex++;
             }
             if (B("PHI58"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin158y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin158y9.pdf");
+                formIndex++;
             }
             if (B("PHIN210"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin210-1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin210-2y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin210-1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin210-2y9.pdf");
+                formIndex++;
             }
             if (B("PHI31"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhi312-1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhi312-2y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhi312-1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhi312-2y9.pdf");
+                formIndex++;
             }
             if (B("PHIK2"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin20schk1-1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin20schk1-2y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin20schk1-1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin20schk1-2y9.pdf");
+                formIndex++;
             }
             if (B("PHIK3"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhi35schk1-1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhi35schk1-1y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhi35schk1-1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhi35schk1-1y9.pdf");
+                formIndex++;
             }
             if (B("PHICR"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhi35schk1-1y9.pdf");
-                num1++;
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhi35schk1-1y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhi35schk1-1y9.pdf");
+                formIndex++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhi35schk1-1y9.pdf");
+                formIndex++;
             }
             if (B("PHIN615"))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhin615y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhin615y9.pdf");
+                formIndex++;
             }
             if (B("") || B(""))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhischx-1y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhischx-1y9.pdf");
+                formIndex++;
             }
             if (B(""))
             {
-                setBoolean("rbFSTATE_" + num1, true);
-                setString("sFSTATE_" + num1, "dhi/fhischx-2y9.pdf");
-                num1++;
+                setBoolean("rbFSTATE_" + formIndex, true);
+                setString("sFSTATE_" + formIndex, "dhi/fhischx-2y9.pdf");
+                formIndex++;
             }
-            setBoolean("rbFSTATE_" + num1, false);
+            setBoolean("rbFSTATE_" + formIndex, false);
         }
 
         public HawaiiStateForms()

@@ -8,7 +8,7 @@ public class IndianaStateTaxes
     {
         this.addTitle("Indiana State Taxes");
         this.setString("stateF1040_0087S", (Dalraren.@base.DalraRenApplet.ini.isTest() ? "IN" : "IN"));
-        int num1 = 1;
+        int formIndex = 1;
         if (this.B("rbFIN40"))
         {
             this.CallSub(new W2StateWithholding());
@@ -27,34 +27,34 @@ public class IndianaStateTaxes
             this.setBoolean("PIN40EZ", false);
         if (this.B("PIN40"))
         {
-            this.setBoolean("rbFSTATE_" + num1, true);
-            this.setString("sFSTATE_" + num1, "din/fin40_1y9.pdf");
-            int num2 = num1 + 1;
-            this.setBoolean("rbFSTATE_" + num2, true);
-            this.setString("sFSTATE_" + num2, "din/fin40_2y9.pdf");
-            num1 = num2 + 1;
+            this.setBoolean("rbFSTATE_" + formIndex, true);
+            this.setString("sFSTATE_" + formIndex, "din/fin40_1y9.pdf");
+            int secondPageIndex = formIndex + 1;
+            this.setBoolean("rbFSTATE_" + secondPageIndex, true);
+            this.setString("sFSTATE_" + secondPageIndex, "din/fin40_2y9.pdf");
+            formIndex = secondPageIndex + 1;
         }
         if (this.B("PIN40EZ"))
         {
-            this.setBoolean("rbFSTATE_" + num1, true);
-            this.setString("sFSTATE_" + num1, "din/finez_1y9.pdf");
-            int num2 = num1 + 1;
-            this.setBoolean("rbFSTATE_" + num2, true);
-            this.setString("sFSTATE_" + num2, "din/finez_2y9.pdf");
-            num1 = num2 + 1;
+            this.setBoolean("rbFSTATE_" + formIndex, true);
+            this.setString("sFSTATE_" + formIndex, "din/finez_1y9.pdf");
+            int secondPageIndex = formIndex + 1;
+            this.setBoolean("rbFSTATE_" + secondPageIndex, true);
+            this.setString("sFSTATE_" + secondPageIndex, "din/finez_2y9.pdf");
+            formIndex = secondPageIndex + 1;
         }
         if (this.B("PIN40SCH1") || this.B("PIN40SCH2"))
         {
-            this.setBoolean("rbFSTATE_" + num1, true);
-            this.setString("sFSTATE_" + num1, "din/fsch1and2y9.pdf");
-            ++num1;
+            this.setBoolean("rbFSTATE_" + formIndex, true);
+            this.setString("sFSTATE_" + formIndex, "din/fsch1and2y9.pdf");
+            ++formIndex;
         }
         if (this.B("PINSCHEIC"))
         {
-            this.setBoolean("rbFSTATE_" + num1, true);
-            this.setString("sFSTATE_" + num1, "din/fineicy9.pdf");
-            ++num1;
+            this.setBoolean("rbFSTATE_" + formIndex, true);
+            this.setString("sFSTATE_" + formIndex, "din/fineicy9.pdf");
+            ++formIndex;
         }
-        this.setBoolean("rbFSTATE_" + num1, false);
+        this.setBoolean("rbFSTATE_" + formIndex, false);
     }
 }
