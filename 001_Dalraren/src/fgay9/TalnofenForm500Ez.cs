@@ -119,102 +119,102 @@ namespace Dalraren.fgay9
 
         public static long CalcTax(char st, long inc)
         {
-            long num = 0L;
-            long num1 = inc / 100L * 100L + 50L;
+            long tax = 0L;
+            long midpoint = inc / 100L * 100L + 50L;
             if (st == 'A')
             {
                 if (inc <= 0L)
                 {
-                    num = 0L;
+                    tax = 0L;
                 }
-                else if (num1 <= 750L)
+                else if (midpoint <= 750L)
                 {
-                    num = (long)(num1 * 0.01 + 0.49);
+                    tax = (long)(midpoint * 0.01 + 0.49);
                 }
-                else if (num1 <= 2250L)
+                else if (midpoint <= 2250L)
                 {
-                    num = (long)((num1 - 750L) * 0.02 + 7.5 + 0.49);
+                    tax = (long)((midpoint - 750L) * 0.02 + 7.5 + 0.49);
                 }
-                else if (num1 <= 3750L)
+                else if (midpoint <= 3750L)
                 {
-                    num = (long)((num1 - 2250L) * 0.03 + 37.5 + 0.49);
+                    tax = (long)((midpoint - 2250L) * 0.03 + 37.5 + 0.49);
                 }
-                else if (num1 <= 5250L)
+                else if (midpoint <= 5250L)
                 {
-                    num = (long)((num1 - 3750L) * 0.04 + 82.5 + 0.49);
+                    tax = (long)((midpoint - 3750L) * 0.04 + 82.5 + 0.49);
                 }
-                else if (num1 <= 7000L)
+                else if (midpoint <= 7000L)
                 {
-                    num = (long)((num1 - 5250L) * 0.05 + 142.5 + 0.49);
+                    tax = (long)((midpoint - 5250L) * 0.05 + 142.5 + 0.49);
                 }
                 else
                 {
-                    num = (long)((num1 - 7000L) * 0.06 + 230.0 + 0.49);
+                    tax = (long)((midpoint - 7000L) * 0.06 + 230.0 + 0.49);
                 }
             }
             else if (st == 'B' || st == 'D')
             {
                 if (inc <= 0L)
                 {
-                    num = 0L;
+                    tax = 0L;
                 }
-                else if (num1 <= 1000L)
+                else if (midpoint <= 1000L)
                 {
-                    num = (long)(num1 * 0.01 + 0.49);
+                    tax = (long)(midpoint * 0.01 + 0.49);
                 }
-                else if (num1 <= 3000L)
+                else if (midpoint <= 3000L)
                 {
-                    num = (long)((num1 - 1000L) * 0.02 + 10.0 + 0.49);
+                    tax = (long)((midpoint - 1000L) * 0.02 + 10.0 + 0.49);
                 }
-                else if (num1 <= 5000L)
+                else if (midpoint <= 5000L)
                 {
-                    num = (long)((num1 - 3000L) * 0.03 + 50.0 + 0.49);
+                    tax = (long)((midpoint - 3000L) * 0.03 + 50.0 + 0.49);
                 }
-                else if (num1 <= 7000L)
+                else if (midpoint <= 7000L)
                 {
-                    num = (long)((num1 - 5000L) * 0.04 + 110.0 + 0.49);
+                    tax = (long)((midpoint - 5000L) * 0.04 + 110.0 + 0.49);
                 }
-                else if (num1 <= 10000L)
+                else if (midpoint <= 10000L)
                 {
-                    num = (long)((num1 - 7000L) * 0.05 + 190.0 + 0.49);
+                    tax = (long)((midpoint - 7000L) * 0.05 + 190.0 + 0.49);
                 }
                 else
                 {
-                    num = (long)((num1 - 10000L) * 0.06 + 340.0 + 0.49);
+                    tax = (long)((midpoint - 10000L) * 0.06 + 340.0 + 0.49);
                 }
             }
             else if (st == 'C')
             {
                 if (inc <= 0L)
                 {
-                    num = 0L;
+                    tax = 0L;
                 }
-                else if (num1 <= 500L)
+                else if (midpoint <= 500L)
                 {
-                    num = (long)(num1 * 0.01 + 0.49);
+                    tax = (long)(midpoint * 0.01 + 0.49);
                 }
-                else if (num1 <= 1500L)
+                else if (midpoint <= 1500L)
                 {
-                    num = (long)((num1 - 500L) * 0.02 + 5.0 + 0.49);
+                    tax = (long)((midpoint - 500L) * 0.02 + 5.0 + 0.49);
                 }
-                else if (num1 <= 2500L)
+                else if (midpoint <= 2500L)
                 {
-                    num = (long)((num1 - 1500L) * 0.03 + 25.0 + 0.49);
+                    tax = (long)((midpoint - 1500L) * 0.03 + 25.0 + 0.49);
                 }
-                else if (num1 <= 3500L)
+                else if (midpoint <= 3500L)
                 {
-                    num = (long)((num1 - 2500L) * 0.04 + 55.0 + 0.49);
+                    tax = (long)((midpoint - 2500L) * 0.04 + 55.0 + 0.49);
                 }
-                else if (num1 <= 5000L)
+                else if (midpoint <= 5000L)
                 {
-                    num = (long)((num1 - 3500L) * 0.05 + 95.0 + 0.49);
+                    tax = (long)((midpoint - 3500L) * 0.05 + 95.0 + 0.49);
                 }
                 else
                 {
-                    num = (long)((num1 - 5000L) * 0.06 + 170.0 + 0.49);
+                    tax = (long)((midpoint - 5000L) * 0.06 + 170.0 + 0.49);
                 }
             }
-            return num;
+            return tax;
         }
 
         public TalnofenForm500Ez()
