@@ -22,32 +22,32 @@ namespace Dalraren.fw2y9
             long mtotm = 0;
             long mtotn = 0;
             long mtotp = 0;
-            long mtotq = 0;
-            long mtotq2 = 0;
-            long taxtop;
-            long twt;
-            long soctax;
-            long tssw;
+            long totalWages = 0;
+            long totalWithholding = 0;
+            long socialSecurityTax;
+            long medicareWages;
+            long medicareTax;
+            long socialSecurityTips;
 
             addTitle("Form W-2");
             setBoolean("rbFW2", true);
-            string mapss = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
-            string mapnum = "0123456789";
-            string mapempid = "ABCDEFGHJKLMNPQRSTVWYZ123456";
+            string capitalLetters = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+            string digits = "0123456789";
+            string box12CodeChars = "ABCDEFGHJKLMNPQRSTVWYZ123456";
             int ic = 0;
             for ( ; ; )
             {
                 if (isNull("rFW2_0050_" + ic))
                     break;
-                setString("sFW2_0085_" + ic, RPad(strip(getString("sFW2_0085_" + ic), mapss + mapnum), 14).Trim());
-                setString("sFW2_0242_" + ic, strip(getString("sFW2_0242_" + ic), mapempid));
-                setString("sFW2_0252_" + ic, strip(getString("sFW2_0252_" + ic), mapempid));
-                setString("sFW2_0257_" + ic, strip(getString("sFW2_0257_" + ic), mapempid));
-                setString("sFW2_0260_" + ic, strip(getString("sFW2_0260_" + ic), mapempid));
-                setString("sFW2_0244_" + ic, RPad(strip(getString("sFW2_0244_" + ic), mapnum), 2).Trim());
-                setString("sFW2_0254_" + ic, RPad(strip(getString("sFW2_0254_" + ic), mapnum), 2).Trim());
-                setString("sFW2_0258_" + ic, RPad(strip(getString("sFW2_0258_" + ic), mapnum), 2).Trim());
-                setString("sFW2_0261_" + ic, RPad(strip(getString("sFW2_0261_" + ic), mapnum), 2).Trim());
+                setString("sFW2_0085_" + ic, RPad(strip(getString("sFW2_0085_" + ic), capitalLetters + digits), 14).Trim());
+                setString("sFW2_0242_" + ic, strip(getString("sFW2_0242_" + ic), box12CodeChars));
+                setString("sFW2_0252_" + ic, strip(getString("sFW2_0252_" + ic), box12CodeChars));
+                setString("sFW2_0257_" + ic, strip(getString("sFW2_0257_" + ic), box12CodeChars));
+                setString("sFW2_0260_" + ic, strip(getString("sFW2_0260_" + ic), box12CodeChars));
+                setString("sFW2_0244_" + ic, RPad(strip(getString("sFW2_0244_" + ic), digits), 2).Trim());
+                setString("sFW2_0254_" + ic, RPad(strip(getString("sFW2_0254_" + ic), digits), 2).Trim());
+                setString("sFW2_0258_" + ic, RPad(strip(getString("sFW2_0258_" + ic), digits), 2).Trim());
+                setString("sFW2_0261_" + ic, RPad(strip(getString("sFW2_0261_" + ic), digits), 2).Trim());
                 if (isNull("einFW2_0040_" + ic))
                     addError("This is required", "einFW2_0040_" + ic);
                 if (isNull("rFW2_0050_" + ic))
@@ -58,20 +58,20 @@ namespace Dalraren.fw2y9
                     addError("This is required", "rFW2_0090_" + ic);
                 if (isNull("rFW2_0100_" + ic))
                     addError("This is required", "rFW2_0100_" + ic);
-                long tt = getLong("mFW2_0120_" + ic);
+                long wages = getLong("mFW2_0120_" + ic);
                 if (B("rbFW2_0265"))
-                    mlso += tt;
-                mtotq += tt;
-                mtotq2 += getLong("mFW2_0130_" + ic);
-                long mageseg = tt;
-                if (mageseg > 102000L)
-                    mageseg = 102000L;
-                mageseg = setLong("mFW2_0140_" + ic, (getLong("mFW2_0140A_" + ic) == 0L) ? mageseg : getLong("mFW2_0140A_" + ic));
-                taxtop = setLong("mFW2_0150_" + ic, (getLong("mFW2_0150A_" + ic) == 0L) ? (mageseg * 0.062) : getLong("mFW2_0150A_" + ic));
-                twt = setLong("mFW2_0160_" + ic, (getLong("mFW2_0160A_" + ic) == 0L) ? tt : getLong("mFW2_0160A_" + ic));
-                soctax = setLong("mFW2_0170_" + ic, (getLong("mFW2_0170A_" + ic) == 0L) ? (twt * 0.0145) : getLong("mFW2_0170A_" + ic));
-                tssw = getLong("mFW2_0180_" + ic);
-                mtotg += taxtop + soctax;
+                    mlso += wages;
+                totalWages += wages;
+                totalWithholding += getLong("mFW2_0130_" + ic);
+                long socialSecurityWages = wages;
+                if (socialSecurityWages > 102000L)
+                    socialSecurityWages = 102000L;
+                socialSecurityWages = setLong("mFW2_0140_" + ic, (getLong("mFW2_0140A_" + ic) == 0L) ? socialSecurityWages : getLong("mFW2_0140A_" + ic));
+                socialSecurityTax = setLong("mFW2_0150_" + ic, (getLong("mFW2_0150A_" + ic) == 0L) ? (socialSecurityWages * 0.062) : getLong("mFW2_0150A_" + ic));
+                medicareWages = setLong("mFW2_0160_" + ic, (getLong("mFW2_0160A_" + ic) == 0L) ? wages : getLong("mFW2_0160A_" + ic));
+                medicareTax = setLong("mFW2_0170_" + ic, (getLong("mFW2_0170A_" + ic) == 0L) ? (medicareWages * 0.0145) : getLong("mFW2_0170A_" + ic));
+                socialSecurityTips = getLong("mFW2_0180_" + ic);
+                mtotg += socialSecurityTax + medicareTax;
                 mtoth += getLong("mFW2_0210_" + ic);
                 if (getString("stateFW2_0370_" + ic).Trim().Length != 2)
                     setLong("mFW2_0390_" + ic, 0);
@@ -94,8 +94,8 @@ namespace Dalraren.fw2y9
                 {
                     if (!string.Equals(strip(getString("ssnFW2_0035_" + ic), "0123456789"), strip(getString("ssnF1040_0030"), "0123456789"), StringComparison.OrdinalIgnoreCase))
                         addError("Must equal Spouse SSN", "ssnFW2_0035_" + ic);
-                    mtotp += mageseg + tssw;
-                    mtotc += mageseg + tssw;
+                    mtotp += socialSecurityWages + socialSecurityTips;
+                    mtotc += socialSecurityWages + socialSecurityTips;
                     mtote += getTotal12("L", ic);
                     mtotj += getTotal12("P", ic);
                     mtotm += getTotal12("Q", ic);
@@ -104,8 +104,8 @@ namespace Dalraren.fw2y9
                 {
                     if (!string.Equals(strip(getString("ssnFW2_0035_" + ic), "0123456789"), strip(getString("ssnF1040_0010"), "0123456789"), StringComparison.OrdinalIgnoreCase))
                         addError("Must equal Taxpayer SSN", "ssnFW2_0035_" + ic);
-                    mtotf += mageseg + tssw;
-                    mtoti += mageseg + tssw;
+                    mtotf += socialSecurityWages + socialSecurityTips;
+                    mtoti += socialSecurityWages + socialSecurityTips;
                     mtotd += getTotal12("L", ic);
                     mtotk += getTotal12("P", ic);
                     mtotn += getTotal12("Q", ic);
@@ -135,8 +135,8 @@ namespace Dalraren.fw2y9
                 if (ic > 50)
                     break;
             }
-            setLong("mFW2T_0001", mtotq);
-            setLong("mFW2T_0002", mtotq2);
+            setLong("mFW2T_0001", totalWages);
+            setLong("mFW2T_0002", totalWithholding);
             setLong("mFP972B_0100A", mtotl);
             setLong("mF4137_0210", mtoti);
             setLong("mF4137S_0210", mtotc);
