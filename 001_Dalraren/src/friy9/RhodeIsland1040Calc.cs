@@ -168,7 +168,7 @@ namespace Dalraren.friy9
 			else
 				setBoolean("PRI1040SCH8615", false);
 			
-			long _O = setLong("mFRI40_0440", ((! B("PRI1040SCH8615"))?CalcTax((int) _fs, _N):getLong("mFRI40_9200")));
+			long _O = setLong("mFRI40_0440", ((! B("PRI1040SCH8615"))?CalcTax(_fs, _N):getLong("mFRI40_9200")));
 			
 			// Schedule OT, box 2
 			if (B("rbFRI1040SCHOT"))

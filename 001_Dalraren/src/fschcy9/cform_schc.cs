@@ -19,7 +19,7 @@ namespace Dalraren.fschcy9
 			bool f = true;
 			// PSCHC is set only when the first business name is non-blank; XOR with true negates
 			// the empty-name test.
-			setBoolean("PSCHC", string.Equals(((String) getString("rFSCHC_0020_0")).Trim(), "", StringComparison.OrdinalIgnoreCase) ^ f);
+			setBoolean("PSCHC", string.Equals(getString("rFSCHC_0020_0").Trim(), "", StringComparison.OrdinalIgnoreCase) ^ f);
 			
 			setBoolean("rbFSCHC", true);
 			
