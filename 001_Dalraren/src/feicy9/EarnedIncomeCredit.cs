@@ -151,37 +151,37 @@ namespace Dalraren.feicy9
 			 }
 		 }
 		 
-		 java.util.Date tdob = getDate("dF8879_0010");
-		 int ydob = 1900;
-		 if (tdob != null)
-			 ydob = tdob.getYear() + 1900;
-		 if ((getInt("yFEIC_0020") > 1900) && (ydob > getInt("yFEIC_0020")))
+		 java.util.Date taxpayerBirthDate = getDate("dF8879_0010");
+		 int taxpayerBirthYear = 1900;
+		 if (taxpayerBirthDate != null)
+			 taxpayerBirthYear = taxpayerBirthDate.getYear() + 1900;
+		 if ((getInt("yFEIC_0020") > 1900) && (taxpayerBirthYear > getInt("yFEIC_0020")))
 		 {
 			 addError("Must be younger than taxpayer", "yFEIC_0020");
 		 }
-		 if ((getInt("yFEIC_0090") > 1900) && (ydob > getInt("yFEIC_0090")))
+		 if ((getInt("yFEIC_0090") > 1900) && (taxpayerBirthYear > getInt("yFEIC_0090")))
 		 {
 			 addError("Must be younger than taxpayer", "yFEIC_0090");
 		 }
-		 if ((getInt("yFEIC_0160") > 1900) && (ydob > getInt("yFEIC_0160")))
+		 if ((getInt("yFEIC_0160") > 1900) && (taxpayerBirthYear > getInt("yFEIC_0160")))
 		 {
 			 addError("Must be younger than taxpayer", "yFEIC_0160");
 		 }
 		 if (B("rF1040_FS2"))
 		 {
-			 int ysob = 1900;
-			 java.util.Date tsob = getDate("dF8879_0040");
-			 if (tsob != null)
-				 ysob = tsob.getYear() + 1900;
-			 if ((getInt("yFEIC_0020") > 1900) && (ysob > getInt("yFEIC_0020")))
+			 int spouseBirthYear = 1900;
+			 java.util.Date spouseBirthDate = getDate("dF8879_0040");
+			 if (spouseBirthDate != null)
+				 spouseBirthYear = spouseBirthDate.getYear() + 1900;
+			 if ((getInt("yFEIC_0020") > 1900) && (spouseBirthYear > getInt("yFEIC_0020")))
 			 {
 				 addError("Must be younger than spouse", "yFEIC_0020");
 			 }
-			 if ((getInt("yFEIC_0090") > 1900) && (ysob > getInt("yFEIC_0090")))
+			 if ((getInt("yFEIC_0090") > 1900) && (spouseBirthYear > getInt("yFEIC_0090")))
 			 {
 				 addError("Must be younger than spouse", "yFEIC_0090");
 			 }
-			 if ((getInt("yFEIC_0160") > 1900) && (ysob > getInt("yFEIC_0160")))
+			 if ((getInt("yFEIC_0160") > 1900) && (spouseBirthYear > getInt("yFEIC_0160")))
 			 {
 				 addError("Must be younger than spouse", "yFEIC_0160");
 			 }
