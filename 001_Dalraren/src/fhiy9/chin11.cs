@@ -145,8 +145,8 @@ namespace Dalraren.fhiy9
 				//Schedule A - Total Itemized Deductions
 				long totExp_schA = getLong("mFSCHA_0015");
 				long ohi = line33_ohi;
-				long lll = com.ms.vjsharp.util.Utilities.doubleToLong(0.49+(ohi * 0.075));
-				long medicalDesktopCalc = (totExp_schA - lll);
+				long medicalFloor = com.ms.vjsharp.util.Utilities.doubleToLong(0.49+(ohi * 0.075));
+				long medicalDesktopCalc = (totExp_schA - medicalFloor);
 				if (medicalDesktopCalc < 0 ) medicalDesktopCalc = 0;
 				
 				long line2_taxesPaidSt = (getBool("rbFSCHA_0092")? getLong("mFSCHA_0090"):0);
