@@ -210,12 +210,7 @@ namespace Dalraren.fschby9
 					// The running total feeds 0040A, which is included in the line 0220 total.
 					lTotal += getLong("mFSCH1_8010_" + i0);
 				}
-				int iOld = InterestLineCounter;
-				while (getString(InterestStatementName + "d" + iOld).Length != 0)
-				{
-					setString(InterestStatementName + "d" + iOld, "");
-					setString(InterestStatementName + "a" + iOld++, "");
-				}
+				ClearStatementLines(InterestStatementName, InterestLineCounter);
 				setLong("mFSCH1_0040A", lTotal);
 			}
 			if (HasInterestItems)
@@ -333,12 +328,7 @@ namespace Dalraren.fschby9
 				
 					lTotal += getLong("mFSCH1_8110_" + i0);
 				}
-				int iOld = DividendLineCounter;
-				while (getString(DividendStatementName + "d" + iOld).Length != 0)
-				{
-					setString(DividendStatementName + "d" + iOld, "");
-					setString(DividendStatementName + "a" + iOld++, "");
-				}
+				ClearStatementLines(DividendStatementName, DividendLineCounter);
 				setLong("mFSCH1_0310A", lTotal);
 				// 0310 is zeroed here because its slot is also the first dividend amount slot,
 				// which the statement total replaces.
@@ -355,12 +345,7 @@ namespace Dalraren.fschby9
 				// this way.
 				if (DividendStatementName.StartsWith("STM", StringComparison.Ordinal))
 				{
-					DividendLineCounter = 0;
-					while (getString(DividendStatementName + "d" + DividendLineCounter).Length != 0)
-					{
-						setString(DividendStatementName + "d" + DividendLineCounter, "");
-						setString(DividendStatementName + "a" + DividendLineCounter++, "");
-					}
+					DividendLineCounter = ClearStatementLines(DividendStatementName, 0);
 				}
 				setString("*FSCH1_0300", "");
 			}
@@ -622,6 +607,18 @@ namespace Dalraren.fschby9
 			
 		}
 		
+		// Erases a statement's lines from the given one up to the first empty line, and returns
+		// the number of that empty line.
+		private int ClearStatementLines(string statement, int line)
+		{
+			while (getString(statement + "d" + line).Length != 0)
+			{
+				setString(statement + "d" + line, "");
+				setString(statement + "a" + line++, "");
+			}
+			return line;
+		}
+
 		public ScheduleBCalc()
 		{
 			HasInterestItems = false;
