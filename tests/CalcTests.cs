@@ -116,6 +116,18 @@ namespace Tests
         }
 
         [Fact]
+        public void Form8606RothDistributionsSubtractBothBases()
+        {
+            // Part III: 10000 nonqualified, less 3000 contribution basis (line 20: 7000), less the
+            // 2000 conversion basis entered on line 21, leaves 5000 on lines 22 and 24.
+            TaxReturnHashtable tr = Run(new Dalraren.Form8606.NonDeductibleIra(), NewReturn(
+                "rbF8606_III", "X", "mF8606_0351", "10000", "mF8606_0361", "3000", "mF8606_0368", "2000"));
+            Assert.Equal(7000L, tr.getLong("mF8606_0363"));
+            Assert.Equal(2000L, tr.getLong("mF8606_0368"));
+            Assert.Equal(5000L, tr.getLong("mF8606_0376"));
+        }
+
+        [Fact]
         public void BusinessRentalTakesDepreciationFromItsForm4562()
         {
             // Form 8825 finds the Form 4562 made for the property by its activity name.

@@ -192,12 +192,12 @@ namespace Dalraren.Form8606
 				
 				//Line 21
 				
-				long f8606_III_0368 = setLong("mF" + m_root + "_0368", f8606_III_0361 + f8606_III_0363);
+				long f8606_III_0368 = getLong("mF" + m_root + "_0368");
 				
 				//Line 22
 				
 				
-				long f8606_III_0370 = nsetLong("mF" + m_root + "_0370", f8606_III_0358 - f8606_III_0368);
+				long f8606_III_0370 = nsetLong("mF" + m_root + "_0370", f8606_III_0363 - f8606_III_0368);
 				
 				//Line 23
 				
