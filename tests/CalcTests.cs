@@ -116,6 +116,15 @@ namespace Tests
         }
 
         [Fact]
+        public void EarnedIncomeCreditWorksheetAFollowsThe2009Table()
+        {
+            // Three children, 10000 earned (row 10000-10050): 45% of 10025, not the two-child 40%.
+            TaxReturnHashtable tr = Run(new Dalraren.Form1040A.Line41WorksheetA(), NewReturn(
+                "mFWL64A_0025", "3", "mFWL64_0524", "10000", "mF1040_0770", "10000"));
+            Assert.Equal(4511L, tr.getLong("mFWL64A_0020"));
+        }
+
+        [Fact]
         public void Form8606RothDistributionsSubtractBothBases()
         {
             // Part III: 10000 nonqualified, less 3000 contribution basis (line 20: 7000), less the

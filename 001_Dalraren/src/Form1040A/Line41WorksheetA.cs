@@ -150,7 +150,7 @@ namespace Dalraren.Form1040A
                 int maxC = 5657;
                 int minTI = maxE - Utilities.doubleToInt(maxC / 0.2106 + 0.5);
                 if (bfs2) minTI += 3000;
-                if (l < Utilities.doubleToLong(maxC / 0.4 / 50) * 50 + 25) p = l * 0.4;
+                if (l < Utilities.doubleToLong(maxC / 0.45 / 50) * 50 + 25) p = l * 0.45;
                 else if (i < minTI) p = maxC;
                 else if (i < maxE + (!bfs2 ? 0 : 3120)) p = maxC - 0.2106 * (l - minTI);
                 else p = 0;
