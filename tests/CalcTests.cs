@@ -122,6 +122,11 @@ namespace Tests
             TaxReturnHashtable tr = Run(new Dalraren.Form1040A.Line41WorksheetA(), NewReturn(
                 "mFWL64A_0025", "3", "mFWL64_0524", "10000", "mF1040_0770", "10000"));
             Assert.Equal(4511L, tr.getLong("mFWL64A_0020"));
+
+            // Joint return, one child, 20000 earned: the phase-out starts 5000 later (21420), so the full 3043.
+            tr = Run(new Dalraren.Form1040A.Line41WorksheetA(), NewReturn(
+                "rbF1040_FS2", "X", "mFWL64A_0025", "1", "mFWL64_0524", "20000", "mF1040_0770", "20000"));
+            Assert.Equal(3043L, tr.getLong("mFWL64A_0020"));
         }
 
         [Fact]

@@ -113,10 +113,10 @@ namespace Dalraren.Form1040A
                 int maxE = 13440;
                 int maxC = 457;
                 int minTI = maxE - Utilities.doubleToInt(maxC / 0.0765 + 0.5);
-                if (bfs2) minTI += 3000;
+                if (bfs2) minTI += 5000;
                 if (l < Utilities.doubleToLong(maxC / 0.0765 / 50) * 50 + 25) p = l * 0.0765;
                 else if (i < minTI) p = maxC;
-                else if (i < maxE + (!bfs2 ? 0 : 3120)) p = maxC - 0.0765 * (l - minTI);
+                else if (i < maxE + (!bfs2 ? 0 : 5000)) p = maxC - 0.0765 * (l - minTI);
                 else p = 0;
             }
             else
@@ -125,10 +125,10 @@ namespace Dalraren.Form1040A
                 int maxE = 35463;
                 int maxC = 3043;
                 int minTI = maxE - Utilities.doubleToInt(maxC / 0.1598 + 0.5);
-                if (bfs2) minTI += 3000;
+                if (bfs2) minTI += 5000;
                 if (l < Utilities.doubleToLong(maxC / 0.34 / 50) * 50 + 25) p = l * 0.34;
                 else if (i < minTI) p = maxC;
-                else if (i < maxE + (!bfs2 ? 0 : 3120)) p = maxC - 0.1598 * (l - minTI);
+                else if (i < maxE + (!bfs2 ? 0 : 5000)) p = maxC - 0.1598 * (l - minTI);
                 else p = 0;
             }
             else
@@ -137,10 +137,10 @@ namespace Dalraren.Form1040A
                 int maxE = 40295;
                 int maxC = 5028;
                 int minTI = maxE - Utilities.doubleToInt(maxC / 0.2106 + 0.5);
-                if (bfs2) minTI += 3000;
+                if (bfs2) minTI += 5000;
                 if (l < Utilities.doubleToLong(maxC / 0.4 / 50) * 50 + 25) p = l * 0.4;
                 else if (i < minTI) p = maxC;
-                else if (i < maxE + (!bfs2 ? 0 : 3120)) p = maxC - 0.2106 * (l - minTI);
+                else if (i < maxE + (!bfs2 ? 0 : 5000)) p = maxC - 0.2106 * (l - minTI);
                 else p = 0;
             }
             else
@@ -149,10 +149,10 @@ namespace Dalraren.Form1040A
                 int maxE = 43279;
                 int maxC = 5657;
                 int minTI = maxE - Utilities.doubleToInt(maxC / 0.2106 + 0.5);
-                if (bfs2) minTI += 3000;
+                if (bfs2) minTI += 5000;
                 if (l < Utilities.doubleToLong(maxC / 0.45 / 50) * 50 + 25) p = l * 0.45;
                 else if (i < minTI) p = maxC;
-                else if (i < maxE + (!bfs2 ? 0 : 3120)) p = maxC - 0.2106 * (l - minTI);
+                else if (i < maxE + (!bfs2 ? 0 : 5000)) p = maxC - 0.2106 * (l - minTI);
                 else p = 0;
             }
             if (p < 0 || i <= 0) p = 0;
