@@ -116,6 +116,22 @@ namespace Tests
         }
 
         [Fact]
+        public void EarnedIncomeCreditWorksheetAsksAboutSelfEmploymentFromScheduleSE()
+        {
+            // Form 1040A line 41 worksheet: the self-employment question is Yes for the taxpayer's
+            // Schedule SE (no Form 8814 needed) and for the spouse's own Schedule SE on a joint return.
+            TaxReturnHashtable tr = Run(new Dalraren.Form1040A.Line41Worksheet(), NewReturn(
+                "mFWL64A_0025", "1", "mF1040_0770", "10000", "rbF1040_0160", "X", "PSCHSE", "X", "mFSCHSE_0081", "5000"));
+            Assert.True(tr.getBoolean("rbFWL64_0512"));
+            tr = Run(new Dalraren.Form1040A.Line41Worksheet(), NewReturn("mFWL64A_0025", "1", "mF1040_0770", "10000",
+                "rbF1040_FS2", "X", "rbF1040_0160", "X", "rbF1040_0163", "X", "PSCHSES", "X", "mFSCHSES_0081", "5000"));
+            Assert.True(tr.getBoolean("rbFWL64_0512"));
+            tr = Run(new Dalraren.Form1040A.Line41WorksheetVariant66(), NewReturn(
+                "mFWL66A_0025", "1", "mF1040_0770", "10000", "rbF1040_0160", "X", "PSCHSE", "X", "mFSCHSE_0081", "5000"));
+            Assert.True(tr.getBoolean("rbFWL66_0512"));
+        }
+
+        [Fact]
         public void EarnedIncomeCreditWorksheetAFollowsThe2009Table()
         {
             // Three children, 10000 earned (row 10000-10050): 45% of 10025, not the two-child 40%.

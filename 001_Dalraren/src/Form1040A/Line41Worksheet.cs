@@ -429,8 +429,8 @@ namespace Dalraren.Form1040A
 
             if (computeCredit)
             {
-                if ((B("P8814") && (getLong("mFSCHSE_0081") > 0)) ||
-                    (B("rbF1040_FS2") && B("PSCHSE") &&
+                if ((B("PSCHSE") && (getLong("mFSCHSE_0081") > 0)) ||
+                    (B("rbF1040_FS2") && B("PSCHSES") &&
                         (getLong("mFSCHSES_0081") > 0)))
                 {
                     setBoolean("rbFWL64_0512", true);
