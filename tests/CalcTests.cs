@@ -146,6 +146,29 @@ namespace Tests
         }
 
         [Fact]
+        public void EarnedIncomeCreditWorksheetsKeepTheSavedQualifyingChildAnswer()
+        {
+            // Box 6a unchecked and no answer yet: the qualifying-child-of-another question defaults to Yes
+            // on the first run; a saved No is kept. Form 1040 worksheet, then Form 1040A.
+            TaxReturnHashtable tr = Run(new Dalraren.Form1040Worksheets.EarnedIncomeCreditWorksheet(), NewReturn(
+                "mFWL64A_0025", "1", "mF1040_0770", "10000"));
+            Assert.True(tr.getBoolean("rbFWL64_0312"));
+            tr = Run(new Dalraren.Form1040Worksheets.EarnedIncomeCreditWorksheet(), NewReturn(
+                "mFWL64A_0025", "1", "mF1040_0770", "10000", "rbFWL64_0314", "X"));
+            Assert.False(tr.getBoolean("rbFWL64_0312"));
+            Assert.True(tr.getBoolean("rbFWL64_0314"));
+
+            tr = Run(new Dalraren.Form1040A.Line41Worksheet(), NewReturn("mFWL64A_0025", "1", "mF1040_0770", "10000"));
+            Assert.True(tr.getBoolean("rbFWL64_0312"));
+            tr = Run(new Dalraren.Form1040A.Line41Worksheet(), NewReturn(
+                "mFWL64A_0025", "1", "mF1040_0770", "10000", "rbFWL64_0314", "X"));
+            Assert.True(tr.getBoolean("rbFWL64_0314"));
+            tr = Run(new Dalraren.Form1040A.Line41WorksheetVariant66(), NewReturn(
+                "mFWL66A_0025", "1", "mF1040_0770", "10000", "rbFWL66_0314", "X"));
+            Assert.True(tr.getBoolean("rbFWL66_0314"));
+        }
+
+        [Fact]
         public void Form8606RothDistributionsSubtractBothBases()
         {
             // Part III: 10000 nonqualified, less 3000 contribution basis (line 20: 7000), less the

@@ -165,12 +165,12 @@ namespace Dalraren.Form1040A
                             if (B("rbFWL64_0252")) //Nonqualifying child start from here
                             {
                                 //L9b
-                                if (!(B("rbFWL64_0312")) && !(B("rbFWL64_0314")))
+                                if (!(B("rbFWL64_0312")) && !(B("rbFWL64_0314")) && (B("rbF1040_0160")) && !((B("rbF1040_FS2")) && (!B("rbF1040_0163"))))
                                 {
                                     setBoolean("rbFWL64_0312", false);
                                     setBoolean("rbFWL64_0314", true);
                                 }
-                                else if (!(B("rbFWL64_0312")))
+                                else if (!(B("rbFWL64_0312")) && !(B("rbFWL64_0314")))
                                 {
                                     if ((!B("rbF1040_0160")) ||
                                        ((B("rbF1040_0160")) && ((B("rbF1040_FS2")) && (!B("rbF1040_0163")))))

@@ -130,7 +130,7 @@ namespace Dalraren.Form1040A
                         {
                             if (B("rbFWL66_0252"))
                             {
-                                if (!(B("rbFWL66_0312")))
+                                if (!(B("rbFWL66_0312")) && !(B("rbFWL66_0314")))
                                 {
                                     if ((!B("rbF1040_0160")) ||
                                        ((B("rbF1040_0160")) && ((B("rbF1040_FS2")) && (!B("rbF1040_0163")))))

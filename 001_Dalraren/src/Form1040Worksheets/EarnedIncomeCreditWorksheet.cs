@@ -107,14 +107,14 @@ public class EarnedIncomeCreditWorksheet : Dalraren.@base.TaxCalculation
                         if (B("rbFWL64_0252"))
                         {
 							// Only default answers if no choice was selected
-							if (!B("rbFWL64_0312") && !B("rbFWL64_0314"))
+							if (!B("rbFWL64_0312") && !B("rbFWL64_0314") && B("rbF1040_0160") && (!is2 || B("rbF1040_0163")))
 							{
 								setBoolean("rbFWL64_0312", false);
 								setBoolean("rbFWL64_0314", true);								
 							}
 							else
 							{
-								if (!B("rbFWL64_0312") && (!B("rbF1040_0160") || is2 && !B("rbF1040_0163")))
+								if (!B("rbFWL64_0312") && !B("rbFWL64_0314") && (!B("rbF1040_0160") || is2 && !B("rbF1040_0163")))
 								{
 									setBoolean("rbFWL64_0312", true);
 									setBoolean("rbFWL64_0314", false);
