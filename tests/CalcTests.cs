@@ -77,6 +77,18 @@ namespace Tests
         }
 
         [Fact]
+        public void Form8814QualifiedDividendShareIsOfTheChildsTotalIncome()
+        {
+            // 1000 interest, 2000 dividends of which 1000 qualified: a third of the 1100 over the
+            // base amount is qualified dividends.
+            TaxReturnHashtable tr = Run(new Dalraren.Form8814.ChildInvestmentIncomeForm(), NewReturn(
+                "rF8814_0010_0", "Child", "mF8814_0100_0", "1000", "mF8814_0135_0", "2000", "mF8814_0138_0", "1000"));
+            Assert.Equal(1100L, tr.getLong("mF8814_0200_0"));
+            Assert.Equal(367L, tr.getLong("mF8814_0235_0"));
+            Assert.Equal(733L, tr.getLong("mF8814_0265_0"));
+        }
+
+        [Fact]
         public void CalcErrorIsShownOnTheScreen()
         {
             // Form 990-EZ chosen on Form 990: the EZ calc has no rules of its own and reports the

@@ -56,7 +56,7 @@ namespace Dalraren.Form8814
 				}
 				else
 				{
-					fF8814_0215 = setDouble("fF8814_0215_" + i, mF8814_0138 / 4f);
+					fF8814_0215 = setDouble("fF8814_0215_" + i, mF8814_0170 != 0L?(double) mF8814_0138 / mF8814_0170:0L);
 					fF8814_0225 = setDouble("fF8814_0225_" + i, mF8814_0170 != 0L?(double) mF8814_0151 / mF8814_0170:0L);
 					mF8814_0235 = setLong("mF8814_0235_" + i, mF8814_0200 * fF8814_0215);
 					mF8814_0245 = setLong("mF8814_0245_" + i, mF8814_0200 * fF8814_0225);
