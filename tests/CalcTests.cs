@@ -77,6 +77,15 @@ namespace Tests
         }
 
         [Fact]
+        public void Form990TotalsTakeEachLineOnce()
+        {
+            // Net rental income (1000 rents less 200 expenses) reaches total revenue on this run.
+            TaxReturnHashtable tr = Run(new Dalraren.Form990.Form990Calc(), NewReturn(
+                "mF0990_1775", "1000", "mF0990_1785", "200"));
+            Assert.Equal(800L, tr.getLong("mF0990_2185"));
+        }
+
+        [Fact]
         public void Form8814QualifiedDividendShareIsOfTheChildsTotalIncome()
         {
             // 1000 interest, 2000 dividends of which 1000 qualified: a third of the 1100 over the

@@ -149,7 +149,6 @@ namespace Dalraren.Form990
                 this.setLong("mF0990_1890", this.getLong("mF0990_1880") - this.getLong("mF0990_1885"));
                 this.setLong("mF0990_2010", this.getLong("mF0990_2000") - this.getLong("mF0990_2005"));
                 this.setLong("mF0990_2040", this.getLong("mF0990_2030") - this.getLong("mF0990_2035"));
-                this.setLong("mF0990_2185", this.getLongTotal("mF0990_", "1535,1550,1580,1610,1640,1670,1695,1715,1735,1755,1805,1855,1890,2010,2040,2070,2100,2130,2160"));
                 this.setLong("mF0990_2190", this.getLongTotal("mF0990_", "1555,1585,1615,1645,1675,1700,1720,1740,1760,1810,1860,1895,2015,2045,2075,2105,2135,2165"));
                 this.setLong("mF0990_2195", this.getLongTotal("mF0990_", "1560,1590,1620,1650,1680,1705,1725,1745,1765,1815,1865,1900,2020,2050,2080,2110,2140,2170"));
                 this.setLong("mF0990_2200", this.getLongTotal("mF0990_", "1565,1595,1625,1655,1685,1710,1730,1750,1770,1820,1870,1995,2025,2055,2085,2115,2150,2175"));
@@ -167,6 +166,7 @@ namespace Dalraren.Form990
                 this.setLong("mF0990_1795", this.getLong("mF0990_1775") - this.getLong("mF0990_1785"));
                 this.setLong("mF0990_1800", this.getLong("mF0990_1780") - this.getLong("mF0990_1790"));
                 this.setLong("mF0990_1805", this.getLong("mF0990_1795") + this.getLong("mF0990_1800"));
+                this.setLong("mF0990_2185", this.getLongTotal("mF0990_", "1535,1550,1580,1610,1640,1670,1695,1715,1735,1755,1805,1855,1890,2010,2040,2070,2100,2130,2160"));
                 this.setLong("mF0990_2180", this.getLongTotal("mF0990_", "2070,2100,2130,2160"));
                 long otherRevenue = this.setLong("mF0990_0300", this.getLongTotal("mF0990_", "1755,1805,1890,2010,2040,2180"));
                 long priorTotalRevenue = this.setLong("mF0990_0310", priorContributions + priorProgramService + priorInvestmentIncome + priorOtherRevenue);
