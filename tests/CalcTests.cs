@@ -79,10 +79,14 @@ namespace Tests
         [Fact]
         public void Form990TotalsTakeEachLineOnce()
         {
-            // Net rental income (1000 rents less 200 expenses) reaches total revenue on this run.
+            // Net rental income (1000 rents less 200 expenses) reaches total revenue on this run,
+            // and Schedule G counts its other direct expenses (100) once in the gaming expenses.
             TaxReturnHashtable tr = Run(new Dalraren.Form990.Form990Calc(), NewReturn(
-                "mF0990_1775", "1000", "mF0990_1785", "200"));
+                "mF0990_1775", "1000", "mF0990_1785", "200",
+                "rbF990SG", "X", "mF990G_0195", "500", "mF990G_0255", "100"));
             Assert.Equal(800L, tr.getLong("mF0990_2185"));
+            Assert.Equal(100L, tr.getLong("mF990G_0305"));
+            Assert.Equal(400L, tr.getLong("mF990G_0310"));
         }
 
         [Fact]

@@ -71,7 +71,7 @@ override public void docalc(){
 	long g0265_8=getLong("mF990G_0265");
 	long g0270_8=setLong("mF990G_0270",g0255_8+g0260_8+g0265_8);
 
-	long g0305=setLong("mF990G_0305",g0230+g0250+g0270+g0270_8);
+	long g0305=setLong("mF990G_0305",g0230+g0250+g0270);
 	long g0310=setLong("mF990G_0310",g0210-g0305);
 	nErrgetLong("sF990G_0049");
 
