@@ -320,6 +320,22 @@ namespace Tests
             Assert.True(tr.getLong("mFME40_0550") > 0);
             Assert.Equal(tr.getLong("mFME40_0550"), tr.getLong("mFME40_0650"));
             Assert.Equal(tr.getLong("mFME40_0550"), tr.getLong("mFME40_0670"));
+
+            // Connecticut CT-1040, 1040NR/PY and 1040EZ: a W-2 past the seventh adds its CT tax withheld, not its wages.
+            foreach (TaxCalculator calc in new TaxCalculator[] { new Connecticut1040Calc(), new ConnecticutNonresident1040(), new Dalraren.fcty9.Connecticut1040Ez() })
+            {
+                tr = NewReturn();
+                for (int i = 0; i < 8; i++)
+                {
+                    tr.setField("rFW2_0050_" + i, "Acme");
+                    tr.setField("stateFW2_0370_" + i, "CT");
+                    tr.setField("mFW2_0390_" + i, "10000");
+                    tr.setField("mFW2_0400_" + i, "500");
+                }
+                Run(calc, tr);
+                Assert.Equal(500L, tr.getLong("mFCT40_0525"));
+                Assert.Equal(4000L, tr.getLong("mFCT40_0530"));
+            }
         }
     }
 }

@@ -167,16 +167,16 @@ public class Connecticut1040Calc : TaxCalculation {
 					}
 				} else {
 					if (getString("stateFW2_0370_" + j).Trim().StartsWith("CT", StringComparison.Ordinal)) {
-						amountCol7Lines7A7B7C = amountCol7Lines7A7B7C + getLong("mFW2_0390_" + j);
+						amountCol7Lines7A7B7C = amountCol7Lines7A7B7C + getLong("mFW2_0400_" + j) + getLong("mFW2_0407_" + j);
 					}
 					if (getString("stateFW2_0440_" + j).Trim().StartsWith("CT", StringComparison.Ordinal)) {
-						amountCol7Lines7A7B7C = amountCol7Lines7A7B7C + getLong("mFW2_0460_" + j);
+						amountCol7Lines7A7B7C = amountCol7Lines7A7B7C + getLong("mFW2_0470_" + j) + getLong("mFW2_0477_" + j);
 					}
 					if (getString("stateFW2_0490_" + j).Trim().StartsWith("CT", StringComparison.Ordinal)) {
-						amountCol7Lines7A7B7C = amountCol7Lines7A7B7C + getLong("mFW2_0515_" + j);
+						amountCol7Lines7A7B7C = amountCol7Lines7A7B7C + getLong("mFW2_0520_" + j) + getLong("mFW2_0527_" + j);
 					}
 					if (getString("stateFW2_0540_" + j).Trim().StartsWith("CT", StringComparison.Ordinal)) {
-						amountCol7Lines7A7B7C = amountCol7Lines7A7B7C + getLong("mFW2_0560_" + j);
+						amountCol7Lines7A7B7C = amountCol7Lines7A7B7C + getLong("mFW2_0570_" + j) + getLong("mFW2_0577_" + j);
 					}
 				}
 			}

@@ -363,10 +363,10 @@ public class ConnecticutNonresident1040 : TaxCalculation
       }
       else
       {
-        if ((getString("stateFW2_0370_" + lusW2).Trim()).StartsWith("CT")) lUndistributedWithholding = lUndistributedWithholding + getLong("mFW2_0390_" + lusW2);
-        if ((getString("stateFW2_0440_" + lusW2).Trim()).StartsWith("CT")) lUndistributedWithholding = lUndistributedWithholding + getLong("mFW2_0460_" + lusW2);
-        if ((getString("stateFW2_0490_" + lusW2).Trim()).StartsWith("CT")) lUndistributedWithholding = lUndistributedWithholding + getLong("mFW2_0515_" + lusW2);
-        if ((getString("stateFW2_0540_" + lusW2).Trim()).StartsWith("CT")) lUndistributedWithholding = lUndistributedWithholding + getLong("mFW2_0560_" + lusW2);
+        if ((getString("stateFW2_0370_" + lusW2).Trim()).StartsWith("CT")) lUndistributedWithholding = lUndistributedWithholding + getLong("mFW2_0400_" + lusW2) + getLong("mFW2_0407_" + lusW2);
+        if ((getString("stateFW2_0440_" + lusW2).Trim()).StartsWith("CT")) lUndistributedWithholding = lUndistributedWithholding + getLong("mFW2_0470_" + lusW2) + getLong("mFW2_0477_" + lusW2);
+        if ((getString("stateFW2_0490_" + lusW2).Trim()).StartsWith("CT")) lUndistributedWithholding = lUndistributedWithholding + getLong("mFW2_0520_" + lusW2) + getLong("mFW2_0527_" + lusW2);
+        if ((getString("stateFW2_0540_" + lusW2).Trim()).StartsWith("CT")) lUndistributedWithholding = lUndistributedWithholding + getLong("mFW2_0570_" + lusW2) + getLong("mFW2_0577_" + lusW2);
       }
       lusW2++;
     }

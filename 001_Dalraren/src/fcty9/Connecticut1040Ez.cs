@@ -222,19 +222,19 @@ namespace Dalraren.fcty9
                         {
                             if (com.ms.vjsharp.lang.StringImpl.startsWith(com.ms.vjsharp.lang.StringImpl.trim(getString("stateFW2_0370_" + i)), "CT"))
                             {
-                                tmp7s = (tmp7s + getLong("mFW2_0390_" + i));
+                                tmp7s = (tmp7s + getLong("mFW2_0400_" + i) + getLong("mFW2_0407_" + i));
                             }
                             if (com.ms.vjsharp.lang.StringImpl.startsWith(com.ms.vjsharp.lang.StringImpl.trim(getString("stateFW2_0440_" + i)), "CT"))
                             {
-                                tmp7s = (tmp7s + getLong("mFW2_0460_" + i));
+                                tmp7s = (tmp7s + getLong("mFW2_0470_" + i) + getLong("mFW2_0477_" + i));
                             }
                             if (com.ms.vjsharp.lang.StringImpl.startsWith(com.ms.vjsharp.lang.StringImpl.trim(getString("stateFW2_0490_" + i)), "CT"))
                             {
-                                tmp7s = (tmp7s + getLong("mFW2_0515_" + i));
+                                tmp7s = (tmp7s + getLong("mFW2_0520_" + i) + getLong("mFW2_0527_" + i));
                             }
                             if (com.ms.vjsharp.lang.StringImpl.startsWith(com.ms.vjsharp.lang.StringImpl.trim(getString("stateFW2_0540_" + i)), "CT"))
                             {
-                                tmp7s = (tmp7s + getLong("mFW2_0560_" + i));
+                                tmp7s = (tmp7s + getLong("mFW2_0570_" + i) + getLong("mFW2_0577_" + i));
                             }
                         }
                     }
