@@ -252,6 +252,16 @@ namespace Tests
         }
 
         [Fact]
+        public void KentuckyMedicalFloorAndPensionExclusion()
+        {
+            // Schedule A: the 7.5% medical floor is taken on both columns of the 740 income.
+            TaxReturnHashtable tr = Run(new Dalraren.Kentucky.ItemizedDeductions740A(), NewReturn(
+                "mFSCHA_0015", "10000", "mFKY74_0390", "40000", "mFKY74_0395", "60000"));
+            Assert.Equal(7500L, tr.getLong("mFKYA_0060"));
+            Assert.Equal(2500L, tr.getLong("mFKYA_0065"));
+        }
+
+        [Fact]
         public void ChildTaxCreditIsPhasedOutAndNeverNegative()
         {
             // Form 1040A: two children, 95000 income: 20000 over 75000 takes 1000 off the 2000 credit.

@@ -28,7 +28,7 @@ namespace Dalraren.Kentucky
 			long tmpStatePortionToFederalDeductedTaxes = setLong("mFKYA_0055", tmpKyItemizedBeforeSD1 > 0 ? getLong("mFKY74_0390") + getLong("mFKY74_0395") : 0);
 			
 			// SD
-			long tmpKySD1 = setLong("mFKYA_0060", tmpKyItemizedBeforeSD1 != 0 ? 0.075 * getLong("mFKY74_0395") : 0);
+			long tmpKySD1 = setLong("mFKYA_0060", tmpKyItemizedBeforeSD1 != 0 ? 0.075 * (getLong("mFKY74_0390") + getLong("mFKY74_0395")) : 0);
 			
 			// Itemized w/SD
 			long tmpKyItemized1_ = nsetLong("mFKYA_0065", tmpKyItemizedBeforeSD1 - tmpKySD1);
