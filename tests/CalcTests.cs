@@ -259,6 +259,12 @@ namespace Tests
                 "mFSCHA_0015", "10000", "mFKY74_0390", "40000", "mFKY74_0395", "60000"));
             Assert.Equal(7500L, tr.getLong("mFKYA_0060"));
             Assert.Equal(2500L, tr.getLong("mFKYA_0065"));
+
+            // Schedule P: the exclusion is the lesser of the pensions and the exclusion amount.
+            tr = Run(new Dalraren.Kentucky.PensionExclusion(), NewReturn(
+                "mFKYSP_0060", "50000", "mFKYSP_0260", "41110", "mFKYSP_0065", "10000", "mFKYSP_0265", "41110"));
+            Assert.Equal(41110L, tr.getLong("mFKYSM_0120"));
+            Assert.Equal(10000L, tr.getLong("mFKYSM_0240"));
         }
 
         [Fact]

@@ -40,9 +40,9 @@ namespace Dalraren.Kentucky
             long tmpRv19 = setLong("mFKYSP_0270", Math.Min(41110, getLong("mFKYSP_0260")));
             
             long tmpRv19_onlySpouse = setLong("mFKYSP_0275", Math.Min(41110, getLong("mFKYSP_0265")));
-            //-  11: Take lesser of $41,110 or Line 28 (Col B, Primary Taxpayer)
-            long tmpownSpouse = setLong("mFKYSP_0280", tmpRv17+tmpRv19 );
-            long onlySpouse_ownSpouse = setLong("mFKYSP_0285", tmpRv17_onlySpouse+tmpRv19_onlySpouse );
+            //-  11: Take lesser of line 9 (total pensions) or line 10 (exclusion amount)
+            long tmpownSpouse = setLong("mFKYSP_0280", Math.Min(tmpRv17, tmpRv19));
+            long onlySpouse_ownSpouse = setLong("mFKYSP_0285", Math.Min(tmpRv17_onlySpouse, tmpRv19_onlySpouse));
 
             setLong("mFKYSM_0120", tmpownSpouse);
             setLong("mFKYSM_0240", onlySpouse_ownSpouse);
