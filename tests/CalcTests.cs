@@ -252,6 +252,14 @@ namespace Tests
         }
 
         [Fact]
+        public void StateRatiosWithAZeroDivisorTakeNoRatio()
+        {
+            // Iowa 6251: a nonresident numerator without a denominator leaves the minimum tax unprorated.
+            TaxReturnHashtable tr = Run(new Iowa6251MinimumTax(), NewReturn("mFIA40_0555", "100000", "mFIA51_3815", "50000"));
+            Assert.Equal(4355L, tr.getLong("mFIA40_0570"));
+        }
+
+        [Fact]
         public void KentuckyMedicalFloorAndPensionExclusion()
         {
             // Schedule A: the 7.5% medical floor is taken on both columns of the 740 income.

@@ -98,7 +98,7 @@ public class Iowa6251MinimumTax
 		calc3810 = nsetLong("mFIA51_3810", calc3800 - calc3805);
 		calc3815 = (getLong("mFIA51_3815"));
 		calc3820 = (getLong("mFIA51_3820"));
-		if (calc3815 != 0 || calc3820 != 0)
+		if (calc3820 != 0)
 		{
 			calc3825 = setFloat("fFIA51_3825", ((float)calc3815 / (float)calc3820));
 			calc3830 = setLong("mFIA51_3830", calc3810 * calc3825);
