@@ -257,6 +257,11 @@ namespace Tests
             // Iowa 6251: a nonresident numerator without a denominator leaves the minimum tax unprorated.
             TaxReturnHashtable tr = Run(new Iowa6251MinimumTax(), NewReturn("mFIA40_0555", "100000", "mFIA51_3815", "50000"));
             Assert.Equal(4355L, tr.getLong("mFIA40_0570"));
+
+            // New Jersey Schedule NC: days worked outside NJ with no working days entered allocate no wages.
+            tr = Run(new Dalraren.NewJersey.NjForm1040NR(), NewReturn("mFNJNC_0050", "50000", "mFNJNC_0070", "20"));
+            Assert.Equal(0L, tr.getLong("mFNJNC_0080"));
+            Assert.Equal(0L, tr.getLong("mFNJ40_0570"));
         }
 
         [Fact]

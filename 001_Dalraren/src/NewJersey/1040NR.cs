@@ -128,7 +128,7 @@ namespace Dalraren.NewJersey
 
             long mFNJNC_0075 = setLong("mFNJNC_0075", mFNJNC_0065 - mFNJNC_0070);
 
-            long mFNJNC_0080 = setLong("mFNJNC_0080", (float)mFNJNC_0075 / (float)mFNJNC_0065 * mFNJNC_0050);
+            long mFNJNC_0080 = setLong("mFNJNC_0080", (mFNJNC_0065 != 0 ? (float)mFNJNC_0075 / (float)mFNJNC_0065 * mFNJNC_0050 : 0f));
 
             setBoolean("PNJNC", (mFNJNC_0080 > 0));
 
