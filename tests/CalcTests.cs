@@ -252,6 +252,15 @@ namespace Tests
         }
 
         [Fact]
+        public void DcScheduleHTotalsTheThirdColumnOnItsTotalLine()
+        {
+            // The third-column total goes to its own total line and leaves the entered lines as entered.
+            TaxReturnHashtable tr = Run(new Dalraren.DistrictOfColumbia.DcScheduleH(), NewReturn("mFDCSH_9020", "300", "mFDCSH_9250", "200"));
+            Assert.Equal(200L, tr.getLong("mFDCSH_9250"));
+            Assert.Equal(300L, tr.getLong("mFDCSH_9650"));
+        }
+
+        [Fact]
         public void StateRatiosWithAZeroDivisorTakeNoRatio()
         {
             // Iowa 6251: a nonresident numerator without a denominator leaves the minimum tax unprorated.
