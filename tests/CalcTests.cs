@@ -290,6 +290,18 @@ namespace Tests
         }
 
         [Fact]
+        public void NewYorkReturnsDropAY203NoLongerSelected()
+        {
+            // IT-203: with Y-203 not selected, a Y-203 amount from an earlier run is not added.
+            TaxReturnHashtable tr = Run(new Dalraren.NewYork.NewYorkIt203Return(), NewReturn("PNYY203", "X", "mFNYY203_0090", "100"));
+            Assert.Equal(0L, tr.getLong("mFNY203_2890"));
+
+            // IT-150: the Y-203 attachment of an earlier run is no longer marked present.
+            tr = Run(new Dalraren.NewYork.NewYorkIt150Form(), NewReturn("PNYY203A", "X"));
+            Assert.False(tr.getBoolean("PNYY203A"));
+        }
+
+        [Fact]
         public void ChildTaxCreditIsPhasedOutAndNeverNegative()
         {
             // Form 1040A: two children, 95000 income: 20000 over 75000 takes 1000 off the 2000 credit.

@@ -166,6 +166,7 @@ namespace Dalraren.NewYork
 			else
 			{
 				setBoolean("PNYY203", false);
+				setBoolean("PNYY203A", false);
 			}
 			                        
 			long l2400 = setLong("mFNY150_2400", !B("PNYY203")?0:getLong("mFNYY203_0090"));

@@ -507,7 +507,10 @@ IT-215 Child and Dependent Care Credit Redesign Line 70 SchA Line 69
       if (B("rbFNYY203"))
         CallSub(new NewYorkY203Form());
       else
+      {
+	    setBoolean("PNYY203",false);
 	    setBoolean("PNYY203A",false);
+      }
 
       long FNY203_2883 = setLong("mFNY203_2883",FNY203_2870+FNY203_2880)
           ;
