@@ -226,6 +226,15 @@ namespace Tests
             Assert.Equal(2500L, tr.getLong("mFDTAX_0500"));
             Assert.Equal(1890L, tr.getLong("mFDTAX_0510"));
         }
+
+        [Fact]
+        public void MontanaForm2FamilyTakesEachLineFromItsOwnAmounts()
+        {
+            // Form 2: qualified dividends (federal 9b) less the spouse's own column, line 0850.
+            TaxReturnHashtable tr = Run(new Dalraren.Montana.Form2Return(), NewReturn(
+                "mF1040_0394", "500", "mF1040_0396", "300", "mFMT2L_0850", "100"));
+            Assert.Equal(200L, tr.getLong("mFMT2L_0375"));
+        }
         [Fact]
         public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()
         {

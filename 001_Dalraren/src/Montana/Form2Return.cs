@@ -148,7 +148,7 @@ mFMT2L_0370    =               setLong("mFMT2L_0370",
 long mFMT2L_0375,mFMT2L_0850;
 mFMT2L_0850 = getLong("mFMT2L_0850");
 mFMT2L_0375    =               setLong("mFMT2L_0375",
-                 getLong("mF1040_0394")-mFMT2L_0845);
+                 getLong("mF1040_0396")-mFMT2L_0850);
 long mFMT2L_0380,mFMT2L_0855;
 mFMT2L_0855 = getLong("mFMT2L_0855");
 mFMT2L_0380    =               setLong("mFMT2L_0380",
