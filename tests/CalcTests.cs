@@ -234,6 +234,12 @@ namespace Tests
             TaxReturnHashtable tr = Run(new Dalraren.Montana.Form2Return(), NewReturn(
                 "mF1040_0394", "500", "mF1040_0396", "300", "mFMT2L_0850", "100"));
             Assert.Equal(200L, tr.getLong("mFMT2L_0375"));
+            // Taxable social security less the spouse's own line 0920, not the spouse's taxable IRA (0885),
+            // which the spouse total 0930 then counts once.
+            tr = Run(new Dalraren.Montana.Form2Return(), NewReturn(
+                "mF1040_0557", "800", "mFMT2L_0920", "300", "mFMT2L_0885", "400"));
+            Assert.Equal(500L, tr.getLong("mFMT2L_0450"));
+            Assert.Equal(700L, tr.getLong("mFMT2L_0930"));
         }
         [Fact]
         public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()

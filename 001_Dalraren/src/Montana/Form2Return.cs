@@ -198,14 +198,14 @@ long mFMT2L_0440,mFMT2L_0910;
 mFMT2L_0910 = getLong("mFMT2L_0910");
 mFMT2L_0440    =               setLong("mFMT2L_0440",
                  getLong("mF1040_0552")-mFMT2L_0910);
-long mFMT2L_0445;
-mFMT2L_0880 = getLong("mFMT2L_0880");
+long mFMT2L_0445,mFMT2L_0915;
+mFMT2L_0915 = getLong("mFMT2L_0915");
 mFMT2L_0445    =               setLong("mFMT2L_0445",
-                 getLong("mF1040_0553")-mFMT2L_0880);
-long mFMT2L_0450;
-mFMT2L_0885 = getLong("mFMT2L_0885");
+                 getLong("mF1040_0553")-mFMT2L_0915);
+long mFMT2L_0450,mFMT2L_0920;
+mFMT2L_0920 = getLong("mFMT2L_0920");
 mFMT2L_0450    =               setLong("mFMT2L_0450",
-                 getLong("mF1040_0557")-mFMT2L_0885);
+                 getLong("mF1040_0557")-mFMT2L_0920);
 long mFMT2L_0460 = getLong("mFMT2L_0460");
 long mFMT2L_0925 = getLong("mFMT2L_0925");
 
@@ -224,7 +224,7 @@ mFMT2L_0930    =               setLong("mFMT2L_0930",
                  mFMT2L_0855+mFMT2L_0860+mFMT2L_0865+
                  mFMT2L_0870+mFMT2L_0875+mFMT2L_0885+
                  mFMT2L_0895+mFMT2L_0900+mFMT2L_0905+
-                 mFMT2L_0910+mFMT2L_0885+mFMT2L_0925);
+                 mFMT2L_0910+mFMT2L_0920+mFMT2L_0925);
 
 long mFMT2L_0470,mFMT2L_0935;
 mFMT2L_0935 = getLong("mFMT2L_0935");
