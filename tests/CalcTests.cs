@@ -240,6 +240,10 @@ namespace Tests
                 "mF1040_0557", "800", "mFMT2L_0920", "300", "mFMT2L_0885", "400"));
             Assert.Equal(500L, tr.getLong("mFMT2L_0450"));
             Assert.Equal(700L, tr.getLong("mFMT2L_0930"));
+
+            // Form 2S: 20% of 12000 lies between the floor 1580 and the cap 3560.
+            tr = Run(new Dalraren.Montana.Form2sReturn(), NewReturn("mF1040_0375", "12000"));
+            Assert.Equal(2400L, tr.getLong("mFMT2S_0430"));
         }
         [Fact]
         public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()

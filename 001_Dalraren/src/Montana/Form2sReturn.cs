@@ -130,7 +130,7 @@ namespace Dalraren.Montana
             mFMT2S_0420 = setLong("mFMT2S_0420", (temp5 + temp6 +temp7 +temp8  +temp9));
             long mFMT2S_0425 = setLong("mFMT2S_0425", (mFMT2S_0385 + mFMT2S_0390 - mFMT2S_0420));
 
-            long mFMT2S_0430 = setLong("mFMT2S_0430", Math.Min(Math.Min((long)(mFMT2S_0425 * 0.2f),
+            long mFMT2S_0430 = setLong("mFMT2S_0430", Math.Max(Math.Min((long)(mFMT2S_0425 * 0.2f),
                                                                         (!B("rbF1040_MARS") && !B("rbF1040_MARJS") ? 3560 : 7120)),
                                                                (!B("rbF1040_MARS") && !B("rbF1040_MARJS") ? 1580 : 3160)));
             long mFMT2S_0435 = setLong("mFMT2S_0435", (1900 * temp4));
