@@ -244,6 +244,16 @@ namespace Tests
             // Form 2S: 20% of 12000 lies between the floor 1580 and the cap 3560.
             tr = Run(new Dalraren.Montana.Form2sReturn(), NewReturn("mF1040_0375", "12000"));
             Assert.Equal(2400L, tr.getLong("mFMT2S_0430"));
+
+            // Geothermal credit: a second cost under its grant gives 0, not a minus that hides the credit.
+            tr = Run(new Dalraren.Montana.GeothermalSystemCredit(), NewReturn(
+                "mFMTEA_0025", "100", "mFMTEA_0045", "100", "mFMTEA_0050", "300"));
+            Assert.Equal(0L, tr.getLong("mFMTEA_0055"));
+            Assert.True(tr.getBoolean("PMTEA"));
+            tr = Run(new Dalraren.Montana.AlternativeEnergySystemsCredit(), NewReturn(
+                "mFMTEB_0030", "100", "mFMTEB_0050", "100", "mFMTEB_0055", "300"));
+            Assert.Equal(0L, tr.getLong("mFMTEB_0060"));
+            Assert.True(tr.getBoolean("PMTEB"));
         }
         [Fact]
         public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()

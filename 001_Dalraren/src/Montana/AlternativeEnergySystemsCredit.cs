@@ -20,7 +20,7 @@ namespace Dalraren.Montana
 
             long mFMTEB_0050 = getLong("mFMTEB_0050");
             long mFMTEB_0055 = getLong("mFMTEB_0055");
-            long mFMTEB_0060 = setLong("mFMTEB_0060",
+            long mFMTEB_0060 = nsetLong("mFMTEB_0060",
                                         mFMTEB_0050 - mFMTEB_0055);
 
             long mFMTEB_0065 = getLong("mFMTEB_0065");

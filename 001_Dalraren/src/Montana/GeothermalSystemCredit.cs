@@ -20,7 +20,7 @@ namespace Dalraren.Montana
 
             long mFMTEA_0045 = getLong("mFMTEA_0045");
             long mFMTEA_0050 = getLong("mFMTEA_0050");
-            long mFMTEA_0055 = setLong("mFMTEA_0055",
+            long mFMTEA_0055 = nsetLong("mFMTEA_0055",
                                         mFMTEA_0045 - mFMTEA_0050);
 
             setBoolean("PMTEA", mFMTEA_0040 + mFMTEA_0055 > 0);        
