@@ -254,6 +254,11 @@ namespace Tests
                 "mFMTEB_0030", "100", "mFMTEB_0050", "100", "mFMTEB_0055", "300"));
             Assert.Equal(0L, tr.getLong("mFMTEB_0060"));
             Assert.True(tr.getBoolean("PMTEB"));
+
+            // Schedule III: the spouse's reduction is 3% of the spouse's income (80000) over 72975.
+            tr = Run(new Dalraren.Montana.cmt2asch3(), NewReturn(
+                "mFMT02_0565", "100000", "mFMT02_1025", "80000", "mFMTV3_0260", "10000"));
+            Assert.Equal(211L, tr.getLong("mFMTV3_0375"));
         }
         [Fact]
         public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()

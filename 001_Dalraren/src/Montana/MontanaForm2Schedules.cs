@@ -83,7 +83,7 @@ namespace Dalraren.Montana
 			if (spouseSubject < 0) spouseSubject = 0;
 
 			spouseEightyPercent = Utilities.doubleToLong(spouseSubject * .8f + 0.5);
-			income = getLong("mFMT02_0565");
+			income = getLong("mFMT02_1025");
 			threshold = 72975;
 			spouseIncomeOver = income - threshold;
 			if (spouseIncomeOver < 0) spouseIncomeOver = 0;
