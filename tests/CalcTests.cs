@@ -259,6 +259,11 @@ namespace Tests
             tr = Run(new Dalraren.Montana.cmt2asch3(), NewReturn(
                 "mFMT02_0565", "100000", "mFMT02_1025", "80000", "mFMTV3_0260", "10000"));
             Assert.Equal(211L, tr.getLong("mFMTV3_0375"));
+            // Income under the threshold takes nothing off: each column keeps all of its deductions.
+            tr = Run(new Dalraren.Montana.cmt2asch3(), NewReturn(
+                "mFMT02_0565", "50000", "mFMTV3_0060", "5000", "mFMT02_1025", "30000", "mFMTV3_0260", "4000"));
+            Assert.Equal(5000L, tr.getLong("mFMTV3_0180"));
+            Assert.Equal(4000L, tr.getLong("mFMTV3_0380"));
         }
         [Fact]
         public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()

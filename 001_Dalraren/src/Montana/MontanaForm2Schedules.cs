@@ -77,7 +77,7 @@ namespace Dalraren.Montana
 			long threePercentOver = Utilities.doubleToLong(primaryIncomeOver * .03 + 0.5);
 
 			long primaryLimit = Math.Min(primaryEightyPercent, threePercentOver);
-			primaryReduction = setLong("mFMTV3_0175", (primarySubject != 0 && primaryIncomeOver != 0 ? primaryLimit : m170));
+			primaryReduction = setLong("mFMTV3_0175", (primarySubject != 0 && primaryIncomeOver != 0 ? primaryLimit : 0));
 
 			long spouseSubject = spouseTotal - spouseExempt;
 			if (spouseSubject < 0) spouseSubject = 0;
@@ -91,7 +91,7 @@ namespace Dalraren.Montana
 			threePercentOver = Utilities.doubleToLong(spouseIncomeOver * .03 + 0.5);
 
 			long spouseLimit = Math.Min(spouseEightyPercent, threePercentOver);
-			spouseReduction = setLong("mFMTV3_0375", (spouseSubject != 0 && spouseIncomeOver != 0 ? spouseLimit : m370));
+			spouseReduction = setLong("mFMTV3_0375", (spouseSubject != 0 && spouseIncomeOver != 0 ? spouseLimit : 0));
 
 			long m180 = setLong("mFMTV3_0180", m170 - primaryReduction); long m380 = setLong("mFMTV3_0380", m370 - spouseReduction);
 			setBoolean("PMTV3", true);
