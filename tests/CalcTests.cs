@@ -264,6 +264,12 @@ namespace Tests
                 "mFMT02_0565", "50000", "mFMTV3_0060", "5000", "mFMT02_1025", "30000", "mFMTV3_0260", "4000"));
             Assert.Equal(5000L, tr.getLong("mFMTV3_0180"));
             Assert.Equal(4000L, tr.getLong("mFMTV3_0380"));
+
+            // Worksheet VIII: the spouse's benefits (line 1, column B) are halved on line 2, column B.
+            tr = Run(new Dalraren.Montana.SocialSecurityWorksheet(), NewReturn(
+                "mFWL20_0010", "10000", "mFMTFW_0120", "8000"));
+            Assert.Equal(5000L, tr.getLong("mFMTFW_0020"));
+            Assert.Equal(4000L, tr.getLong("mFMTFW_0125"));
         }
         [Fact]
         public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()

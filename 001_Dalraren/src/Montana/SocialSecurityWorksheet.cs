@@ -12,7 +12,7 @@ namespace Dalraren.Montana
             setBoolean("rbFMFW", true);
 
             long mFMTFW_0015 = setLong("mFMTFW_0015", getLong("mFWL20_0010"));
-            long mFMTFW_0020 = getLong("mFMTFW_0020");
+            long mFMTFW_0020 = getLong("mFMTFW_0120");
             long mFMTFW_0020td = setLong("mFMTFW_0020", mFMTFW_0015 * 0.5f);
             long mFMTFW_0125 = setLong("mFMTFW_0125", mFMTFW_0020 * 0.5f);
             long mFMTFW_0025 = setLong("mFMTFW_0025", (getLongTotal("mFMT02_", "0355,0360,0370,0380,0385,0395,0400,0405,0415,0425,0430,0435,0440,0460")));
