@@ -270,6 +270,9 @@ namespace Tests
                 "mFWL20_0010", "10000", "mFMTFW_0120", "8000"));
             Assert.Equal(5000L, tr.getLong("mFMTFW_0020"));
             Assert.Equal(4000L, tr.getLong("mFMTFW_0125"));
+            // Column B's subtractions take in the spouse's Schedule II line 0285.
+            tr = Run(new Dalraren.Montana.SocialSecurityWorksheet(), NewReturn("mFMTV2_0285", "500"));
+            Assert.Equal(500L, tr.getLong("mFMTFW_0145"));
         }
         [Fact]
         public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()
