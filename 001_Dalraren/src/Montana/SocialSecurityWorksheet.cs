@@ -12,9 +12,9 @@ namespace Dalraren.Montana
             setBoolean("rbFMFW", true);
 
             long mFMTFW_0015 = setLong("mFMTFW_0015", getLong("mFWL20_0010"));
-            long mFMTFW_0020 = getLong("mFMTFW_0120");
+            long mFMTFW_0120 = getLong("mFMTFW_0120");
             long mFMTFW_0020td = setLong("mFMTFW_0020", mFMTFW_0015 * 0.5f);
-            long mFMTFW_0125 = setLong("mFMTFW_0125", mFMTFW_0020 * 0.5f);
+            long mFMTFW_0125 = setLong("mFMTFW_0125", mFMTFW_0120 * 0.5f);
             long mFMTFW_0025 = setLong("mFMTFW_0025", (getLongTotal("mFMT02_", "0355,0360,0370,0380,0385,0395,0400,0405,0415,0425,0430,0435,0440,0460")));
             long mFMTFW_0130 = setLong("mFMTFW_0130", (getLongTotal("mFMT02_", "0830,0835,0845,0855,0860,0865,0870,0875,0885,0895,0900,0905,0910,0925")));
 
@@ -83,7 +83,7 @@ namespace Dalraren.Montana
 
             long mFMTFW_0095 = setLong("mFMTFW_0095", mFMTFW_0015 * 0.85);
 
-            long mFMTFW_0200 = setLong("mFMTFW_0200", mFMTFW_0020 * 0.85);
+            long mFMTFW_0200 = setLong("mFMTFW_0200", mFMTFW_0120 * 0.85);
 
             long mFMTFW_0100 = setLong("mFMTFW_0100", Math.Min(mFMTFW_0090, mFMTFW_0095));
 
