@@ -319,6 +319,11 @@ namespace Tests
             tr = Run(new Dalraren.NewJersey.NjForm1040NR(), NewReturn("mFNJNC_0050", "50000", "mFNJNC_0070", "20"));
             Assert.Equal(0L, tr.getLong("mFNJNC_0080"));
             Assert.Equal(0L, tr.getLong("mFNJ40_0570"));
+
+            // New York IT-203-B Schedule A: with line 80 zero the percentage and line 150 are zero.
+            tr = Run(new Dalraren.NewYork.NewYorkIt203bScheduleA(), NewReturn("mFNY23BA_0090L3", "100", "mFNY23BA_0140", "1000"));
+            Assert.Equal(0d, tr.getDouble("fFNY23BA_0130"));
+            Assert.Equal(0L, tr.getLong("mFNY23BA_0150"));
         }
 
         [Fact]

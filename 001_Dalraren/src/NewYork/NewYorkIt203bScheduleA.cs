@@ -39,7 +39,7 @@ namespace Dalraren.NewYork
      long FNY23BA_0110 = setLong("mFNY23BA_0110", FNY23BA_0080L3 - FNY23BA_0105) ;
      long FNY23BA_0120 = setLong("mFNY23BA_0120", FNY23BA_0080L3) ;
 
-     double FNY23BA_0130 = setDouble("fFNY23BA_0130", (double)(FNY23BA_0110 * 100f / FNY23BA_0120));
+     double FNY23BA_0130 = setDouble("fFNY23BA_0130", FNY23BA_0120 != 0 ? (double)(FNY23BA_0110 * 100f / FNY23BA_0120) : 0.0);
      long FNY23BA_0140 = getLong("mFNY23BA_0140");
      long FNY23BA_0150 = setLong("mFNY23BA_0150", FNY23BA_0130 * FNY23BA_0140 / 100.0);
 
