@@ -324,6 +324,12 @@ namespace Tests
             tr = Run(new Dalraren.NewYork.NewYorkIt203bScheduleA(), NewReturn("mFNY23BA_0090L3", "100", "mFNY23BA_0140", "1000"));
             Assert.Equal(0d, tr.getDouble("fFNY23BA_0130"));
             Assert.Equal(0L, tr.getLong("mFNY23BA_0150"));
+
+            // Colorado 104PN: with no federal income left on line 0215 the Colorado percentage and tax are zero.
+            tr = Run(new Dalraren.fcoy9.ColoradoForm104Pn(), NewReturn("mFCO104N_0080", "1000", "mFCO104_0415", "10000"));
+            Assert.Equal(0d, tr.getDouble("fFCO104N_9225"));
+            Assert.Equal(0L, tr.getLong("mFCO104N_0235"));
+            Assert.Equal(0L, tr.getLong("mFCO104_0420"));
         }
 
         [Fact]

@@ -100,7 +100,7 @@ namespace Dalraren.fcoy9
 			long line0210 = this.getLong("mFCO104N_0210");
 			long line0215 = this.nsetLong("mFCO104N_0215", line0195 - line0205);
 			long line0220 = this.setLong("mFCO104N_0220", line0200 - line0210);
-			double coloradoPercent = (double)this.setDouble("fFCO104N_9225", (double)line0220 * 100.0 / (double)line0215);
+			double coloradoPercent = (double)this.setDouble("fFCO104N_9225", line0215 != 0L ? (double)line0220 * 100.0 / (double)line0215 : 0.0);
 			this.setLong("mFCO104N_0225L7", coloradoPercent * 1000.0);
 			long line0230 = this.setLong("mFCO104N_0230", Dalraren.fcoy9.ColoradoForm104.CalcTax(this.getLong("mFCO104_0415")));
 			long line0235 = this.setLong("mFCO104N_0235", (double)line0230 * coloradoPercent / 100.0);
