@@ -361,6 +361,16 @@ namespace Tests
         }
 
         [Fact]
+        public void NewYorkTaxAndCreditLinesTakeTheirOwnAmounts()
+        {
+            // Tax table: income under 18 or negative is taxed as 0; other income under 65000 at its band's middle.
+            Assert.Equal(0L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, 0, 0));
+            Assert.Equal(0L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, 10, 10));
+            Assert.Equal(0L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, -1000, -1000));
+            Assert.Equal(525L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, 12340, 12340));
+        }
+
+        [Fact]
         public void ChildTaxCreditIsPhasedOutAndNeverNegative()
         {
             // Form 1040A: two children, 95000 income: 20000 over 75000 takes 1000 off the 2000 credit.

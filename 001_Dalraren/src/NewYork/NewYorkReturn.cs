@@ -299,7 +299,7 @@ namespace Dalraren.NewYork {
 		long t = 0; // TAX
 		long i = inc;
 		if(i < 18) i = 0;		
-		if(i < 65000) i = inc/50*50+25;
+		else if(i < 65000) i = inc/50*50+25;
 		if(fs == 1 || fs == 3){
 		   if(i == 0) t = 0;
 		   else if(i <=  8000){ t = (long)(i*.04+.49);}
