@@ -368,6 +368,16 @@ namespace Tests
             Assert.Equal(0L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, 10, 10));
             Assert.Equal(0L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, -1000, -1000));
             Assert.Equal(525L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, 12340, 12340));
+
+            // IT-212-ATT: each row's ratio takes its own denominator; a row without one takes no ratio.
+            TaxReturnHashtable tr = Run(new Dalraren.NewYork.NyIt212AttCalculation(), NewReturn(
+                "mFNY212A_0320", "100", "mFNY212A_0330", "50", "mFNY212A_0350", "1000",
+                "mFNY212A_0400", "200", "mFNY212A_0410", "50", "mFNY212A_0430", "1000",
+                "mFNY212A_0490", "50", "mFNY212A_0510", "1000"));
+            Assert.Equal(500L, tr.getLong("mFNY212A_0360"));
+            Assert.Equal(250L, tr.getLong("mFNY212A_0440"));
+            Assert.Equal(0L, tr.getLong("mFNY212A_0520"));
+            Assert.Equal(750L, tr.getLong("mFNY212A_0610"));
         }
 
         [Fact]

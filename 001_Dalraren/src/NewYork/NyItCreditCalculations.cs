@@ -191,13 +191,13 @@ this.getLong("mFNY212A_0260") * 0.25));
 long mFNY212A_0610 = setLong("mFNY212A_0610",
 setLong("mFNY212A_0360",
 setLong("mFNY212A_0340L5",
-10000d * this.getLong("mFNY212A_0330") / this.getLong("mFNY212A_0320")) / 10000d * this.getLong("mFNY212A_0350")) + setLong("mFNY212A_0440",
+(this.getLong("mFNY212A_0320") != 0) ? 10000d * this.getLong("mFNY212A_0330") / this.getLong("mFNY212A_0320") : 0) / 10000d * this.getLong("mFNY212A_0350")) + setLong("mFNY212A_0440",
 setLong("mFNY212A_0420L5",
-10000d * this.getLong("mFNY212A_0410") / this.getLong("mFNY212A_0320")) / 10000d * this.getLong("mFNY212A_0430")) + setLong("mFNY212A_0520",
+(this.getLong("mFNY212A_0400") != 0) ? 10000d * this.getLong("mFNY212A_0410") / this.getLong("mFNY212A_0400") : 0) / 10000d * this.getLong("mFNY212A_0430")) + setLong("mFNY212A_0520",
 setLong("mFNY212A_0500L5",
-10000d * this.getLong("mFNY212A_0490") / this.getLong("mFNY212A_0320")) / 10000d * this.getLong("mFNY212A_0510")) + setLong("mFNY212A_0600",
+(this.getLong("mFNY212A_0480") != 0) ? 10000d * this.getLong("mFNY212A_0490") / this.getLong("mFNY212A_0480") : 0) / 10000d * this.getLong("mFNY212A_0510")) + setLong("mFNY212A_0600",
 setLong("mFNY212A_0580L5",
-10000d * this.getLong("mFNY212A_0570") / this.getLong("mFNY212A_0320")) / 10000d * this.getLong("mFNY212A_0590")));
+(this.getLong("mFNY212A_0560") != 0) ? 10000d * this.getLong("mFNY212A_0570") / this.getLong("mFNY212A_0560") : 0) / 10000d * this.getLong("mFNY212A_0590")));
 this.setBoolean("PNY212A",!(mFNY212A_0280 == 0 && mFNY212A_0610 == 0 && mFNY212A_0980 == 0));
 }
 }
