@@ -378,6 +378,13 @@ namespace Tests
             Assert.Equal(250L, tr.getLong("mFNY212A_0440"));
             Assert.Equal(0L, tr.getLong("mFNY212A_0520"));
             Assert.Equal(750L, tr.getLong("mFNY212A_0610"));
+
+            // IT-212: the recapture is the credit times the percentage, not times a hundred times it;
+            // an unused row takes no percentage.
+            tr = Run(new Dalraren.NewYork.NyIt212Calculation(), NewReturn("mFNY212_0780", "60", "mFNY212_0790", "30", "mFNY212_0810", "1000"));
+            Assert.Equal(500L, tr.getLong("mFNY212_0820"));
+            Assert.Equal(0d, tr.getDouble("fFNY212_0900"));
+            Assert.Equal(500L, tr.getLong("mFNY212_1260"));
         }
 
         [Fact]
