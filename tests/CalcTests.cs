@@ -385,6 +385,11 @@ namespace Tests
             Assert.Equal(500L, tr.getLong("mFNY212_0820"));
             Assert.Equal(0d, tr.getDouble("fFNY212_0900"));
             Assert.Equal(500L, tr.getLong("mFNY212_1260"));
+
+            // IT-213: with no children on line 4 the credit is the line 5 minimum, with no division by zero.
+            tr = Run(new Dalraren.NewYork.NyIt213Calculation(), NewReturn("mFNY213_0050", "2"));
+            Assert.Equal(0L, tr.getLong("mFNY213_0450"));
+            Assert.Equal(200L, tr.getLong("mFNY213_0490"));
         }
 
         [Fact]
