@@ -133,6 +133,32 @@ namespace Tests
         }
 
         [Fact]
+        public void ConnecticutNonresidentSchedulesSetTheNonresidentBoxes()
+        {
+            Constants.initConstants();
+            if (DalraRenApplet.ini == null)
+            {
+                DalraRenApplet.ini = new IniSettings();
+            }
+            // CT-1040NR/PY Schedule 4 keeps its own box, not Schedule 3's, and prints the nonresident
+            // schedule page; so does Schedule 3 (6% use tax on 1000).
+            foreach (string[] sch in new string[][] { new[] { "4", "3", "mFCT40_0565", "100" }, new[] { "3", "4", "mFCT40_9260", "1000" } })
+            {
+                TaxReturnHashtable tr = Run(new Dalraren.fcty9.ConnecticutStateTaxes(), NewReturn("rbFCT1040NRPY", "X", "rbFCT1040NRPYSCH" + sch[0], "X", sch[2], sch[3]));
+                Assert.True(tr.getBoolean("PCT1040NRPYSCH" + sch[0]));
+                Assert.False(tr.getBoolean("rbFCT1040NRPYSCH" + sch[1]));
+                Assert.False(tr.getBoolean("PCT1040SCH" + sch[0]));
+                string pages = "";
+                for (int i = 1; tr.getBoolean("rbFSTATE_" + i); i++)
+                {
+                    pages += tr.getField("sFSTATE_" + i) + " ";
+                }
+                Assert.Contains("dct/fct1040nrpy_4y9.pdf", pages);
+                Assert.DoesNotContain("dct/fct1040_4y9.pdf", pages);
+            }
+        }
+
+        [Fact]
         public void FederalWorksheetPhasesOutStudentLoanInterest()
         {
             // Single, interest capped at 2500, income 7500 over the 60000 threshold: half is lost.

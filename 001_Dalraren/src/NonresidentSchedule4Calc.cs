@@ -4,7 +4,7 @@ public class NonresidentSchedule4Calc: TaxCalculation
 	public override void  docalc()
 	{
 		addTitle("Connecticut State Taxes - CT 1040NR/PY Schedule 4");
-		setBoolean("rbFCT1040NRPYSCH3", true);
+		setBoolean("rbFCT1040NRPYSCH4", true);
 		
 		long _liAQ1 = getLong("mFCT40_0565");
 		long _liAQ2 = getLong("mFCT40_0570");
@@ -14,7 +14,7 @@ public class NonresidentSchedule4Calc: TaxCalculation
 		long _liAQ6 = getLong("mFCT40_0870");
 		
 		long _liT14 = setLong("mFCT40_9802", _liAQ1 + _liAQ2 + _liAQ3 + _liAQ4 + _liAQ5 + _liAQ6);
-		setBoolean("PCT1040SCH4", _liT14 > 0);
+		setBoolean("PCT1040NRPYSCH4", _liT14 > 0);
 		
 		setLong("mFCT40_0560", _liT14);
 	}
