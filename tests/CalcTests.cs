@@ -503,6 +503,14 @@ namespace Tests
                 Assert.Equal(500L, tr.getLong("mFCT40_0525"));
                 Assert.Equal(4000L, tr.getLong("mFCT40_0530"));
             }
+
+            // North Dakota ND-1: the net tax goes on line 0465, where Form 400 reads it, and the W-2
+            // withholding on line 0470.
+            tr = Run(new Dalraren.NorthDakota.NorthDakotaReturn(), NewReturn("rbF1040_FS1", "X", "mF1040_0820", "30000",
+                "rFW2_0050_0", "Acme", "stateFW2_0370_0", "ND", "mFW2_0400_0", "1000"));
+            Assert.True(tr.getLong("mFND01_0430") > 0);
+            Assert.Equal(tr.getLong("mFND01_0430"), tr.getLong("mFND01_0465"));
+            Assert.Equal(1000L, tr.getLong("mFND01_0470"));
         }
     }
 }

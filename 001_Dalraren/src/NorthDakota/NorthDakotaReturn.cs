@@ -233,7 +233,7 @@ namespace Dalraren.NorthDakota
                 }
 
                 line465 = getLong("mFND01_0465");
-                line470 = setLong("mFND01_0470", line435 - line440 - line445 - line450 - line455 - line460 - line465);
+                line470 = setLong("mFND01_0465", line435 - line440 - line445 - line450 - line455 - line460);
                 line475 = getLong("mFND01_0475");
                 line480 = nsetLong("mFND01_0480", line475 - line470);
                 line485 = nsetLong("mFND01_0485", line470 - line475);
