@@ -159,6 +159,16 @@ namespace Tests
         }
 
         [Fact]
+        public void FormLinesAreFiguredFromTheirOwnInputs()
+        {
+            // Schedule PH: line 1300 adds lines 1270 and 1290, the same on a second run.
+            TaxReturnHashtable tr = NewReturn("mF112P_1270", "100", "mF112P_1290", "50");
+            Run(new Dalraren.SchedulePH.SchedulePHCalc(), tr);
+            Run(new Dalraren.SchedulePH.SchedulePHCalc(), tr);
+            Assert.Equal(150L, tr.getLong("mF112P_1300"));
+        }
+
+        [Fact]
         public void FederalWorksheetPhasesOutStudentLoanInterest()
         {
             // Single, interest capped at 2500, income 7500 over the 60000 threshold: half is lost.

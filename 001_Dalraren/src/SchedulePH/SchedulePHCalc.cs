@@ -43,10 +43,8 @@ namespace Dalraren.SchedulePH
 		long theValue8=setLong("mF112P_1220",mF112P_1190a+mF112P_1210a);
 
 		long mF112P_1270a=getLong("mF112P_1270");
-		long mF112P_1300a=getLong("mF112P_1300");
-		// The sum is written back into line 1300, one of its own inputs, so each run adds line
-		// 1270 to it again.
-		long theValue9=setLong("mF112P_1300",mF112P_1270a+mF112P_1300a);
+		long mF112P_1290a=getLong("mF112P_1290");
+		long theValue9=setLong("mF112P_1300",mF112P_1270a+mF112P_1290a);
 
 		long theValue10=setLong("mF112P_1330",getLongTotal("mF112P_","0920,1000,1080,1160,1240,1320"));
 
