@@ -169,6 +169,19 @@ namespace Tests
         }
 
         [Fact]
+        public void W2GuCapsSocialSecurityWagesAtTheW2Figure()
+        {
+            // Wages under the 102000 cap the W-2 uses are all Social Security wages; wages above it
+            // are capped at it.
+            TaxReturnHashtable tr = Run(new Dalraren.W2GuForms.W2GuForm(), NewReturn(
+                "rFW2GU_0050_0", "Acme", "mFW2GU_0120_0", "90000", "rFW2GU_0050_1", "Acme", "mFW2GU_0120_1", "110000"));
+            Assert.Equal(90000L, tr.getLong("mFW2GU_0140_0"));
+            Assert.Equal(5580L, tr.getLong("mFW2GU_0150_0"));
+            Assert.Equal(102000L, tr.getLong("mFW2GU_0140_1"));
+            Assert.Equal(6324L, tr.getLong("mFW2GU_0150_1"));
+        }
+
+        [Fact]
         public void FederalWorksheetPhasesOutStudentLoanInterest()
         {
             // Single, interest capped at 2500, income 7500 over the 60000 threshold: half is lost.

@@ -13,7 +13,7 @@ namespace Dalraren.W2GuForms
             {
                 Int64 i2 = getLong("mFW2GU_0120_" + i1);
                 Int64 i3 = i2;
-                if (i3 > 87000) { i3 = 83000; }
+                if (i3 > 102000) { i3 = 102000; }
                 i3 = setLong("mFW2GU_0140_" + i1, i3);
                 Int64 i4 = setLong("mFW2GU_0150_" + i1, i3 * .062);
                 Int64 i5 = setLong("mFW2GU_0160_" + i1, i2);
