@@ -172,13 +172,14 @@ namespace Tests
         public void W2GuCapsSocialSecurityWagesAtTheW2Figure()
         {
             // Wages under the 102000 cap the W-2 uses are all Social Security wages; wages above it
-            // are capped at it.
+            // are capped at it. Medicare tax withheld is 1.45% as on the W-2.
             TaxReturnHashtable tr = Run(new Dalraren.W2GuForms.W2GuForm(), NewReturn(
                 "rFW2GU_0050_0", "Acme", "mFW2GU_0120_0", "90000", "rFW2GU_0050_1", "Acme", "mFW2GU_0120_1", "110000"));
             Assert.Equal(90000L, tr.getLong("mFW2GU_0140_0"));
             Assert.Equal(5580L, tr.getLong("mFW2GU_0150_0"));
             Assert.Equal(102000L, tr.getLong("mFW2GU_0140_1"));
             Assert.Equal(6324L, tr.getLong("mFW2GU_0150_1"));
+            Assert.Equal(1305L, tr.getLong("mFW2GU_0170_0"));
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace Dalraren.W2GuForms
                 i3 = setLong("mFW2GU_0140_" + i1, i3);
                 Int64 i4 = setLong("mFW2GU_0150_" + i1, i3 * .062);
                 Int64 i5 = setLong("mFW2GU_0160_" + i1, i2);
-                Int64 i6 = setLong("mFW2GU_0170_" + i1, i5 * .029);
+                Int64 i6 = setLong("mFW2GU_0170_" + i1, i5 * .0145);
                 i1++; 
                 if (i1 > 50) { break; }
             }
