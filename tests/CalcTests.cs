@@ -166,6 +166,10 @@ namespace Tests
             Run(new Dalraren.SchedulePH.SchedulePHCalc(), tr);
             Run(new Dalraren.SchedulePH.SchedulePHCalc(), tr);
             Assert.Equal(150L, tr.getLong("mF112P_1300"));
+
+            // Michigan MI-1040CR-5 counts the CR-2 credit (line 1555, the one MI-1040 takes).
+            tr = Run(new Dalraren.Michigan.MichiganCredit1040CR5(), NewReturn("PMIR2", "X", "mFMIR2_1555", "500"));
+            Assert.Equal(500L, tr.getLong("mFMIRC5_9000"));
         }
 
         [Fact]

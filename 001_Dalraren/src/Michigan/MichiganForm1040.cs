@@ -392,7 +392,7 @@ public class MichiganCredit1040CR5 : Dalraren.@base.TaxCalculation
 		long iSchEmploy = getLong("mFMIRC5_5694");
 		long iSchEmployPct = setLong("mFMIRC5_5696",iAmountTotal * 0.035);
 		long iSchEmployMMA = nsetLong("mFMIRC5_5698",iSchEmploy - iSchEmployPct);
-		long imCapability = setLong("mFMIRC5_9000",(!B("PMI140C")? 0 : getLong("mFMI140C_1275")) + (!B("PMIR2")? 0 : getLong("mFMIR2_1275")));
+		long imCapability = setLong("mFMIRC5_9000",(!B("PMI140C")? 0 : getLong("mFMI140C_1275")) + (!B("PMIR2")? 0 : getLong("mFMIR2_1555")));
 		long iSchEmployTotal = setLong("mFMIRC5_5700", iSchEmployMMA + imCapability);
 		if (iSchEmployTotal < iAmountTaxOwed)
 		{
