@@ -170,6 +170,12 @@ namespace Tests
             // Michigan MI-1040CR-5 counts the CR-2 credit (line 1555, the one MI-1040 takes).
             tr = Run(new Dalraren.Michigan.MichiganCredit1040CR5(), NewReturn("PMIR2", "X", "mFMIR2_1555", "500"));
             Assert.Equal(500L, tr.getLong("mFMIRC5_9000"));
+
+            // Arkansas AR1000NR: the nonresident codes entered are kept and read.
+            tr = Run(new Dalraren.fary9.ArkansasStateTaxForm(), NewReturn("rbFAR1000NR", "X", "sFAR10_0580", "2", "sFAR10_0585", "3"));
+            Assert.Equal("2", tr.getField("sFAR10_0580"));
+            Assert.Equal(2L, tr.getLong("mFAR10_0580"));
+            Assert.Equal(3L, tr.getLong("mFAR10_0585"));
         }
 
         [Fact]

@@ -39,8 +39,10 @@ namespace Dalraren.fary9
             setString("mFAR10_0585", "");
             setString("sFAR10_0560", "");
             setString("sFAR10_0565", "");
-            setString("sFAR10_0580", "");
-            setString("sFAR10_0585", "");
+            if (!B("rbFAR1000NR")) {
+                setString("sFAR10_0580", "");
+                setString("sFAR10_0585", "");
+            }
             
             if (isNull("sFAR10_0305F35L1"))
 				setString("sFAR10_0305F35L1", "0");
