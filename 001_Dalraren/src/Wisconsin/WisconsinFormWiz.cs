@@ -137,7 +137,7 @@ namespace Dalraren.Wisconsin
 				}
 				else if (lAG < (long) 10000)
 				{
-					lX = (long) (lAG * (10000f - lT) / 1000d + 0.5);
+					lX = (long) (lV * (10000f - lAG) / 1000d + 0.5);
 				}
 			}
 			else if (lAD == (long) 2)
