@@ -14,7 +14,7 @@ namespace Dalraren.Wisconsin
             long itemp4 = getLong("mFWIMT_0230");
             long itemp5 = getLong("mFWIMT_9000");
             long itemp6 = getLong("mFWIMT_9010");
-            long itemp7 = setLong("mFWIMT_0247", itemp3 + itemp4 + itemp5 + itemp6 + itemp2);
+            long itemp7 = setLong("mFWIMT_0247", itemp3 + itemp4 + itemp5 + itemp6);
             long itemp8 = setLong("mFWIMT_0250", itemp2 - itemp7);
             long itemp9 = setLong("mFWIMT_0260", getLong("mFWI01_0375"));
             long itemp10 = getLong("mFWIMT_0270");
