@@ -190,13 +190,13 @@ namespace Dalraren.Wisconsin
 			if (B("PWIDI"))
 			{
 				setBoolean("rbFSTATE_" + page, true);
-				setString("sFSTATE_" + page, "dwi/fwischdmy9.pdf");
+				setString("sFSTATE_" + page, "dwi/fwischdiy9.pdf");
 				page += 1;
 			}
 			if (B("PWIDM"))
 			{
 				setBoolean("rbFSTATE_" + page, true);
-				setString("sFSTATE_" + page, "dwi/fwischdiy9.pdf");
+				setString("sFSTATE_" + page, "dwi/fwischdmy9.pdf");
 				page += 1;
 			}
 			if (B("PWIDC"))
