@@ -83,7 +83,7 @@ namespace Dalraren.fazy9
                 long mFAZ40_0305F18L2 = setLong("mFAZ40_0305F18L2", parentCnt);
 
                 long mFAZ40_0370F370C1 = setLong("mFAZ40_0370", mFAZ40_0305F14L1 * 2100);
-                long mFAZ40_0370F370C2 = setLong("mFAZ40_0370", mFAZ40_0305F15L1 * 1500);
+                long mFAZ40_0370F370C2 = setLong("mFAZ40_0375", mFAZ40_0305F15L1 * 1500);
                 long mFAZ40_0380 = setLong("mFAZ40_0380", mFAZ40_0305F16L2 * 2300);
                 long mFAZ40_0385 = setLong("mFAZ40_0385", mFAZ40_0305F18L2 * 10000);
 
