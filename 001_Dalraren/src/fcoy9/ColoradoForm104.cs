@@ -131,7 +131,8 @@ namespace Dalraren.fcoy9
 			}
 			if (this.B("PCO104CR1") || this.B("PCO104CR2") || this.B("PCO104CR3"))
 			{
-				formCodes = formCodes + "C,";
+				formCodes = formCodes + (formCodes == "" ? "C" : ",C");
+				this.setString("sFCO104_0305F1L20", this.RPad(formCodes, 20));
 			}
 			setBoolean("PCO104R", (B("PCO104CR1") || B("PCO104CR2") || B("PCO104CR3")) ? true : false);
 			long line0440 = this.getLong("mFCO104_0440");
