@@ -38,7 +38,7 @@ namespace Dalraren.fdey9
 			}
 			
 			if (!B("") && !B("") && !B("") && !B("") && !B("")) {
-				if (B("rbF1040_FS1") && B("rbF1040_FS5")) {
+				if (B("rbF1040_FS1") || B("rbF1040_FS5")) {
 					setBoolean("rbFDE20_0305F12C1", true);
 				}
 				else if (B("rbF1040_FS2")) {

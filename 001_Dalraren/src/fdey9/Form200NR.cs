@@ -46,7 +46,7 @@ namespace Dalraren.fdey9
 			     !B(GetDependentCannotElect()) && 
 				 !B(GetIndividualDeclaredMFS()))
 			{
-				if ( B("rbF1040_FS1") &&  B("rbF1040_FS5"))
+				if ( B("rbF1040_FS1") ||  B("rbF1040_FS5"))
 				{
 					setBoolean("rbFDE20_0305F12C1", true);
 				}
