@@ -148,7 +148,7 @@ namespace Dalraren.Wisconsin
 				}
 				else if (lAG < (long) 19000)
 				{
-					lX = (long) (lAG * (19000f - lT) / 1000d + 0.5);
+					lX = (long) (lV * (19000f - lAG) / 1000d + 0.5);
 				}
 			}
 			
