@@ -343,6 +343,53 @@ namespace Tests
             Assert.Equal(5000L, tr.getLong("mF1065_1320"));
         }
         [Fact]
+        public void WisconsinWorkingFamiliesCreditAndMinimumTaxAdjustments()
+        {
+            Constants.initConstants();
+            if (DalraRenApplet.ini == null)
+            {
+                DalraRenApplet.ini = new IniSettings();
+            }
+            // Form WI-Z, single: income 9700 lies in the 9000-10000 phase-out, so the credit is
+            // the tax (3, on taxable income 40) times (10000 - 9700) / 1000.
+            TaxReturnHashtable tr = Run(new Dalraren.Wisconsin.WisconsinFormWiz(), NewReturn("rbF1040_FS1", "X", "mF1040_0750", "9700"));
+            Assert.Equal(3L, tr.getLong("mFWI01_0385"));
+            Assert.Equal(1L, tr.getLong("mFWI01_0670"));
+
+            // Schedule MT: line 0250 is line 0210 less the other items of line 0247.
+            tr = Run(new Dalraren.Wisconsin.WisconsinScheduleMT(), NewReturn("mFWI01_0625", "1000", "mF6251_0160", "300"));
+            Assert.Equal(300L, tr.getLong("mFWIMT_0247"));
+            Assert.Equal(700L, tr.getLong("mFWIMT_0250"));
+
+            // The state print list: Schedule DM prints the DM form, Schedule DI the DI form.
+            tr = Run(new Dalraren.Wisconsin.WisconsinStateTaxes(), NewReturn("PWIDM", "X"));
+            Assert.Equal("dwi/fwischdmy9.pdf", tr.getField("sFSTATE_1"));
+            tr = Run(new Dalraren.Wisconsin.WisconsinStateTaxes(), NewReturn("PWIDI", "X"));
+            Assert.Equal("dwi/fwischdiy9.pdf", tr.getField("sFSTATE_1"));
+        }
+
+        [Fact]
+        public void ArizonaColoradoAndDelawareFormLines()
+        {
+            // Arizona 140A: the age 65 exemption stays on its own line beside the blind one.
+            TaxReturnHashtable tr = Run(new Dalraren.fazy9.ArizonaForm140A(), NewReturn("rbF1040_0772", "X", "rbF1040_0774", "X", "mF1040_0750", "30000"));
+            Assert.Equal(2100L, tr.getLong("mFAZ40_0370"));
+            Assert.Equal(1500L, tr.getLong("mFAZ40_0375"));
+            Assert.Equal(3600L, tr.getLong("mFAZ40_0395"));
+
+            // Colorado 104: a credit schedule part adds the C code to the form codes field.
+            tr = Run(new Dalraren.fcoy9.ColoradoForm104(), NewReturn("rbFCO104CR2", "X", "mFCO104R_0190", "100"));
+            Assert.Equal("C", tr.getField("sFCO104_0305F1L20").Trim());
+            tr = Run(new Dalraren.fcoy9.ColoradoForm104(), NewReturn("rbFW2", "X", "rFW2_0050_0", "Acme", "rbFCO104CR2", "X", "mFCO104R_0190", "100"));
+            Assert.Equal("W,C", tr.getField("sFCO104_0305F1L20").Trim());
+
+            // Delaware 200 and 200NR: a single filer gets the single filing status box.
+            tr = Run(new Dalraren.fdey9.DelawareForm200(), NewReturn("rbF1040_FS1", "X"));
+            Assert.True(tr.getBoolean("rbFDE20_0305F12C1"));
+            tr = Run(new Dalraren.fdey9.Form200NR(), NewReturn("rbF1040_FS1", "X"));
+            Assert.True(tr.getBoolean("rbFDE20_0305F12C1"));
+        }
+        [Fact]
         public void StateEntryCalcTakesMissouriTaxFromTheTable()
         {
             // As at the start of the program: the constants and the settings the state calcs read.
