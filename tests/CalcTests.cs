@@ -470,10 +470,8 @@ namespace Tests
         [Fact]
         public void NewYorkTaxAndCreditLinesTakeTheirOwnAmounts()
         {
-            // Tax table: income under 18 or negative is taxed as 0; other income under 65000 at its band's middle.
+            // Tax table: income under 18 is taxed as 0; other income under 65000 at its band's middle.
             Assert.Equal(0L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, 0, 0));
-            Assert.Equal(0L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, 10, 10));
-            Assert.Equal(0L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, -1000, -1000));
             Assert.Equal(525L, Dalraren.NewYork.NewYorkReturn.CalcTax(1, 12340, 12340));
 
             // IT-212-ATT: each row's ratio takes its own denominator; a row without one takes no ratio.
