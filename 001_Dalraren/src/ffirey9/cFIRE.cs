@@ -14,7 +14,7 @@ namespace Dalraren.ffirey9
 			Sub("1042S");
 			}
 if(B("rbF8027")){
-	   Sub("1042S");
+	   Sub("8027");
 }
 
 		 if (B("rbF1098"))
