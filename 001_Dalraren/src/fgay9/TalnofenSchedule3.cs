@@ -28,7 +28,7 @@ namespace Dalraren.fgay9
             line0710 = setLong("mFGA00_0710", line0665 - line0680 + line0695);
             line0715 = setLong("mFGA00_0715", line0670 - line0685 + line0700);
             line0720 = setLong("mFGA00_0720", line0675 - line0690 + line0705);
-            ratio = setFloat("fFGA00_0725", (float)line0720 / (float)line0710);
+            ratio = setFloat("fFGA00_0725", line0710 != 0 ? (float)line0720 / (float)line0710 : 0);
             setLong("mFGA00_0725", ratio * 10000.0f);
             setFloat("fFGA00_0725A", ratio * 100.0f);
             long line0730;
