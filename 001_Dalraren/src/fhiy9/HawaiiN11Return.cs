@@ -228,7 +228,7 @@ public class  HawaiiN11Return : TaxCalculation
 			}
 			long miscBase = getLong("mFSCHA_0410");
 			long miscTotal = miscBase + getLong("mFSCHA_0415") + getLong("mFSCHA_0435");
-			long miscFloor = Utilities.doubleToLong(0.49 + miscBase * 0.02);
+			long miscFloor = Utilities.doubleToLong(0.49 + hawaiiAgi * 0.02);
 			if (miscFloor < 0) {
 				miscFloor = 0;
 			}
@@ -331,7 +331,7 @@ public class  HawaiiN11Return : TaxCalculation
 			setBoolean("PHICR",false);
 		}
 		long credits = setLong("mFHIN1_0735",B("PHICR") ? getLong("mFHICR_0135") : 0);
-		long balance = nsetLong("mFHIN1_0740",credits - tax);
+		long balance = nsetLong("mFHIN1_0740",tax - credits);
 
 		// payments
 		long withholding = setLong("mFHIN1_0745",getW2StateWithholding("HI"));
