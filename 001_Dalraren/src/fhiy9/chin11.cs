@@ -178,7 +178,7 @@ namespace Dalraren.fhiy9
 				long line20 =  getLong("mFSCHA_0415");
 				long line22 =  getLong("mFSCHA_0435");
 				long line24_subTot = line19 + line20 + line22;
-				long casualTotLosses = line19;
+				long casualTotLosses = ohi;
 				
 				long desktopCalc2  = (com.ms.vjsharp.util.Utilities.doubleToLong(0.49 + (casualTotLosses * 0.02)));
 				if (desktopCalc2 < 0) desktopCalc2 = 0;
