@@ -31,7 +31,7 @@ namespace Dalraren.fiay9
             long line0600 = this.setLong("mFIASA_0600", this.getLong("mFSCHA_0410"));
             long line0605 = this.setLong("mFIASA_0605", this.getLong("mFSCHA_0415"));
             this.setString("sFIASA_0610", this.getString("sFSCHA_0420"));
-            long line0615 = this.setLong("mFIASA_0615", this.getLong("mFSCHA_0410"));
+            long line0615 = this.setLong("mFIASA_0615", this.getLong("mFSCHA_0435"));
             long line0620 = this.setLong("mFIASA_0620", line0600 + line0605 + line0615);
             long line0625 = this.setLong("mFIASA_0625", this.getLong("mFSCHA_0455"));
             long line0630 = this.nsetLong("mFIASA_0630", line0620 - line0625);
@@ -43,7 +43,7 @@ namespace Dalraren.fiay9
                 long taxesAmount = line0525;
                 long totalDeductions = deductionSubtotal + taxesAmount;
                 long exemptDeductions = line0515 + line0565 + line0595;
-                if (exemptDeductions < totalDeductions)
+                if (exemptDeductions >= totalDeductions)
                 {
                     line0645 = this.nsetLong("mFIASA_0645", line0515 + line0545 + line0570 + line0590 + line0595 + line0630 + line0640);
                 }
@@ -53,7 +53,7 @@ namespace Dalraren.fiay9
                     long reducibleLimit = Utilities.doubleToLong(reducible * 0.8);
                     long income = this.getLong("mF1040_0770") + this.getLong("mFIA40_0415");
                     long threshold = (!this.B("rbF1040_FS3")) ? 159950L : 79975L;
-                    if (threshold < income)
+                    if (threshold >= income)
                     {
                         line0645 = this.nsetLong("mFIASA_0645", line0515 + line0545 + line0570 + line0590 + line0595 + line0630 + line0640);
                     }
