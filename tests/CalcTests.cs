@@ -133,6 +133,30 @@ namespace Tests
         }
 
         [Fact]
+        public void FireGeorgiaHawaiiAndIowaLines()
+        {
+            // FIRE: choosing Form 8027 does not run the 1042-S calc.
+            TaxReturnHashtable tr = Run(new Dalraren.ffirey9.cFIRE(), NewReturn("rbF8027", "X", "rF1042S_0020_0", "Payee"));
+            Assert.False(tr.getBoolean("P1042S"));
+
+            // N-11: the 2% floor of the miscellaneous deductions is taken of income (50000), not of line 19.
+            tr = Run(new Dalraren.fhiy9.chin11(), NewReturn("PSCHA", "X", "mF1040_0750", "50000", "mFSCHA_0410", "2000"));
+            Assert.Equal(1000L, tr.getLong("mFHIN1_0445"));
+
+            // N-15: the same floor is taken of the Hawaii AGI; the balance due is the tax less the credits.
+            tr = Run(new Dalraren.fhiy9.HawaiiN11Return(), NewReturn("PSCHA", "X", "mF1040_0375", "50000", "mFHIN1_0355", "50000", "mFSCHA_0410", "2000"));
+            Assert.Equal(1000L, tr.getLong("mFHIN1_0685"));
+            Assert.True(tr.getLong("mFHIN1_0730") > 0);
+            Assert.Equal(tr.getLong("mFHIN1_0730"), tr.getLong("mFHIN1_0740"));
+            Assert.Equal(tr.getLong("mFHIN1_0730"), tr.getLong("mFHIN1_0845"));
+
+            // IA Schedule A: line 19 takes the other expenses; 100000 over the limit reduces 20000 of deductions by 3000.
+            tr = Run(new Dalraren.fiay9.Iowa1040ScheduleA(), NewReturn("mF1040_0770", "259950", "mFSCHA_0350", "19000", "mFSCHA_0410", "600", "mFSCHA_0435", "400"));
+            Assert.Equal(1000L, tr.getLong("mFIASA_0620"));
+            Assert.Equal(17000L, tr.getLong("mFIASA_0645"));
+        }
+
+        [Fact]
         public void ConnecticutNonresidentSchedulesSetTheNonresidentBoxes()
         {
             Constants.initConstants();
@@ -437,6 +461,12 @@ namespace Tests
             Assert.Equal(0d, tr.getDouble("fFCO104N_9225"));
             Assert.Equal(0L, tr.getLong("mFCO104N_0235"));
             Assert.Equal(0L, tr.getLong("mFCO104_0420"));
+
+            // Georgia Schedule 3: with no total income on line 0710 the ratio and line 0745 are zero.
+            tr = Run(new Dalraren.fgay9.TalnofenSchedule3(), NewReturn("mFGA00_0685", "500"));
+            Assert.Equal(0d, tr.getDouble("fFGA00_0725"));
+            Assert.Equal(0L, tr.getLong("mFGA00_0745"));
+            Assert.Equal(500L, tr.getLong("mFGA00_0750"));
         }
 
         [Fact]
