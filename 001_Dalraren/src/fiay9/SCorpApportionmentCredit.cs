@@ -42,7 +42,7 @@ namespace Dalraren.fiay9
 			long numeratorAddback = nsetLong("mFIA34_6950", f1040Tax - f1040TaxAfterCredit);
 			long greaterOfEstiowaTax2 = setLong("mFIA34_6955", greaterOfMinTax);
 			long divAmount = setLong("mFIA34_6960", numeratorAddback + greaterOfEstiowaTax2);
-			float pTotal = setFloat("fFIA34_96965", (divAmount * 100f) / f1040Tax);
+			float pTotal = setFloat("fFIA34_96965", f1040Tax != 0 ? (divAmount * 100f) / f1040Tax : 0);
 			setLong("mFIA34_6965L7", pTotal * 10000);
 			float pPlus = setFloat("fFIA34_96970", 100 - pTotal);
 			setLong("mFIA34_6970L7", pPlus * 10000);
