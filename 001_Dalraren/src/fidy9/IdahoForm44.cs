@@ -55,7 +55,7 @@ namespace Dalraren.fidy9
 			{
 				setBoolean("PID69", false);
 			}
-			long line1 = setLong("mFID44_0080", !B("PID49") ? 0 : getLong("mFID49_0165")
+			long line1 = setLong("mFID44_0080", !B("PID49") ? 0 : getLong("mFID49_0170")
 				);
 			long line2 = getLong("mFID44_0085");
 			long line3 = getLong("mFID44_0090");
