@@ -37,27 +37,27 @@ namespace Dalraren.fidy9
 				);
 			long totalCY06 = setLong("mFID4C_9070", getLongTotal("mFID4C_", "0845,0850,0855,0860,0865,0870,0875,0880,0885,0890,0895,0900,0905"
 				));
-			long carryoverCY06 = setLong("mFID4C_0910", getLong("mFID4C_0760") - totalCY06
+			long carryoverCY06 = setLong("mFID4C_0910", getLong("mFID4C_0840") - totalCY06
 				);
 			long totalCY05 = setLong("mFID4C_9080", getLongTotal("mFID4C_", "0920,0925,0930,0935,0940,0945,0950,0955,0960,0965,0970,0975"
 				));
-			long carryoverCY05 = setLong("mFID4C_0980", getLong("mFID4C_0840") - totalCY05
+			long carryoverCY05 = setLong("mFID4C_0980", getLong("mFID4C_0915") - totalCY05
 				);
 			long totalCY04 = setLong("mFID4C_9090", getLongTotal("mFID4C_", "0990,0995,1000,1005,1010,1015,1020,1025,1030,1035,1040"
 				));
-			long carryoverCY04 = setLong("mFID4C_1045", getLong("mFID4C_0915") - totalCY04
+			long carryoverCY04 = setLong("mFID4C_1045", getLong("mFID4C_0985") - totalCY04
 				);
 			long totalCY03 = setLong("mFID4C_9100", getLongTotal("mFID4C_", "1055,1060,1065,1070,1075,1080,1085,1090,1095"
 				));
-			long carryoverCY03 = setLong("mFID4C_1100", getLong("mFID4C_0985") - totalCY03
+			long carryoverCY03 = setLong("mFID4C_1100", getLong("mFID4C_1050") - totalCY03
 				);
 			long totalCY02 = setLong("mFID4C_9110", getLongTotal("mFID4C_", "1110,1115,1120,1125,1130,1135,1140"
 				));
-			long carryoverCY02 = setLong("mFID4C_1145", getLong("mFID4C_1050") - totalCY02
+			long carryoverCY02 = setLong("mFID4C_1145", getLong("mFID4C_1105") - totalCY02
 				);
 			long totalCY01 = setLong("mFID4C_9120", getLongTotal("mFID4C_", "1155,1160,1165,1170,1175"
 				));
-			long carryoverCY01 = setLong("mFID4C_1180", getLong("mFID4C_1105") - totalCY01
+			long carryoverCY01 = setLong("mFID4C_1180", getLong("mFID4C_1150") - totalCY01
 				);
 			long totalCY00 = setLong("mFID4C_9130", getLongTotal("mFID4C_", "1190,1195,1200"
 				));
