@@ -199,7 +199,7 @@ namespace Dalraren.flay9
                 long maxCredit = Utilities.doubleToLong((double)creditBase * creditFactor + 0.5);
                 long tax = line380;
                 long priorCredits = line390 + line395 + line410 + line415;
-                long otherCredits = line460 + line465 + line470 + line470 + line470;
+                long otherCredits = line460 + line465 + line470;
                 long remainingTax = tax - priorCredits - otherCredits;
                 if (remainingTax >= maxCredit)
                 {
