@@ -73,7 +73,7 @@ namespace Dalraren.fmsy9 {
             this.setString("ssFMS08_0200", this.getLong("mFMS08_9200F38L12") != 0L ? this.RPad(this.getString("sFMS08_9200F1L28"), 28) + this.EIN("einFMS08_9200F29L9") + this.ifix(this.getInt("mFMS08_9200F38L12"), 12) : "");
             this.setString("ssFMS08_0205", this.getLong("mFMS08_9205F38L12") != 0L ? this.RPad(this.getString("sFMS08_9205F1L28"), 28) + this.EIN("einFMS08_9205F29L9") + this.ifix(this.getInt("mFMS08_9205F38L12"), 12) : "");
             this.setString("ssFMS08_0210", this.getLong("mFMS08_9210F38L12") != 0L ? this.RPad(this.getString("sFMS08_9210F1L28"), 28) + this.EIN("einFMS08_9210F29L9") + this.ifix(this.getInt("mFMS08_9210F38L12"), 12) : "");
-            long ms0235 = this.setLong("mFMS08_0235", this.getLongTotal("mFMS08_", "9215F38L12,9220F38L12,9225F38L12"));
+            long ms0235 = this.setLong("mFMS08_0235", this.getLongTotal("mFMS08_", "9220F38L12,9225F38L12,9230F38L12"));
             this.setString("ssFMS08_0220", this.getLong("mFMS08_9220F38L12") != 0L ? this.RPad(this.getString("sFMS08_9220F1L28"), 28) + this.EIN("einFMS08_9220F29L9") + this.ifix(this.getInt("mFMS08_9220F38L12"), 12) : "");
             this.setString("ssFMS08_0225", this.getLong("mFMS08_9225F38L12") != 0L ? this.RPad(this.getString("sFMS08_9225F1L28"), 28) + this.EIN("einFMS08_9225F29L9") + this.ifix(this.getInt("mFMS08_9225F38L12"), 12) : "");
             this.setString("ssFMS08_0230", this.getLong("mFMS08_9230F38L12") != 0L ? this.RPad(this.getString("sFMS08_9230F1L28"), 28) + this.EIN("einFMS08_9230F29L9") + this.ifix(this.getInt("mFMS08_9230F38L12"), 12) : "");
