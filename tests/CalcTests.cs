@@ -467,6 +467,53 @@ namespace Tests
             Assert.Equal(0d, tr.getDouble("fFGA00_0725"));
             Assert.Equal(0L, tr.getLong("mFGA00_0745"));
             Assert.Equal(500L, tr.getLong("mFGA00_0750"));
+
+            // Iowa IA 130: with no total Iowa income (line 0420) and no line 2070 the investment-credit
+            // percentages and credits are zero.
+            tr = Run(new Dalraren.fiay9.OutOfStateCredit(), NewReturn("mFIA30_2005", "1000", "mFIA30_2040", "1000",
+                "mFIA40_0620", "5000", "mFIA30_2030", "500", "mFIA30_2065", "400"));
+            Assert.Equal(0L, tr.getLong("mFIA30_2015L5"));
+            Assert.Equal(0L, tr.getLong("mFIA30_2035"));
+            Assert.Equal(0L, tr.getLong("mFIA30_2050L5"));
+            Assert.Equal(0L, tr.getLong("mFIA30_2075L5"));
+            Assert.Equal(0L, tr.getLong("mFIA40_0675"));
+
+            // Iowa IA 134: with no IA 1040 tax (line 0475) the percentage is zero and its complement 100.
+            tr = Run(new Dalraren.fiay9.SCorpApportionmentCredit(), NewReturn("mFIA34_6910", "500"));
+            Assert.Equal(0L, tr.getLong("mFIA34_6965L7"));
+            Assert.Equal(1000000L, tr.getLong("mFIA34_6970L7"));
+        }
+
+        [Fact]
+        public void IowaIdahoLouisianaAndMississippiCreditLines()
+        {
+            Constants.initConstants();
+            if (DalraRenApplet.ini == null)
+            {
+                DalraRenApplet.ini = new IniSettings();
+            }
+            // Idaho Form 44 line 1 is Form 49's allowed credit (line 26, half the tax: 1000), not the 3000 available.
+            TaxReturnHashtable tr = Run(new Dalraren.fidy9.IdahoForm44(), NewReturn("rbFID49", "X", "rbFID49_2009", "X",
+                "mFID49_0090", "100000", "mFID40_0395", "2000"));
+            Assert.Equal(1000L, tr.getLong("mFID44_0080"));
+            Assert.Equal(1000L, tr.getLong("mFID40_0420"));
+
+            // Idaho Form 49 carryover: a year's carryover is its own credit less its own usage.
+            tr = Run(new Dalraren.fidy9.IdahoForm49Carryover(), NewReturn("mFID4C_0915", "1000", "mFID4C_0920", "300"));
+            Assert.Equal(700L, tr.getLong("mFID4C_0980"));
+            Assert.Equal(0L, tr.getLong("mFID4C_1045"));
+
+            // Louisiana IT-540: the Schedule F credit (line 470, 50) counts once against the tax left for line 405.
+            tr = Run(new Dalraren.flay9.Louisiana540Return(), NewReturn("rbFLA40_TY2009", "X", "rbF1040_FS1", "X",
+                "mF1040_0750", "30000", "mFLA40_0390", "100", "rbFLASCHF", "X", "mFLA40_0755", "50",
+                "mFLA40_9920", "10000", "mFLA40_9320F77L1", "1"));
+            Assert.Equal(968L, tr.getLong("mFLA40_0380"));
+            Assert.Equal(818L, tr.getLong("mFLA40_0405"));
+
+            // Mississippi Schedule E: the third entry of the second group (9230) is in its total and line 0240.
+            tr = Run(new Dalraren.fmsy9.MississippiScheduleEIncomeLoss(), NewReturn("mFMS08_9230F38L12", "500"));
+            Assert.Equal(500L, tr.getLong("mFMS08_0235"));
+            Assert.Equal(500L, tr.getLong("mFMS08_0240"));
         }
 
         [Fact]
