@@ -4,8 +4,7 @@ namespace Dalraren.fscy9
     using Dalraren.@base;
 
     /// <summary>
-    /// Version of the same credit priced per count at 175 each. One line instead applies a rate of
-    /// 0.175.
+    /// Version of the same credit priced per count at 175 each.
     /// </summary>
     public class FamilyIndependenceHiringCreditA : TaxCalculation
     {
@@ -26,8 +25,7 @@ namespace Dalraren.fscy9
             long L106 = setLong("mFSC2A_0050", L105 * 175);
             long L107 = getLong("mFSC2A_0055");
             long L108 = getLong("mFSC2A_0060");
-            // This line is a rate, not a count: 10000 gives 1750.
-            long L109 = setLong("mFSC2A_0065", L108 * 0.175d);
+            long L109 = setLong("mFSC2A_0065", L108 * 175);
             long L110 = getLong("mFSC2A_0070");
             long L111 = getLong("mFSC2A_0075");
             long L112 = setLong("mFSC2A_0080", L111 * 175);
