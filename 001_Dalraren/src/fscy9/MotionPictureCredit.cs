@@ -26,7 +26,7 @@ namespace Dalraren.fscy9
             long L105 = setLong("mFSC13_0045", System.Math.Min(L104, 15000));
             long L106 = setLong("mFSC13_0050", L105 - L103);
             long L107 = getLong("mFSC13_0055");
-            long L108 = setLong("mFSC13_0050", L107 * 0.330f);
+            long L108 = setLong("mFSC13_0060", L107 * 0.330f);
             long L109 = getLong("mFSC13_0085");
             long L110 = setLong("mFSC13_0090", L108);
             long L111 = getLong("mFSC13_0095");
