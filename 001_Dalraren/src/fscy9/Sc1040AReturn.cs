@@ -122,7 +122,7 @@ namespace Dalraren.fscy9 {
 
       if (mFSC40_0510 > mFSC40_0435) {
         var mFSC40_0515 = setLong("mFSC40_0515", 0);
-        var mFSC40_0520 = setLong("mFSC40_0520", (mFSC40_0510 <= mFSC40_0435) ? mFSC40_0440 + mFSC40_0510 : mFSC40_0510 - mFSC40_0435);
+        var mFSC40_0520 = setLong("mFSC40_0520", (mFSC40_0440 > 0) ? mFSC40_0440 + mFSC40_0510 : mFSC40_0510 - mFSC40_0435);
       } else {
         var mFSC40_0515 = setLong("mFSC40_0515", mFSC40_0435 - mFSC40_0510);
         var mFSC40_0520 = setLong("mFSC40_0520", 0);
