@@ -9,7 +9,7 @@ namespace Dalraren.fscy9
 			setBoolean("rbFSC1040TC", true);
 			long line1040TC30 = getLong("mFSCTW_0030");
 			long line1040TC35 = getLong("mFSCTW_0035");
-			double line1040TC40 = setDouble("fFSCTW_9040", ((double) ((float) line1040TC35 * 100 / line1040TC30)));
+			double line1040TC40 = setDouble("fFSCTW_9040", line1040TC30 != 0 ? ((double) ((float) line1040TC35 * 100 / line1040TC30)) : 0);
 			setLong("mFSCTW_0040", line1040TC40 * 100);
 			long line1040TC45 = setLong("mFSCTW_0045", getLong("mFSC40_0375"));
 			long line1040TC50 = setLong("mFSCTW_0050", line1040TC40 * line1040TC45 / 100);
