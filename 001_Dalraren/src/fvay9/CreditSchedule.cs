@@ -70,7 +70,7 @@ namespace Dalraren.fvay9
             long wFVACR_9170 = getLong("mFVACR_9170"); 
             long wFVACR_9180 = getLong("mFVACR_9180"); 
             long wFVACR_9185 = getLong("mFVACR_9185"); 
-            double wFVACR_9190 =  setDouble("fFVACR_9190",(wFVACR_0140*100.0/wFVACR_9170));
+            double wFVACR_9190 =  setDouble("fFVACR_9190",(wFVACR_9170!=0)?(wFVACR_0140*100.0/wFVACR_9170):0);
             long wFVACR_9195 =  nsetLong("mFVACR_9195",wFVACR_9185 * wFVACR_9190/100);
             long wFVACR_9200 =  nsetLong("mFVACR_9200",Math.Min(tempLong,Math.Min(wFVACR_9180, wFVACR_9195)));
                         tempLong -= wFVACR_9200;
@@ -146,7 +146,8 @@ namespace Dalraren.fvay9
             long wFVACR_0098 = getLong("mFVACR_0098"); 
             long wFVACR_0099 = nsetLong("mFVACR_0099",wFVACR_0097 + wFVACR_0098);
             long wFVACR_0100 = nsetLong("mFVACR_0100",Math.Min(wFVACR_0099,tempLong));
-            long wFVACR_0101 =  nsetLong("mFVACR_0101",wFVACR_0100-wFVACR_0099);
+                        tempLong -= wFVACR_0100;
+            long wFVACR_0101 =  nsetLong("mFVACR_0101",wFVACR_0099-wFVACR_0100);
 
             long wFVACR_0102 = getLong("mFVACR_0102"); 
             long wFVACR_0103 = getLong("mFVACR_0103"); 
