@@ -29,15 +29,15 @@ namespace Dalraren.fvay9
              if( B("rbFVA760PY") ){
                wFVAPY_0091 = setDouble("fFVAPY_0091",(0!=wFVAPY_0084_m)?wFVAPY_0082*1.0/wFVAPY_0084_m:0);
                wFVAPY_0090 = setDouble("fFVAPY_0090",(0!=wFVAPY_0084_a)?wFVAPY_0081*1.0/wFVAPY_0084_a:0);
-               wFVAPY_0093 = setLong("mFVAPY_0093",wFVAPY_0089 * wFVAPY_0091/100);
-               wFVAPY_0092 = setLong("mFVAPY_0092",wFVAPY_0088 * wFVAPY_0090/100);
+               wFVAPY_0093 = setLong("mFVAPY_0093",wFVAPY_0089 * wFVAPY_0091);
+               wFVAPY_0092 = setLong("mFVAPY_0092",wFVAPY_0088 * wFVAPY_0090);
                wFVAPY_0095 = setLong("mFVAPY_0095",Math.Min(wFVAPY_0086, wFVAPY_0093));
                wFVAPY_0094 = setLong("mFVAPY_0094",Math.Min(wFVAPY_0085, wFVAPY_0092));
              }else if( B("rbFVA763") ){
                wFVAPY_0091 = setDouble("fFVAPY_0091",wFVAPY_0082!=0.0?wFVAPY_0084_m*1.0/wFVAPY_0082:0);
                wFVAPY_0090 = setDouble("fFVAPY_0090",wFVAPY_0081!=0.0?wFVAPY_0084_a*1.0/wFVAPY_0081:0);
-               wFVAPY_0093 = setLong("mFVAPY_0093",wFVAPY_0086 * wFVAPY_0091/100);
-               wFVAPY_0092 = setLong("mFVAPY_0092",wFVAPY_0085 * wFVAPY_0090/100);
+               wFVAPY_0093 = setLong("mFVAPY_0093",wFVAPY_0086 * wFVAPY_0091);
+               wFVAPY_0092 = setLong("mFVAPY_0092",wFVAPY_0085 * wFVAPY_0090);
                wFVAPY_0095 = setLong("mFVAPY_0095",Math.Min(wFVAPY_0089, wFVAPY_0093));
                wFVAPY_0094 = setLong("mFVAPY_0094",Math.Min(wFVAPY_0088, wFVAPY_0092));
              }else{
