@@ -482,6 +482,16 @@ namespace Tests
             tr = Run(new Dalraren.fiay9.SCorpApportionmentCredit(), NewReturn("mFIA34_6910", "500"));
             Assert.Equal(0L, tr.getLong("mFIA34_6965L7"));
             Assert.Equal(1000000L, tr.getLong("mFIA34_6970L7"));
+
+            // SC 1040TC: other-state income with no total income on line 0030 takes no ratio and no credit.
+            tr = Run(new Dalraren.fscy9.StateTaxCreditSummary(), NewReturn("mFSCTW_0035", "1000", "mFSC40_0375", "500", "mFSCTW_0055", "300"));
+            Assert.Equal(0d, tr.getDouble("fFSCTW_9040"));
+            Assert.Equal(0L, tr.getLong("mFSC40_0680"));
+
+            // VA Schedule CR: with line 9170 empty the line 9190 percentage and the line 9200 credit are zero.
+            tr = Run(new Dalraren.fvay9.CreditSchedule(), NewReturn("mFVA60_0425", "10000", "mFVACR_0140", "50", "mFVACR_9180", "300", "mFVACR_9185", "1000"));
+            Assert.Equal(0d, tr.getDouble("fFVACR_9190"));
+            Assert.Equal(0L, tr.getLong("mFVACR_9200"));
         }
 
         [Fact]
@@ -572,6 +582,46 @@ namespace Tests
             tr = Run(new Dalraren.NewYork.NyIt213Calculation(), NewReturn("mFNY213_0050", "2"));
             Assert.Equal(0L, tr.getLong("mFNY213_0450"));
             Assert.Equal(200L, tr.getLong("mFNY213_0490"));
+        }
+
+        [Fact]
+        public void SouthCarolinaAndVirginiaCreditLines()
+        {
+            // SC TC-12A: line 0060 is a count of hires at 175 each, as are the other count lines.
+            TaxReturnHashtable tr = Run(new Dalraren.fscy9.FamilyIndependenceHiringCreditA(), NewReturn("mFSC2A_0060", "2"));
+            Assert.Equal(350L, tr.getLong("mFSC2A_0065"));
+            Assert.Equal(350L, tr.getLong("mFSC2A_0105"));
+
+            // SC TC-13: line 0050 keeps the capped credit less the carryover; 33% of line 0055 goes on line 0060.
+            tr = Run(new Dalraren.fscy9.MotionPictureCredit(), NewReturn("mFSC13_0025", "30000", "mFSC13_0035", "6000", "mFSC13_0055", "1000"));
+            Assert.Equal(9000L, tr.getLong("mFSC13_0050"));
+            Assert.Equal(330L, tr.getLong("mFSC13_0060"));
+
+            // SC 1040A: with tax due, the amount owed is the tax due plus the amount on the payment line.
+            tr = Run(new Dalraren.fscy9.Sc1040AReturn(), NewReturn("mF1040_0820", "50000", "mFSC40_0445", "100"));
+            Assert.True(tr.getLong("mFSC40_0440") > 0);
+            Assert.Equal(tr.getLong("mFSC40_0440") + 100, tr.getLong("mFSC40_0520"));
+
+            // VA Schedule CR: line 0100 uses up the tax it takes, so line 0110 gets none; the rest carries on line 0101.
+            tr = Run(new Dalraren.fvay9.CreditSchedule(), NewReturn("mFVA60_0425", "1000", "mFVACR_0097", "1500", "mFVACR_0109", "500"));
+            Assert.Equal(1000L, tr.getLong("mFVACR_0100"));
+            Assert.Equal(500L, tr.getLong("mFVACR_0101"));
+            Assert.Equal(0L, tr.getLong("mFVACR_0110"));
+
+            // VA 760PY Schedule NPY Part 4: the income ratios are fractions, so in each column 5000/10000
+            // of a 2000 tax is 1000.
+            tr = Run(new Dalraren.fvay9.NonresidentSchedulePart4(), NewReturn("rbFVA760PY", "X",
+                "mFVAPY_0082", "5000", "mFVA60_0410", "10000", "mFVA60_0585", "2000", "mFVAPY_0086", "5000",
+                "mFVAPY_0081", "5000", "mFVA60_0405", "10000", "mFVA60_0425", "2000", "mFVAPY_0085", "5000"));
+            Assert.Equal(1000L, tr.getLong("mFVAPY_0095"));
+            Assert.Equal(2000L, tr.getLong("mFVA60_0480"));
+
+            // VA 763: the same for the nonresident ratios, 5000/10000 of the 2000 paid to the other state.
+            tr = Run(new Dalraren.fvay9.NonresidentSchedulePart4(), NewReturn("rbFVA763", "X",
+                "mFVAPY_0082", "10000", "mFVA60_0410", "5000", "mFVAPY_0086", "2000", "mFVA60_0585", "5000",
+                "mFVAPY_0081", "10000", "mFVA60_0405", "5000", "mFVAPY_0085", "2000", "mFVA60_0425", "5000"));
+            Assert.Equal(1000L, tr.getLong("mFVAPY_0095"));
+            Assert.Equal(2000L, tr.getLong("mFVA60_0480"));
         }
 
         [Fact]
