@@ -12,7 +12,7 @@ namespace Dalraren.fney9
 			long j3 = getLong("mFNE40_0540");
 			long j4 = getLong("mFNE40_0545");
 			long j5 = getLong("mFNE40_0550");
-			long j6 = setLong("mFNE40_0555",j1+j2+j3+j4);
+			long j6 = setLong("mFNE40_0555",j1+j2+j3+j4+j5);
 			long j7 = setLong("mFNE40_0560",getLong("mF1040_0420"));
 			long j8 = setLong("mFNE40_0565",getLong("mFNE40_9425")+setLong("mFNE40_9450",getLong("mFNE40_9435")*getLong("mFNE40_9445")/100F));
 			long j9 = getLong("mFNE40_0570");
