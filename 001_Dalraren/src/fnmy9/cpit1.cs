@@ -151,7 +151,7 @@ namespace Dalraren.fnmy9
 				{
 					setString("sFNMPS_0152L10", getString("rF1040_0170_" + psval_int));
 					setString("sFNMPS_0154L15", getString("sF1040_0171_" + psval_int));
-					setString("sFNMPS_0154L15", getString("ssnF1040_0175_" + psval_int));
+					setString("ssnFNMPS_0156", getString("ssnF1040_0175_" + psval_int));
 				}
 				else if (psval == 19)
 				{
@@ -286,7 +286,7 @@ namespace Dalraren.fnmy9
 			{
 				setString("sFNMPS_0152L10", "");
 				setString("sFNMPS_0154L15", "");
-				setString("sFNMPS_0154L15", "");
+				setString("ssnFNMPS_0156", "");
 			}
 			if (psval_int < 19)
 			{
