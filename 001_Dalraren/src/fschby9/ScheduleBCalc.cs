@@ -603,7 +603,7 @@ namespace Dalraren.fschby9
 			// These address lines are built after they are read by the mortgage statement earlier
 			// in this method, so that statement uses the values from the previous pass.
 			setString("sFSCH1_0011A", (getString("sFSCH1_0011A1") + " " + getString("sFSCH1_0011A2") + " " + getString("stateFSCH1_0011A3") + " " + getString("zipFSCH1_0011A3")).Trim());
-			setString("sFSCH1_0012A", (getString("sFSCH1_0012A1") + " " + getString("sFSCH1_0012A2") + " " + getString("stateFSCH1_0012A3") + " " + getString("zipFSCH1_0012A3")).Trim());
+			setString("sFSCH1_0011B", (getString("sFSCH1_0011B1") + " " + getString("sFSCH1_0011B2") + " " + getString("stateFSCH1_0011B3") + " " + getString("zipFSCH1_0011B3")).Trim());
 			
 		}
 		
