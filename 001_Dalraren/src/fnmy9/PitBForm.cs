@@ -82,7 +82,7 @@ namespace Dalraren.fnmy9
 			
 			long m_0185 = setLong("mFNMPB_0185", m_0165 - m_0175);
 			
-			long m_0190 = setLong("mFNMPB_0190", m_0185 * 1000d / m_0180);
+			long m_0190 = setLong("mFNMPB_0190", (m_0180 != 0) ? m_0185 * 1000d / m_0180 : 0d);
 			
 			long m_fs = 1;
 			if (B(""))
