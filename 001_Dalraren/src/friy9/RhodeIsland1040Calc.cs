@@ -70,7 +70,7 @@ namespace Dalraren.friy9
 					long _6_1;
 					_6_1 = (_n2 >= _m2)?0:(_m2 - _n2);
 					long _7_1;
-					_7_1 = com.ms.vjsharp.util.Utilities.doubleToLong((_d * 0.80) + 0.5);
+					_7_1 = com.ms.vjsharp.util.Utilities.doubleToLong((_6_1 * 0.80) + 0.5);
 					long _8_1;
 					_8_1 = _d;
 					long _9_1;
