@@ -139,23 +139,23 @@ namespace Dalraren.friy9
 			// Tax means
 			// RI40-0270 (Tax table, Schedule J)
 			int _fs = 1;
-			if (B("rbFME40_0270CS"))
+			if (B("rbFRI40_0150C1"))
 			{
 				_fs = 1;
 			}
-			if (B("rbFME40_0270MJ"))
+			if (B("rbFRI40_0150C2"))
 			{
 				_fs = 2;
 			}
-			if (B("rbFME40_0270MS"))
+			if (B("rbFRI40_0150C3"))
 			{
 				_fs = 3;
 			}
-			if (B("rbFME40_0270HH"))
+			if (B("rbFRI40_0150C4"))
 			{
 				_fs = 4;
 			}
-			if (B("rbFME40_0270QW"))
+			if (B("rbFRI40_0150C5"))
 			{
 				_fs = 5;
 			}
