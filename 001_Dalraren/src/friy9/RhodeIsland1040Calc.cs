@@ -100,7 +100,7 @@ namespace Dalraren.friy9
 				//RI40-0410 (Standard deduction)
 				_e = ((! B("rbF1040_FS1"))?((! B("rbF1040_FS2"))?((! B("rbF1040_FS3"))?((! B("rbF1040_FS4"))?((! B("rbF1040_FS5"))?5700:9500):8350):4750):9500):5700);
 				long _n = getLong("mFRI40_0320F15L1") * ((! B("rbF1040_FS2") && ! B("rbF1040_FS4"))?1400:1100);
-				if (! B("rbF1040_0160") || (B("rbF1040_FS2") && ! B("rbF1040_0165")))
+				if (! B("rbF1040_0160") || (B("rbF1040_FS2") && B("rbF1040_0165")))
 				{
 					long _m;
 					_m = setLong("mFRI40_0415", getLong("mF1040_EI") + 300);
