@@ -217,6 +217,52 @@ namespace Tests
         }
 
         [Fact]
+        public void NebraskaNewMexicoRhodeIslandAndScheduleBLines()
+        {
+            // Nebraska Schedule I: line 0550 counts in the line 0555 total.
+            TaxReturnHashtable tr = Run(new Dalraren.fney9.c1040nschi(), NewReturn("mFNE40_0550", "100"));
+            Assert.Equal(100L, tr.getLong("mFNE40_0555"));
+
+            // New Mexico PIT-1: the eighteenth dependent's SSN goes to its own PIT-S field, not over the
+            // relationship; with seventeen dependents on the next run it is cleared.
+            tr = NewReturn();
+            for (int i = 0; i < 18; i++)
+            {
+                tr.setField("rF1040_0170_" + i, "CHILD " + i);
+                tr.setField("sF1040_0171_" + i, "SON");
+                tr.setField("ssnF1040_0175_" + i, "12345678" + (i % 10));
+            }
+            Run(new Dalraren.fnmy9.cpit1(), tr);
+            Assert.Equal("SON", tr.getField("sFNMPS_0154L15"));
+            Assert.Equal("123456787", tr.getField("ssnFNMPS_0156"));
+            tr.setField("rF1040_0170_17", "");
+            Run(new Dalraren.fnmy9.cpit1(), tr);
+            Assert.Equal("", tr.getField("ssnFNMPS_0156"));
+
+            // Rhode Island: income 200000 over 159950, itemized 2000: the 80% cap is 1600 of the
+            // deductions, so the reduction is 1600 less 1600 / 1.5, 534, leaving 1466.
+            tr = Run(new Dalraren.friy9.RhodeIsland1040Calc(), NewReturn("rbFSCHA", "X", "mF1040_0750", "200000", "mFSCHA_0150", "2000"));
+            Assert.Equal(1466L, tr.getLong("mFRI40_0410"));
+
+            // Rhode Island, married filing jointly, nobody can claim the spouse, no earned income: the full
+            // 9500 standard deduction, and the tax on 50000 at the joint rates, not Maine's boxes' single rates.
+            tr = Run(new Dalraren.friy9.RhodeIsland1040Calc(), NewReturn("rbF1040_FS2", "X", "rbF1040_0160", "X", "mF1040_0750", "66800", "mF1040_0355", "2"));
+            Assert.Equal(9500L, tr.getLong("mFRI40_0410"));
+            Assert.Equal(1876L, tr.getLong("mFRI40_0440"));
+
+            // Rhode Island Schedule I: subtraction line 0890 counts once.
+            tr = Run(new Dalraren.friy9.ScheduleICalc(), NewReturn("mFRI40_0890", "100"));
+            Assert.Equal(100L, tr.getLong("mFRI40_0515"));
+
+            // Schedule B: a lone second seller-financed mortgage payer's address, built from its parts,
+            // reaches the form line on the next pass.
+            tr = NewReturn("mFSCH1_0015B", "500", "sFSCH1_0011B1", "1 MAIN ST", "sFSCH1_0011B2", "TOWN", "stateFSCH1_0011B3", "NY", "zipFSCH1_0011B3", "10001");
+            Run(new Dalraren.fschby9.ScheduleBCalc(), tr);
+            Run(new Dalraren.fschby9.ScheduleBCalc(), tr);
+            Assert.Equal("1 MAIN ST TOWN NY 10001", tr.getField("sFSCH1_0011"));
+        }
+
+        [Fact]
         public void FederalWorksheetPhasesOutStudentLoanInterest()
         {
             // Single, interest capped at 2500, income 7500 over the 60000 threshold: half is lost.
@@ -492,6 +538,17 @@ namespace Tests
             tr = Run(new Dalraren.fvay9.CreditSchedule(), NewReturn("mFVA60_0425", "10000", "mFVACR_0140", "50", "mFVACR_9180", "300", "mFVACR_9185", "1000"));
             Assert.Equal(0d, tr.getDouble("fFVACR_9190"));
             Assert.Equal(0L, tr.getLong("mFVACR_9200"));
+
+            // Oklahoma 511-TX: with no Oklahoma income on line 0430 the percentage and credit are zero.
+            tr = Run(new Dalraren.foky9.OklahomaSchedule511Tx(), NewReturn("mFOK51_0310F25L12", "1000", "mFOK51_0485", "500", "mFOK51_0310F1L12", "300"));
+            Assert.Equal(0L, tr.getLong("mFOK51_9500"));
+            Assert.Equal(0L, tr.getLong("mFOK51_0495"));
+
+            // New Mexico PIT-B: 20000 New Mexico wages against a 20000 loss elsewhere leave no federal
+            // income to divide by, so the percentage and the tax are zero.
+            tr = Run(new Dalraren.fnmy9.PitBForm(), NewReturn("mF1040_0375", "20000", "mFNMPB_0075", "20000", "mF1040_0450", "-20000", "mFNMP1_0385", "20000"));
+            Assert.Equal(0L, tr.getLong("mFNMPB_0190"));
+            Assert.Equal(0L, tr.getLong("mFNMP1_0390"));
         }
 
         [Fact]
