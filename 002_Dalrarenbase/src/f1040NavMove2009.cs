@@ -189,7 +189,7 @@ public partial class f1040NavMove2009 : Vector, NavMove
         }
         else
         {
-            setBoolean("P4563", false);
+            setBoolean("P4563S", false);
         }
 
 
