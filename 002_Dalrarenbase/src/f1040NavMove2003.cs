@@ -114,7 +114,7 @@ namespace Dalraren.@base
 			}
 			else
 			{
-				setBoolean ("P4563", false);
+				setBoolean ("P4563S", false);
 			}
 			if(IsFieldSet("rbF5074"))
 			{

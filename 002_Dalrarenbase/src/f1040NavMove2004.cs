@@ -77,7 +77,7 @@ namespace Dalraren.@base
 
       if (HasFieldValue("rbF4563")) { addElement("d4563/f4563.html"); } else { setBoolean("P4563", false); }
 
-      if (HasFieldValue("rbF4563S")) { addElement("d4563/f4563s.html"); } else { setBoolean("P4563", false); }
+      if (HasFieldValue("rbF4563S")) { addElement("d4563/f4563s.html"); } else { setBoolean("P4563S", false); }
 
       if (HasFieldValue("rbF5074")) { addElement("d5074/f5074.html");
         addElement("d5074/f5074p2.html");

@@ -151,7 +151,7 @@ namespace Dalraren.@base
             }
             else
             {
-                this.setBoolean("P4563", false);
+                this.setBoolean("P4563S", false);
             }
             if (this.IsFieldSet("rbF5074"))
             {

@@ -125,7 +125,7 @@ namespace Dalraren.@base
 			}
 			else 
 			{
-				setBoolean("P4563", false);
+				setBoolean("P4563S", false);
 			}
 			if (IsFieldFilled("rbF5074"))
 			{

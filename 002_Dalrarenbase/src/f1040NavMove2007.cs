@@ -88,7 +88,7 @@ public partial class f1040NavMove2007 : java.util.Vector, NavMove {
        else setBoolean("P4563",false);
         if (HasFieldValue("rbF4563S"))
          addElement("d4563/f4563s.html");
-       else setBoolean("P4563",false);
+       else setBoolean("P4563S",false);
         if (HasFieldValue("rbF5074")) {
          addElement("d5074/f5074.html");
          addElement("d5074/f5074p2.html");

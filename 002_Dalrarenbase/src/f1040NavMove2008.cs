@@ -150,7 +150,7 @@ namespace Dalraren.@base
 			if (this.IsFieldSet("rbF4563S"))
 				addElement("d4563/f4563s.html");
 			else
-				setBoolean("P4563", false);
+				setBoolean("P4563S", false);
 			
 			// 5074
 			if (this.IsFieldSet("rbF5074"))
