@@ -130,6 +130,10 @@ namespace Dalraren.@base
             {
                 this.addElement("d1099-s/f1099_s.html");
             }
+            if (HasField("rbF5498"))
+            {
+                this.addElement("d5498/f5498.html");
+            }
             if (HasField("rbF5498SA"))
             {
                 this.addElement("d5498-sa/f5498_sa.html");
