@@ -78,6 +78,7 @@ namespace Dalraren.@base
             if (IsFieldSet("rbF1099Q")) addElement("d1099-q/f1099_q.html");
             if (IsFieldSet("rbF1099R")) addElement("d1099-r/f1099_r.html");
             if (IsFieldSet("rbF1099S")) addElement("d1099-s/f1099_s.html");
+            if (IsFieldSet("rbF5498")) addElement("d5498/f5498.html");
             if (IsFieldSet("rbF5498SA")) addElement("d5498-sa/f5498_sa.html");
             if (IsFieldSet("rbF5498ESA")) addElement("d5498-esa/f5498_esa.html");
             if (IsFieldSet("rbFW2G")) addElement("dw-2g/fw_2g.html");
