@@ -32,9 +32,9 @@ public class GetName : Dalraren.@base.DalraRenApplet
         
         
         // Sends the referring URL and the company name, ID, product and e-mail read from the tax
-        // return as query parameters on gotourl.
-        Move(gotourl + "?refurl=" + refurl + "&rCONAME=" + coname + "&einCOID=" + coid + "&product=" + product 
-            + "&rEMAIL=" + email);
+        // return, URL-encoded, as query parameters on gotourl.
+        Move(gotourl + "?refurl=" + Uri.EscapeDataString(refurl ?? "") + "&rCONAME=" + Uri.EscapeDataString(coname) + "&einCOID=" + Uri.EscapeDataString(coid) + "&product=" + Uri.EscapeDataString(product) 
+            + "&rEMAIL=" + Uri.EscapeDataString(email));
     }
 }
 }
