@@ -70,5 +70,19 @@ namespace Tests
 			Assert.Equal("d1040/f1040s_info.html", simple.elementAt(4));
 			Assert.Equal("d1040/f1040_info.html", advanced.elementAt(4));
 		}
+
+		[Fact]
+		public void NavigationAddsEachChosenFormsPage()
+		{
+			TaxReturnHashtable tr = NewReturn();
+			tr.setBoolean("rbF5498", true);
+			ffireNavMove2005 fire2005 = new ffireNavMove2005();
+			fire2005.setTr(tr);
+			ffireNavMove2006 fire2006 = new ffireNavMove2006();
+			fire2006.setTr(tr);
+
+			Assert.NotEqual(-1, fire2005.indexOf("d5498/f5498.html"));
+			Assert.NotEqual(-1, fire2006.indexOf("d5498/f5498.html"));
+		}
 	}
 }

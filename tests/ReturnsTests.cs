@@ -185,5 +185,18 @@ namespace Tests
 			Assert.Equal("d1120s/f1120s.html", pages.elementAt(2));
 			Assert.Equal("d1120s/d1120s_prep.html", pages.elementAt(3));
 		}
+
+		[Fact]
+		public void GetNameSendsTheCompanyNameWhole()
+		{
+			OpenNew();
+			FormAppStart.curform.Close();
+			DalraRenApplet.TaxReturn.setField("rCONAME", "SMITH & SONS");
+
+			DalraRenApplet page = DalraRenApplet.PageApplet(typeof(GetName), "getname.html?refurl=start.html&gotourl=dnameaddress.html");
+			FormAppStart.curform = new Form();
+			FormAppStart.AppletForm(page, FormAppStart.curform);
+			Assert.Equal("SMITH & SONS", ((dnameaddress) FormAppStart.curform.Controls[0]).getParameter("rCONAME"));
+		}
 	}
 }
