@@ -9,8 +9,8 @@ namespace SolmeNex
 		private System.ComponentModel.IContainer components;
 
 		/// <summary>
-		/// Both list boxes share the exact same bounds. The one added to Controls first is drawn on
-		/// top, so reordering the Controls.Add calls changes which list the user sees.
+		/// The list of the forms entered. The payer's name 1 (rF1099DIV_2020) is a text box of its
+		/// own, beside its label below the list.
 		/// </summary>
 		private ListBox multirF1099DIV_2020;
 		private CheckBox rbF1099DIV_0190;
@@ -19,7 +19,7 @@ namespace SolmeNex
 		/// loaded yields that name, not an empty string.
 		/// </summary>
 		private System.Windows.Forms.TextBox einF1099DIV_2010;
-		private System.Windows.Forms.ListBox rF1099DIV_2020;
+		private System.Windows.Forms.TextBox rF1099DIV_2020;
 		private System.Windows.Forms.TextBox sF1099DIV_2030;
 		private System.Windows.Forms.TextBox rF1099DIV_2040;
 		private System.Windows.Forms.TextBox sF1099DIV_2050;
@@ -130,7 +130,7 @@ namespace SolmeNex
 			this.multirF1099DIV_2020 = new System.Windows.Forms.ListBox();
 			this.rbF1099DIV_0190 = new System.Windows.Forms.CheckBox();
 			this.einF1099DIV_2010 = new System.Windows.Forms.TextBox();
-			this.rF1099DIV_2020 = new System.Windows.Forms.ListBox();
+			this.rF1099DIV_2020 = new System.Windows.Forms.TextBox();
 			this.sF1099DIV_2030 = new System.Windows.Forms.TextBox();
 			this.rF1099DIV_2040 = new System.Windows.Forms.TextBox();
 			this.sF1099DIV_2050 = new System.Windows.Forms.TextBox();
@@ -234,9 +234,9 @@ namespace SolmeNex
 			// 
 			// rF1099DIV_2020
 			// 
-			this.rF1099DIV_2020.Location = new System.Drawing.Point(24, 204);
+			this.rF1099DIV_2020.Location = new System.Drawing.Point(198, 399);
 			this.rF1099DIV_2020.Name = "rF1099DIV_2020";
-			this.rF1099DIV_2020.Size = new System.Drawing.Size(433, 84);
+			this.rF1099DIV_2020.Size = new System.Drawing.Size(273, 18);
 			this.rF1099DIV_2020.TabIndex = 3;
 			this.rF1099DIV_2020.Text = "rF1099DIV_2020";
 			// 
