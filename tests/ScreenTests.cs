@@ -24,4 +24,20 @@ public class ScreenTests
 		}
 		Assert.Equal(174, names.Count);
 	}
+
+	// The payer's name 1 of a 1099-DIV is a text box on its label's row, not a list over the
+	// list of forms.
+	[Fact]
+	public void Dialog1099DivPayerFirstNameSitsBesideItsLabel()
+	{
+		using (Form f = new SolmeNex.dialog_1099divi())
+		{
+			Control name = f.Controls["rF1099DIV_2020"];
+			Assert.IsType<TextBox>(name);
+			Control label = f.Controls["label3"];
+			Assert.Equal("Payer's name 1", label.Text);
+			Assert.InRange(name.Top, label.Top - 5, label.Top + 5);
+			Assert.False(name.Bounds.IntersectsWith(f.Controls["multirF1099DIV_2020"].Bounds));
+		}
+	}
 }
