@@ -14,13 +14,13 @@ namespace SolmeNex
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Same bounds as rF1099INT_2020 (24,216, 433x84). Because it is added to Controls first,
-        /// it sits on top in z-order and covers that list.
+        /// The list of the forms entered. The payer's name 1 (rF1099INT_2020) is a text box of its
+        /// own, beside its label below the list.
         /// </summary>
         private ListBox multirF1099INT_2020;
         private CheckBox rbF1099INT_0190;
         private TextBox einF1099INT_2010;
-        private ListBox rF1099INT_2020;
+        private TextBox rF1099INT_2020;
         private TextBox sF1099INT_2030;
         private TextBox rF1099INT_2040;
         private TextBox sF1099INT_2050;
@@ -120,7 +120,7 @@ namespace SolmeNex
             this.multirF1099INT_2020 = new System.Windows.Forms.ListBox();
             this.rbF1099INT_0190 = new System.Windows.Forms.CheckBox();
             this.einF1099INT_2010 = new System.Windows.Forms.TextBox();
-            this.rF1099INT_2020 = new System.Windows.Forms.ListBox();
+            this.rF1099INT_2020 = new System.Windows.Forms.TextBox();
             this.sF1099INT_2030 = new System.Windows.Forms.TextBox();
             this.rF1099INT_2040 = new System.Windows.Forms.TextBox();
             this.sF1099INT_2050 = new System.Windows.Forms.TextBox();
@@ -217,9 +217,9 @@ namespace SolmeNex
             // 
             // rF1099INT_2020
             // 
-            this.rF1099INT_2020.Location = new System.Drawing.Point(24, 216);
+            this.rF1099INT_2020.Location = new System.Drawing.Point(198, 411);
             this.rF1099INT_2020.Name = "rF1099INT_2020";
-            this.rF1099INT_2020.Size = new System.Drawing.Size(433, 84);
+            this.rF1099INT_2020.Size = new System.Drawing.Size(273, 18);
             this.rF1099INT_2020.TabIndex = 3;
             this.rF1099INT_2020.Text = "rF1099INT_2020";
             // 
