@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
@@ -25,19 +26,21 @@ public class ScreenTests
 		Assert.Equal(174, names.Count);
 	}
 
-	// The payer's name 1 of a 1099-DIV is a text box on its label's row, not a list over the
-	// list of forms.
-	[Fact]
-	public void Dialog1099DivPayerFirstNameSitsBesideItsLabel()
+	// The payer's name 1 of a 1099-DIV or 1099-INT is a text box on its label's row, not a list
+	// over the list of forms.
+	[Theory]
+	[InlineData(typeof(SolmeNex.dialog_1099divi), "DIV")]
+	[InlineData(typeof(SolmeNex.dialog_1099inti), "INT")]
+	public void Dialog1099PayerFirstNameSitsBesideItsLabel(Type dialog, string form)
 	{
-		using (Form f = new SolmeNex.dialog_1099divi())
+		using (Form f = (Form)Activator.CreateInstance(dialog))
 		{
-			Control name = f.Controls["rF1099DIV_2020"];
+			Control name = f.Controls["rF1099" + form + "_2020"];
 			Assert.IsType<TextBox>(name);
 			Control label = f.Controls["label3"];
 			Assert.Equal("Payer's name 1", label.Text);
 			Assert.InRange(name.Top, label.Top - 5, label.Top + 5);
-			Assert.False(name.Bounds.IntersectsWith(f.Controls["multirF1099DIV_2020"].Bounds));
+			Assert.False(name.Bounds.IntersectsWith(f.Controls["multirF1099" + form + "_2020"].Bounds));
 		}
 	}
 }
