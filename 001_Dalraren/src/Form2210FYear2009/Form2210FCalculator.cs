@@ -90,7 +90,7 @@ namespace Dalraren.Form2210FYear2009
 					long L130 = setLong("mF2210F_0130", Math.Min(L90, L120));
 
 					if (L100 >= L130) {
-						tf = B("rbF1120S_0016");
+						tf = B("rbF2210F_0016");
 						long L140 = setLong("mF2210F_0140", 0);
 						long L150 = setLong("mF2210F_0150", 0);
 						long L170 = setLong("mF2210F_0170", 0);
