@@ -88,9 +88,9 @@ namespace Dalraren.Form8815
 						mF8815_0280 = setLong("mF8815_0280", mF8815_0230 * fF8815_0270);
 					}
 					mF8815_0290 = setLong("mF8815_0290", mF8815_0230 - mF8815_0280);
-					setLong("mFSCH1_0289", mF8815_0290);
 				}
 			}
+			setLong("mFSCH1_0289", mF8815_0290);
 
             if (getLong("mF8815_0190") <= 0)
             {
