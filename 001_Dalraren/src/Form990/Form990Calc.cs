@@ -175,7 +175,7 @@ namespace Dalraren.Form990
                 this.setLong("mF0990_0350", this.getLong("mF0990_2235"));
                 this.setLong("mF0990_0370", this.getLongTotal("mF0990_", "2245,2265,2285,2305,2325,2345"));
                 this.setLong("mF0990_0390", this.getLong("mF0990_2445"));
-                this.setLong("mF0990_0395", this.getLong("mF0990_2895"));
+                this.setLong("mF0990_0395", this.getLongTotal("mF0990_", "2260,2280,2300,2320,2340,2360,2380,2400,2420,2440,2450,2470,2490,2510,2530,2550,2570,2590,2610,2630,2650,2670,2690,2710,2730,2755,2780,2805,2830,2855,2875"));
                 this.setLong("mF0990_0405", this.getLongTotal("mF0990_", "2365,2385,2405,2425,2455,2475,2495,2515,2535,2555,2575,2595,2615,2635,2655,2675,2695,2715,2740,2765,2790,2815,2840,2860"));
                 long priorTotalExpenses = this.setLong("mF0990_0410", this.getLong("mF0990_0320") + this.getLong("mF0990_0340") + this.getLong("mF0990_0360") + this.getLong("mF0990_0380") + this.getLong("mF0990_0400"));
                 long totalExpenses = this.setLong("mF0990_0420", this.getLong("mF0990_0330") + this.getLong("mF0990_0350") + this.getLong("mF0990_0370") + this.getLong("mF0990_0390") + this.getLong("mF0990_0405"));
