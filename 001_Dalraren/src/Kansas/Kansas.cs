@@ -687,8 +687,15 @@ namespace Dalraren.Kentucky
 				long line0590 = setLong("mFKY74_0590",0);
 				long line0600 = setLong("mFKY74_0600",0);
 				long line0605 = nsetLong("mFKY74_0605",line0540 - line0560);
-				setBoolean("PKYSK",false);
-				setLong("mFKY74_0610",0);
+				if (B("rbFKY2210K"))
+				{
+					CallSub(new KentuckySchedule2210K());
+				}
+				else
+				{
+					setBoolean("PKYSK",false);
+					setLong("mFKY74_0610",0);
+				}
 				long line0630 = setLong("mFKY74_0630",getLongTotal("mFKY74_","0610,0615,0620,0625"));
 				long line0635 = setLong("mFKY74_0635",line0605 + line0630);
 			}
