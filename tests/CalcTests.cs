@@ -90,6 +90,35 @@ namespace Tests
         }
 
         [Fact]
+        public void PenaltyBondExclusion990AndKansasLines()
+        {
+            // Form 2210-F: withholding (9000) covers the required payment (5000), so no penalty, but
+            // box B (joint return one year only) is checked, so the form is still printed.
+            TaxReturnHashtable tr = Run(new Dalraren.Form2210FYear2009.Form2210FCalculator(), NewReturn(
+                "rbF1040", "X", "mF1040_1030", "10000", "mF1040_1160", "9000", "mF2210F_0120", "5000", "rbF2210F_0016", "X"));
+            Assert.True(tr.getBoolean("P2210F"));
+
+            // Form 8815: 500 excluded at 50000 of income; when income rises past the 84950 limit,
+            // Schedule B's line 3 exclusion goes back to 0 with line 14.
+            tr = Run(new Dalraren.Form8815.SavingsBondExclusionForm(), NewReturn("rbF1040", "X", "rbF1040_FS1", "X",
+                "mF8815_0170", "1000", "mF8815_0200", "1000", "mF8815_0210", "500", "mFSCH1_0288", "50000"));
+            Assert.Equal(500L, tr.getLong("mFSCH1_0289"));
+            tr.setField("mFSCH1_0288", "100000");
+            Run(new Dalraren.Form8815.SavingsBondExclusionForm(), tr);
+            Assert.Equal(0L, tr.getLong("mFSCH1_0289"));
+
+            // Form 990: the summary's fundraising expenses (line 16b) take column D of Part IX on this run.
+            tr = Run(new Dalraren.Form990.Form990Calc(), NewReturn("mF0990_2260", "300", "mF0990_2280", "200"));
+            Assert.Equal(500L, tr.getLong("mF0990_0395"));
+
+            // Kentucky 740 (in Kansas.cs) with a balance owed and Form 2210-K chosen: the estimated
+            // tax penalty is figured and added to the amount owed.
+            tr = Run(new Dalraren.Kentucky.KentuckyReturn740(), NewReturn("rbFKY2210K", "X", "mFKY74_0535", "1000", "mFKYSK_0092", "1000"));
+            Assert.Equal(70L, tr.getLong("mFKY74_0610"));
+            Assert.Equal(1070L, tr.getLong("mFKY74_0635"));
+        }
+
+        [Fact]
         public void Form8814QualifiedDividendShareIsOfTheChildsTotalIncome()
         {
             // 1000 interest, 2000 dividends of which 1000 qualified: a third of the 1100 over the
