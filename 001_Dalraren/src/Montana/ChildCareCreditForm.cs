@@ -26,7 +26,7 @@ addTitle("Montana Child and Dependent Care Expense Deduction");
   mFMT2M_0025    =setLong("mFMT2M_0025",0L);
   mFMT2M_0030    =setLong("mFMT2M_0030",0L);
   mFMT2M_0035    =setLong("mFMT2M_0035",0L);
-  mFMT2M_0040    =setLong("mFMT2M_0040",0L);
+  mFMT2M_0040    =setLong("mFMT2M_0040",mFMT2M_0015);
   } else {
   mFMT2M_0025    =setLong("mFMT2M_0025",18000L);
   mFMT2M_0030    =nsetLong("mFMT2M_0030",mFMT2M_0020-mFMT2M_0025);
