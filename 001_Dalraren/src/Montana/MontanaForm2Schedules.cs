@@ -179,7 +179,7 @@ namespace Dalraren.Montana
 			else
 				setBoolean("PMTRY", false);
 
-			long m245 = getLong("mFMTV5_0245"); long m46 = setLong("mFMTV5_0045", (!B("PMTRY") ? 0 : getLong("mFMTRY_0125")) - m245);
+			long m245 = getLong("mFMTV5_0245"); long m46 = setLong("mFMTV5_0050", (!B("PMTRY") ? 0 : getLong("mFMTRY_0125")) - m245);
 			long m55 = getLong("mFMTV5_0055"); long m250 = getLong("mFMTV5_0250");
 			long m60 = getLong("mFMTV5_0060"); long m255 = getLong("mFMTV5_0255");
 			long m65 = setLong("mFMTV5_0065", m5 + m10 + m15 + m20 + m25 + m30 + m35 + m40 + m45 + m46 + m55 + m60); long m260 = setLong("mFMTV5_0260", m200 + m205 + m210 + m215 + m220 + m225 + m230 + m235 + m240 + m245 + m250 + m255);
