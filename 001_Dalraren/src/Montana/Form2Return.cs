@@ -451,13 +451,13 @@ mFMT2L_1120 = getLong("mFMT2L_1120");
 long mFMT2L_0680,mFMT2L_1125;
 mFMT2L_0680 = getLong("mFMT2L_0680");
 mFMT2L_1125 = getLong("mFMT2L_1125");
-mFMT2L_0630 = nsetLong("mFMT2L_0630",B("PMTV5")?getLong("mFMTV5_0150"):0L);
-mFMT2L_1080 = nsetLong("mFMT2L_1080",B("PMTV5")?getLong("mFMTV5_0345"):0L);
+long mFMT2L_0685 = nsetLong("mFMT2L_0685",B("PMTV5")?getLong("mFMTV5_0150"):0L);
+long mFMT2L_1130 = nsetLong("mFMT2L_1130",B("PMTV5")?getLong("mFMTV5_0345"):0L);
 
 long
-mFMT2L_0690   =               setLong("mFMT2L_0690",mFMT2L_0670+mFMT2L_0675+mFMT2L_0680+mFMT2L_0630);
+mFMT2L_0690   =               setLong("mFMT2L_0690",mFMT2L_0670+mFMT2L_0675+mFMT2L_0680+mFMT2L_0685);
 long
-mFMT2L_1135    =               setLong("mFMT2L_1135",mFMT2L_1115+mFMT2L_1120+mFMT2L_1125+mFMT2L_1080);
+mFMT2L_1135    =               setLong("mFMT2L_1135",mFMT2L_1115+mFMT2L_1120+mFMT2L_1125+mFMT2L_1130);
 long
 mFMT2L_0695    =               setLong("mFMT2L_0695",mFMT2L_0690+mFMT2L_1135);
 long
