@@ -89,11 +89,11 @@ public class NebraskaStateTax : TaxCalculation
 		long r1 = 0;
 		long fed = fedinc;
 		if (fedinc > (m_fs != 3 ? 166800 : 83400)) {
-			if (fed < 54000) {
+			if (neinc < 54000 && neinc < Utilities.doubleToLong((fedinc-(m_fs != 3 ? 166800 : 83400))*0.1+(double)0.5)) {
 				long i3 = Utilities.doubleToLong((fedinc-(m_fs != 3 ? 166800 : 83400))*0.1+(double)0.5);
 				if (i3 < 0) i3 = 0;
-				if (fed < i3) {
-					r1 = Utilities.doubleToLong(0.0684 * neinc + (double)0.5);
+				if (neinc < i3) {
+					r1 = Utilities.doubleToLong(0.0684 * neinc + (double)0.5) - CalcTax(neinc, m_fs, 0);
 				}
 			} else if (m_fs == 1) {
 				if (fed <= 0) r1 = 0;
