@@ -289,6 +289,11 @@ namespace Tests
             Run(new Dalraren.fschby9.ScheduleBCalc(), tr);
             Run(new Dalraren.fschby9.ScheduleBCalc(), tr);
             Assert.Equal("1 MAIN ST TOWN NY 10001", tr.getField("sFSCH1_0011"));
+
+            // Nebraska additional tax: single, federal 400000, Nebraska taxable income 10000, under the 10% of
+            // the federal excess (23320): all 10000 at 6.84% (684) less the tax on it (333), not the table's 697.
+            tr = Run(new NebraskaScheduleIII(), NewReturn("mF1040_0770", "400000", "mF1040_0750", "400000", "mFNE40_0390", "10000"));
+            Assert.Equal(351L, tr.getLong("mFNE40_9490"));
         }
 
         [Fact]
@@ -432,6 +437,30 @@ namespace Tests
             // Column B's subtractions take in the spouse's Schedule II line 0285.
             tr = Run(new Dalraren.Montana.SocialSecurityWorksheet(), NewReturn("mFMTV2_0285", "500"));
             Assert.Equal(500L, tr.getLong("mFMTFW_0145"));
+        }
+
+        [Fact]
+        public void MontanaChildCareAndScheduleVLines()
+        {
+            // Form 2441-M: combined income under 18000 takes nothing off, so the deduction is the whole expense.
+            TaxReturnHashtable tr = Run(new Dalraren.Montana.ChildCareCreditForm(), NewReturn(
+                "mFMT2M_0015", "3000", "mFMT02_0565", "10000"));
+            Assert.Equal(3000L, tr.getLong("mFMT2M_0040"));
+
+            // Schedule V: the amount entered on line 0045 stays there and counts once, run after run.
+            tr = NewReturn("mFMTV5_0045", "100");
+            Run(new Dalraren.Montana.cmt2asch5(), tr);
+            Run(new Dalraren.Montana.cmt2asch5(), tr);
+            Assert.Equal(100L, tr.getLong("mFMTV5_0045"));
+            Assert.Equal(100L, tr.getLong("mFMTV5_0065"));
+
+            // Form 2: line 0630 keeps the carryover credits taken off the tax; the refundable credits
+            // (Schedule V line 0150) go on line 0685 among the payments.
+            tr = Run(new Dalraren.Montana.Form2Return(), NewReturn(
+                "rbFMT2ASCH5", "X", "mFMTV5_0070", "100", "mFMTV5_0140", "50"));
+            Assert.Equal(100L, tr.getLong("mFMT2L_0630"));
+            Assert.Equal(50L, tr.getLong("mFMT2L_0685"));
+            Assert.Equal(50L, tr.getLong("mFMT2L_0690"));
         }
         [Fact]
         public void PartnershipSelfEmploymentWorksheetFeedsScheduleK()
