@@ -90,7 +90,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PenaltyBondExclusion990AndKansasLines()
+        public void PenaltyBondExclusion990AndKentuckyLines()
         {
             // Form 2210-F: withholding (9000) covers the required payment (5000), so no penalty, but
             // box B (joint return one year only) is checked, so the form is still printed.
