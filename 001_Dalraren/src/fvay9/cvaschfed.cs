@@ -18,8 +18,8 @@ namespace Dalraren.fvay9
             setLong("mFVAFE_0073", (getLong("mF2106S_0185") + getLong("mF2106S_0256")));
             setLong("mFVAFE_0074L5", (getDouble("fF2106_0155") * 10000));
             setLong("mFVAFE_0075L5", (getDouble("fF2106S_0155") * 10000));
-            setLong("mFVAFE_0075L5", (getDouble("fF2106_0225") * 10000));
-            setLong("mFVAFE_0076L5", (getDouble("fF2106S_0225") * 10000));
+            setLong("mFVAFE_0076L5", (getDouble("fF2106_0225") * 10000));
+            setLong("mFVAFE_0077L5", (getDouble("fF2106S_0225") * 10000));
             int i1 = 0;
             if (B(""))
             {
