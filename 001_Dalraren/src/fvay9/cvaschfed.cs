@@ -46,7 +46,8 @@ namespace Dalraren.fvay9
                 i1++;
                 if (i1 >= 2) { break; }
             }
-            while (!isEmpty("rFSCHF_0020_" + i2))
+            i2 = 0;
+            while (i1 < 2 && !isEmpty("rFSCHF_0020_" + i2))
             {
                 setString("sFVAFE_00" + (92 + i1) + "L1", "F");
                 setLong("mFVAFE_00" + (50 + i1), getLong("mFSCHF_0110_" + i2));
