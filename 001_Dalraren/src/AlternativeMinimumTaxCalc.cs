@@ -74,7 +74,7 @@ public class AlternativeMinimumTaxCalc: TaxCalculation
 				_liT17j5 = setLong("mFCT40_9115", java.lang.Math.min(_liT17j1, _liT17j4));
 				_liT17j6 = setLong("mFCT40_9120", (long)((_liT17j1 - _liT17j5)));
 				_liT17j7 = setLong("mFCT40_9125", (_liT17j6 > (!B("")?175000:87500))?0:_liT17j6 * .26f);
-				_liT17j8 = setLong("mFCT40_9130", (_liT17j6 <= (!B("")?175000:87500)?_liT17j6 * .28f - (!B("")?3500:1750):0));
+				_liT17j8 = setLong("mFCT40_9130", (_liT17j6 > (!B("")?175000:87500)?_liT17j6 * .28f - (!B("")?3500:1750):0));
 				_liT17j9 = setLong("mFCT40_9135", (!B("")?(!B("")?(!B("")?38900:29050):58100):29050));
 				_liT17j10 = setLong("mFCT40_9140", getLong("mF6251_0500"));
 				_liT17j11 = nsetLong("mFCT40_9145", (long)((_liT17j9) - (_liT17j10)));
