@@ -21,7 +21,7 @@ public class Line53ChildTaxCreditWorksheet : Dalraren.@base.TaxCalculation
         {
             setBoolean("rbFWL53_0062", false);
             setBoolean("rbFWL53_0064", true);
-            l0060 = (long)(setLong("mFWL53_0060", l0020 - l0030));
+            l0060 = (long)(nsetLong("mFWL53_0060", l0020 - l0030));
             if (l0010 > l0060)
             {
                 setBoolean("rbFWL53_0072", true);
