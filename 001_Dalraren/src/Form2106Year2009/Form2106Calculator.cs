@@ -89,8 +89,8 @@ namespace Dalraren.Form2106Year2009
 						
 						setLong("mF" + m_root + "_0550", getLong("mF" + m_root + "_0546") != 0 ? Math.Min(getLong("mF" + m_root + "_0540"), 
 							getLong("mF" + m_root + "_0546")) : getLong("mF" + m_root + "_0540"));
-							setLong("mF" + m_root + "_0616", Math.Min(getLong("mF" + m_root + "_0610"), 
-							getLong("mF" + m_root + "_0614")));
+							setLong("mF" + m_root + "_0616", getLong("mF" + m_root + "_0614") != 0 ? Math.Min(getLong("mF" + m_root + "_0610"), 
+							getLong("mF" + m_root + "_0614")) : getLong("mF" + m_root + "_0610"));
 						setLong("mF" + m_root + "_0380", getLong("mF" + m_root + "_0550"));
 						setLong("mF" + m_root + "_0451", getLong("mF" + m_root + "_0616"));
 					}
