@@ -737,6 +737,23 @@ namespace Tests
                 "mFVAPY_0081", "10000", "mFVA60_0405", "5000", "mFVAPY_0085", "2000", "mFVA60_0425", "5000"));
             Assert.Equal(1000L, tr.getLong("mFVAPY_0095"));
             Assert.Equal(2000L, tr.getLong("mFVA60_0480"));
+
+            // VA Schedule of federal employee expenses: the Form 2106 vehicle rates go in order, taxpayer then
+            // spouse, each in its own slot (the spouse's first-vehicle rate is not overwritten).
+            tr = Run(new Dalraren.fvay9.cvaschfed(), NewReturn("fF2106_0155", "0.5", "fF2106S_0155", "0.25",
+                "fF2106_0225", "0.75", "fF2106S_0225", "0.1"));
+            Assert.Equal(2500L, tr.getLong("mFVAFE_0075L5"));
+            Assert.Equal(7500L, tr.getLong("mFVAFE_0076L5"));
+            Assert.Equal(1000L, tr.getLong("mFVAFE_0077L5"));
+            // A Schedule C and a Schedule F: the farm takes the second slot (it was looked for at index 1);
+            // with two Schedules C already there, a farm no longer overwrites the first one's line 0052.
+            tr = Run(new Dalraren.fvay9.cvaschfed(), NewReturn("rFSCHC_0020_0", "Shop", "mFSCHC_0307_0", "100",
+                "rFSCHF_0020_0", "Farm", "mFSCHF_0110_0", "200"));
+            Assert.Equal("F", tr.getField("sFVAFE_0093L1"));
+            Assert.Equal(200L, tr.getLong("mFVAFE_0051"));
+            tr = Run(new Dalraren.fvay9.cvaschfed(), NewReturn("rFSCHC_0020_0", "Shop", "mFSCHC_0307_0", "100",
+                "rFSCHC_0020_1", "Shop 2", "rFSCHF_0020_0", "Farm", "mFSCHF_0110_0", "200"));
+            Assert.Equal(100L, tr.getLong("mFVAFE_0052"));
         }
 
         [Fact]
@@ -752,6 +769,12 @@ namespace Tests
             tr = Run(new Dalraren.Form1040Worksheets.ChildTaxCreditWorksheet(), NewReturn(
                 "rbF1040_FS1", "X", "mFWL53_0012", "1", "mF1040_0770", "50000", "mF1040_0920", "500", "mF1040_0923", "800"));
             Assert.Equal(0, tr.getLong("mF1040_0955"));
+
+            // Form 1040 line 53 worksheet: tax 500 less other credits 800 leaves line 4 at 0, not -300.
+            tr = Run(new Dalraren.Form1040Worksheets.Line53ChildTaxCreditWorksheet(), NewReturn(
+                "mFWL53_0012", "1", "mF1040_0920", "500", "mF1040_0923", "800"));
+            Assert.Equal(0L, tr.getLong("mFWL53_0060"));
+            Assert.Equal(0L, tr.getLong("mF1040_0955"));
         }
 
         [Fact]
@@ -784,6 +807,18 @@ namespace Tests
                 "mF5405_0070", "8000", "mF1040_0770", "80000"));
             Assert.Equal(2000L, tr.getLong("mF5405_0110"));
             Assert.Equal(6000L, tr.getLong("mF5405_0120"));
+        }
+
+        [Fact]
+        public void FederalWorksheetAndVehicleExpenseLines()
+        {
+            // Form 2106 actual expenses: the second vehicle's limit left blank keeps its 1000 depreciation
+            // (half of 20000 at SL 10%), as the first vehicle's line does, instead of taking 0.
+            TaxReturnHashtable tr = Run(new Dalraren.Form2106Year2009.Form2106Calculator(), NewReturn(
+                "rbF2106_II", "X", "rbF2106_IIC", "X", "rbF2106_IID", "X", "mF2106_0205", "10000", "mF2106_0215", "5000",
+                "mF2106_0560", "20000", "sF2106_0604", "SL"));
+            Assert.Equal(1000L, tr.getLong("mF2106_0616"));
+            Assert.Equal(1000L, tr.getLong("mF2106_0451"));
         }
 
         [Fact]
